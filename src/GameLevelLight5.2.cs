@@ -1,0 +1,22 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+
+using Krypton.Lights;
+using Krypton;
+using Krypton.Common;
+using Krypton.Shadows;
+
+namespace VeltaTix
+{
+    public partial class GameLevelLight5 : GameLevel
+    {
+        /// <summary>
+        /// Empty constructor; the level relies entirely on the GameLevel base for setup.
+        /// </summary>
+        public GameLevelLight5()
+        {
+           
+        }
+    }
+}
