@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using LuaInterface;
+using NLua;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Krypton;

@@ -1,7 +1,6 @@
 using Microsoft.Xna.Framework;
 using Box2D.XNA;
 
-using SharpFont;
 using ProjectMercury;
 using Krypton;
 

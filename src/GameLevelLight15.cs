@@ -1,10 +1,6 @@
 using Microsoft.Xna.Framework;
-using BehaviorTree;
-using BehaviorTree.FluentBuilder;
 using ConstantC;
 using ProjectMercury;
-using ProjectMercury.Emitters;
-using ProjectMercury.Renderers;
 
 namespace VeltaTix
 {

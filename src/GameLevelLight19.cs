@@ -3,10 +3,7 @@ using Microsoft.Xna.Framework.Graphics;
 using VeltaTix.Box2DFramework;
 using Krypton;
 using Krypton.Lights;
-using ProjectMercury.Emitters;
 using ProjectMercury;
-using ProjectMercury.Renderers;
-using ProjectMercury.Modifiers;
 
 namespace VeltaTix
 {

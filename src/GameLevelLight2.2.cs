@@ -2,7 +2,7 @@ using Microsoft.Xna.Framework;
 using Box2D.XNA;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Content;
-using LuaInterface;
+using NLua;
 namespace VeltaTix
 {
     public partial class GameLevelLight2 : GameLevel

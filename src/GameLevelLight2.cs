@@ -11,7 +11,7 @@ namespace VeltaTix
     /// Stage layout for this level. The whole stage is built from fixed coordinates in LevelDesign.
     /// The class keeps no other state of its own.
     /// </summary>
-    public class GameLevelLight2 : GameLevel
+    public partial class GameLevelLight2 : GameLevel
     {
         /// <summary>
         /// Builds every scene object in one pass. Many tiles share a position with tiles placed

@@ -4,8 +4,6 @@ using Microsoft.Xna.Framework.Input;
 
 using Krypton.Lights;
 using Krypton;
-using Krypton.Common;
-using Krypton.Shadows;
 
 namespace VeltaTix
 {

@@ -1,9 +1,7 @@
-using Valnolor.SupplementaryGraphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using ColorPalette = Valnolor.SupplementaryGraphics.ColorPalette; //So we don't get ambiguous references context.
 
 namespace VeltaTix
 {

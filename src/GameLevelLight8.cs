@@ -8,7 +8,6 @@ using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
 
 using Box2D.XNA;
-using KryptonC;
 
 namespace VeltaTix
 {

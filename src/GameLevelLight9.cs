@@ -4,10 +4,7 @@ using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
-using ProjectMercury.Renderers;
 using ProjectMercury;
-using ProjectMercury.Emitters;
-using SharpFont;
 namespace VeltaTix
 {
     public partial class GameLevelLight9 : GameLevel

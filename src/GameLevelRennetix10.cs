@@ -9,7 +9,7 @@ namespace VeltaTix
     /// Level that builds all of its content in LevelDesign and keeps no fields of its own; every
     /// object comes from PhysicalFactory with this level passed in.
     /// </summary>
-    class GameLevelRennetix10 : GameLevel
+    partial class GameLevelRennetix10 : GameLevel
     {
         /// <summary>
         /// Straight-line placement with no loops or branches, so every coordinate is a literal. y

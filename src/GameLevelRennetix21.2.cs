@@ -1,6 +1,6 @@
 using VeltaTix;
 using VeltaTix.Box2DFramework;
-using LuaInterface;
+using NLua;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
 using VeltaTix.ActingSchool;

@@ -6,10 +6,8 @@ using Microsoft.Xna.Framework.Media;
 using Krypton;
 using Krypton.Lights;
 using ProjectMercury;
-using ProjectMercury.Emitters;
-using C3.XNA;
 using Box2D.XNA;
-using LuaInterface;
+using NLua;
 
 namespace VeltaTix
 {

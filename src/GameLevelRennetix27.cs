@@ -2,10 +2,6 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Storage;
-using KryptonEngine.Physics;
-using KryptonEngine.Animations;
-using KryptonEngine.Entities;
 
 
 namespace VeltaTix

@@ -1,10 +1,7 @@
-using Game;
-using Helper;
 using Box2D.XNA;
-using GameI;
 using Microsoft.Xna.Framework.Input.Touch;
 using Krypton;
-using LuaInterface;
+using NLua;
 
 namespace VeltaTix
 {

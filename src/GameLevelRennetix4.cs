@@ -2,7 +2,6 @@ using ProjectMercury;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using ProjectMercury.Renderers;
 namespace VeltaTix
 {
     class GameLevelRennetix4 : GameLevel

@@ -5,7 +5,6 @@ using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
 using Krypton;
 using Krypton.Lights;
-using Krypton.Common;
 namespace VeltaTix
 {
     public partial class GameLevelScene12 : GameLevel

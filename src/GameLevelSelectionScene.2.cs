@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
-using ConstantC.Utility;
 using Box2D.XNA;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
-using LuaInterface;
+using NLua;
 
 namespace VeltaTix
 {

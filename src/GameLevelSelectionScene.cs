@@ -2,11 +2,8 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Input.Touch;
-using ProjectMercury.Renderers;
-using ProjectMercury.Emitters;
 using ConstantC;
 using ProjectMercury;
-using ConstantC.LuaFramework;
 
 namespace VeltaTix
 {
@@ -18,7 +15,6 @@ namespace VeltaTix
         SkeletonAnimationPack SAP;
         SkeletonAnimationPack SAP2;
         SkeletonAnimationPack PlayerSAP;
-        TalkingForm temp;
         ProjectMercury.ParticleEffect MParticle;
         /// <summary>
         /// Keeps the previous frame's keyboard state, so a key press can be found by comparing it

@@ -1,9 +1,8 @@
 using Microsoft.Xna.Framework;
-using LuaInterface;
+using NLua;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input.Touch;
 using Box2D.XNA;
-using System.Windows.Forms;
 
 namespace VeltaTix
 {

@@ -4,9 +4,6 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Input.Touch;
 using ProjectMercury;
-using ProjectMercury.Renderers;
-using ProjectMercury.Emitters;
-using ProjectMercury.Modifiers;
 
 namespace VeltaTix
 {

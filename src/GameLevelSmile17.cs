@@ -7,9 +7,6 @@ namespace VeltaTix
     using Microsoft.Xna.Framework.Input;
     using Microsoft.Xna.Framework.Input.Touch;
     using ProjectMercury;
-    using ProjectMercury.Emitters;
-    using ProjectMercury.Modifiers;
-    using ProjectMercury.Renderers;
     
     public class GameLevelSmile17 : GameLevel
     {

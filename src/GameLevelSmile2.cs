@@ -1,16 +1,8 @@
-using FarseerPhysics;
-using FarseerPhysics.Factories;
-using FarseerPhysics.Dynamics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using FarseerPhysics.Collision.Shapes;
 
 
 using ProjectMercury;
-using ProjectMercury.Renderers;
-using ProjectMercury.Emitters;
-using ProjectMercury.Modifiers;
-using krypton.Lights;
 namespace VeltaTix
 {
     class GameLevelSmile2 : GameLevel

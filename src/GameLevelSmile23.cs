@@ -1,12 +1,9 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
-using LetterboxSPC;
 using Box2D.XNA;
 using Microsoft.Xna.Framework.Input;
-using KryptonC;
-using MercuryC;
-using LuaInterface;
+using NLua;
 
 
 namespace VeltaTix

@@ -5,7 +5,7 @@ using System.IO.IsolatedStorage;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Media;
 using Microsoft.Xna.Framework.Audio;
-using LuaInterface;
+using NLua;
 namespace VeltaTix
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
-using System.Windows.Forms;
-using LuaInterface;
+using NLua;
 namespace VeltaTix
 {
     /// <summary>

@@ -2,11 +2,10 @@ using Microsoft.Xna.Framework;
 using Box2D.XNA;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using LuaInterface;
+using NLua;
 using Krypton;
 using ProjectMercury;
 using Krypton.Lights;
-using Krypton.Lights.BlendModes;
 
 namespace VeltaTix
 {

@@ -8,10 +8,7 @@ using Microsoft.Xna.Framework.Media;
 using Krypton.Lights;
 using Krypton;
 using ProjectMercury;
-using ProjectMercury.Renderers;
-using ProjectMercury.Emitters;
-using ProjectMercury.Modifiers;
-using LuaInterface;
+using NLua;
 
 namespace VeltaTix
 {

@@ -1,5 +1,5 @@
 using Microsoft.Xna.Framework;
-using LuaInterface;
+using NLua;
 
 namespace VeltaTix
 {

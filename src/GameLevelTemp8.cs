@@ -1,29 +1,13 @@
-using FarseerPhysics.Common.Tools;
-using FarseerPhysics.Dynamics;
-using FarseerPhysics.Factories;
 using Krypton.Lights;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using ViewportAdapter;
-using FarseerPhysics.Collision;
-using FarseerPhysics.SamplesFramework;
-using LuaInterface;
+using NLua;
 using ConstantC;
 using Microsoft.Xna.Framework.Input.Touch;
-using FarseerPhysics.Common;
-using FarseerPhysics.Common.PolygonManipulation;
-using FarseerPhysics.Dynamics.Joints;
-using FarseerPhysics.Collision.Shapes;
-using FarseerPhysics.Controllers;
-using FarseerPhysics.Factories;
-using FarseerPhysics.Dynamics.Contacts;
 using Krypton;
-using Krypton.Shadows;
 using Krypton.Lights;
 using ProjectMercury;
-using ProjectMercury.Renderers;
-using ProjectMercury.Emitters;
 
 namespace VeltaTix
 {

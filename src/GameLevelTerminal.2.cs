@@ -6,13 +6,10 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Input.Touch;
 
-using LuaInterface;
+using NLua;
 
 
 using ProjectMercury;
-using ProjectMercury.Renderers;
-using ProjectMercury.Emitters;
-using ProjectMercury.Modifiers;
 
 using System.Timers;
 

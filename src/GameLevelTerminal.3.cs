@@ -2,8 +2,7 @@ using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Box2D.XNA;
 using Microsoft.Xna.Framework.Graphics;
-using LuaInterface;
-using System.Windows.Forms;
+using NLua;
 using Microsoft.Xna.Framework.Input;
 
 

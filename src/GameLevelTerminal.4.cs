@@ -5,10 +5,8 @@ using Microsoft.Xna.Framework.Input;
 using Krypton.Lights;
 using Microsoft.Xna.Framework.Graphics;
 using Box2D.XNA;
-using LuaInterface;
+using NLua;
 using Microsoft.Xna.Framework.Input.Touch;
-using ConstantCL;
-using ConstantGP;
 
 namespace VeltaTix
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using ProjectMercury.Renderers;
 using Microsoft.Xna.Framework.Graphics;
 
 namespace VeltaTix

@@ -4,14 +4,10 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Input.Touch;
 using Box2D.XNA;
 
 using ProjectMercury;
-using ProjectMercury.Renderers;
-using ProjectMercury.Modifiers;
-using ProjectMercury.Emitters;
 
 
 namespace VeltaTix

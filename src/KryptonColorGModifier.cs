@@ -13,7 +13,7 @@ namespace VeltaTix
         {
         }
 
-        public KryptonColorGModifier(LuaInterface.LuaTable table)
+        public KryptonColorGModifier(NLua.LuaTable table)
             : base(table)
         {
         }

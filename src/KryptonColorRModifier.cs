@@ -14,7 +14,7 @@ namespace VeltaTix
         {
         }
 
-        public KryptonColorRModifier(LuaInterface.LuaTable table):base(table){}
+        public KryptonColorRModifier(NLua.LuaTable table):base(table){}
 
         public override void Init()
         {

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
-using System.Windows.Forms;
 using System.IO;
 using Microsoft.Xna.Framework;
-using LuaInterface;
+using NLua;
 
 
 namespace VeltaTix
@@ -63,9 +62,8 @@ namespace VeltaTix
                 // The chunk runs in an empty environment, so log text cannot reach game globals; a
                 // parse error fails the assert and throws here.
                 lua.DoString(
-                    "local chunk = assert(loadstring(LogText, 'log')) " +
                     "local env = {} " +
-                    "setfenv(chunk, env) " +
+                    "local chunk = assert(load(LogText, 'log', 't', env)) " +
                     "chunk() " +
                     "LogTable = env.LogTable");
                 LuaTable t = lua.GetTable("LogTable");

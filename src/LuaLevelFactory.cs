@@ -1,4 +1,4 @@
-using LuaInterface;
+using NLua;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -4,7 +4,7 @@ using System.Linq;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework;
-using LuaInterface;
+using NLua;
 using System.IO;
 
 

@@ -15,7 +15,7 @@ namespace VeltaTix
         {
         }
 
-        public PathColorGModifier(LuaInterface.LuaTable table)
+        public PathColorGModifier(NLua.LuaTable table)
             : base(table)
         {
         }

@@ -15,7 +15,7 @@ namespace VeltaTix
         {
         }
 
-        public PathColorRModifier(LuaInterface.LuaTable table):base(table){}
+        public PathColorRModifier(NLua.LuaTable table):base(table){}
 
 
 

@@ -15,7 +15,7 @@ namespace VeltaTix
         {
         }
 
-        public CameraXModifier(LuaInterface.LuaTable table)
+        public CameraXModifier(NLua.LuaTable table)
             : base(table)
         {
         }
@@ -51,7 +51,7 @@ namespace VeltaTix
         {
         }
 
-        public PathXModifier(LuaInterface.LuaTable table)
+        public PathXModifier(NLua.LuaTable table)
             : base(table)
         {
         }

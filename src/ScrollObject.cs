@@ -1,7 +1,7 @@
 #region Using Statements
 
 using System;
-using LuaInterface;
+using NLua;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;

@@ -1,9 +1,6 @@
 using System;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
-using KryptonEngine;
-using KryptonEngine.Sprites;
-using KryptonEngine.Textures;
 using VeltaTix.Box2DFramework;
 using Box2D.XNA;
 namespace VeltaTix

@@ -1,15 +1,8 @@
-using FarseerPhysics;
-using FarseerPhysics.Dynamics;
-using FarseerPhysics.Dynamics.Contacts;
-using FarseerPhysics.Common;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Krypton.Lights;
-using Krypton.Navigation;
-using Krypton.Shadows;
 
-using System.Drawing;
 
 
 namespace VeltaTix {

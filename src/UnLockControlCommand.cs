@@ -15,16 +15,11 @@ using Box2D.XNA;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
 
-using KryptonNamespace;
-using KryptonLibrary;
 
 
-using LuaInterface;
+using NLua;
 
 using ProjectMercury;
-using ProjectMercury.Emitters;
-using ProjectMercury.Modifiers;
-using ProjectMercury.Renderers;
 
 using PositionedSound = ProjectMercury.PositionedSound;
 

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Input.Touch;
+using Box2D.XNA;
+using NLua;
+using VeltaTix.Box2DFramework;
+using VeltaTix.ActingSchool;
+
+namespace VeltaTix
+{
+    public class ConnectManager
+    {
+        public void ClearConnectManager() {}
+        public Connector Connect(Sprite a0, Body a1) { return default; }
+        public void Disconnect(Connector a0) {}
+        public void Update() {}
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Input.Touch;
+using Box2D.XNA;
+using NLua;
+using VeltaTix.Box2DFramework;
+using VeltaTix.ActingSchool;
+
+namespace VeltaTix
+{
+    public static class FileIO
+    {
+        public static dynamic File_Name;
+        public static List<string> Load(object a0) { return default; }
+        public static void Save(List<string> a0, object a1) {}
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Input.Touch;
+using Box2D.XNA;
+using NLua;
+using VeltaTix.Box2DFramework;
+using VeltaTix.ActingSchool;
+
+namespace VeltaTix
+{
+    public class LuaTeleportDoor
+    {
+        public LuaTeleportDoor(GameLevel a0) { }
+        public bool Enabled;
+        public string LevelSelector;
+        public void LoadContent(object a0, object a1, object a2) {}
+        public Vector2 Position;
+        public float Rotate;
+    }
+}

@@ -1,0 +1,4 @@
+namespace VeltaTix
+{
+    public enum ModifierType { None, Sin, Cos }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Input.Touch;
+using Microsoft.Xna.Framework.Audio;
+using Box2D.XNA;
+using NLua;
+using VeltaTix.Box2DFramework;
+using VeltaTix.ActingSchool;
+
+namespace VeltaTix
+{
+    public class MySoundEffectInstance
+    {
+        public MySoundEffectInstance(string a0, SoundEffectInstance a1) { }
+        public dynamic SFI;
+        public dynamic SoundName;
+    }
+}

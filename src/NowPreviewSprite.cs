@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Input.Touch;
+using Box2D.XNA;
+using NLua;
+using VeltaTix.Box2DFramework;
+using VeltaTix.ActingSchool;
+
+namespace VeltaTix
+{
+    public class NowPreviewSprite
+    {
+        public NowPreviewSprite(object a0, Sprite a1, float a2) { }
+        public NowPreviewSprite(object a0, object a1, object a2) { }
+        public dynamic sprite;
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Input.Touch;
+using Box2D.XNA;
+using NLua;
+using VeltaTix.Box2DFramework;
+using VeltaTix.ActingSchool;
+
+namespace VeltaTix
+{
+    public class PhysicsGame
+    {
+        public World _world;
+        public virtual void BeginContact(Contact contact) {}
+        public dynamic DebugDraw;
+        public virtual void EndContact(Contact contact) {}
+        public Vector2 Gravity;
+        public virtual void PostSolve(Contact contact, ref ContactImpulse impulse) {}
+        public dynamic Update;
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using NLua;
+
+namespace VeltaTix
+{
+    /// <summary>
+    /// Loads the game's resources: Lua data files, textures, fonts and levels by file name.
+    /// </summary>
+    public static class ResourceManager
+    {
+        /// <summary>
+        /// The data files were written for Lua 5.1, where every number is a double, and the callers
+        /// unbox numbers as double. Lua 5.4 keeps whole numbers as integers, so after a file runs
+        /// its tables' whole numbers are turned into floats (the standard libraries are skipped).
+        /// </summary>
+        private const string WholeNumbersToFloats =
+            "local seen = {} " +
+            "local function floats(t) " +
+            "  if seen[t] then return end seen[t] = true " +
+            "  for k, v in pairs(t) do " +
+            "    if math.type(v) == 'integer' then t[k] = v + 0.0 elseif type(v) == 'table' then floats(v) end " +
+            "  end " +
+            "end " +
+            "for name, v in pairs(_G) do " +
+            "  if type(v) == 'table' and package.loaded[name] == nil then floats(v) end " +
+            "end";
+
+        /// <summary>
+        /// Runs a Lua data file and returns the state holding its globals. Paths may use '\' as
+        /// the separator.
+        /// </summary>
+        public static Lua CreateLua(string path)
+        {
+            path = path.Replace('\\', '/');
+            Lua lua = new Lua();
+            lua.DoString(File.ReadAllText(path), path);
+            lua.DoString(WholeNumbersToFloats);
+            return lua;
+        }
+
+        public static IntelligentTexture IntelligentLoad(string name)
+        {
+            Texture2D texture = Game1.content.Load<Texture2D>(name);
+            return new IntelligentTexture() { Texture2D = texture, ResourceRectangle = texture.Bounds };
+        }
+
+        public static SpriteFont LoadFontContent(string name)
+        {
+            return Game1.content.Load<SpriteFont>(name);
+        }
+
+        /// <summary>
+        /// A level file name is "ClassName.elevel"; the level is a new instance of that class.
+        /// </summary>
+        public static GameLevel LoadLevel(string fileName)
+        {
+            string className = fileName.EndsWith(".elevel") ? fileName.Substring(0, fileName.Length - ".elevel".Length) : fileName;
+            Type levelType = typeof(GameLevel).Assembly.GetType("VeltaTix." + className, true);
+            return (GameLevel)Activator.CreateInstance(levelType);
+        }
+
+        public static Sprite GetLevelSprite(GameLevel level, int width, int height) { return null; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Input.Touch;
+
+namespace VeltaTix
+{
+    public class RotateModifier : Modifier
+    {
+        public RotateModifier(float from, float to, float startTime, float endTime) { }
+    }
+}

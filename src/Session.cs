@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Input.Touch;
+using Box2D.XNA;
+using NLua;
+using VeltaTix.Box2DFramework;
+using VeltaTix.ActingSchool;
+
+namespace VeltaTix
+{
+    public static class Session
+    {
+        public static string NextLevel;
+        public static string Nowlevel;
+    }
+}
