@@ -13,6 +13,6 @@ namespace VeltaTix
 {
     public class GameScene : Scene
     {
-        public GameScene(GameLevel a0) { }
+        public GameScene(GameLevel level) { }
     }
 }

@@ -36,7 +36,7 @@ namespace VeltaTix
         public static dynamic PlayerAnimationState;
         public dynamic PlayerFaceSAP;
         public dynamic PlayerSAP;
-        public dynamic Position;
+        public Vector2 Position;
         public float Rotate;
         public void ShowMark(string a0) {}
         public dynamic waitAnimationName;

@@ -13,5 +13,9 @@ namespace VeltaTix
 {
     public class StaticWall
     {
+        /// <summary>
+        /// The wall's axis-aligned box in scene pixels (CameraManager.CalculateOutline reads it).
+        /// </summary>
+        public Rectangle Bounds;
     }
 }
