@@ -94,7 +94,7 @@ namespace VeltaTix
         /// </summary>
         public static void LoadConfiguration()
         {
-            
+            bool fileRead = true;
             try
             {
                 // Lua returns numbers as double, so each value is unboxed as double and then
@@ -118,9 +118,9 @@ namespace VeltaTix
             }
             catch
             {
-                // New* fields are still unset at this point, so screen size, full screen and
-                // language are written as their zero defaults.
-                SaveConfiguration();
+                // The file is missing or unreadable: it is written anew with the current settings
+                // once the New* fields below hold them.
+                fileRead = false;
             }
 
             // New* fields hold pending choices; SaveConfiguration writes these, so the current
@@ -129,6 +129,8 @@ namespace VeltaTix
             NewScreenWidth = ScreenWidth;
             NewFullScreen = FullScreen;
             NewSettingLanguageType = SettingLanguageType;
+            if (!fileRead)
+                SaveConfiguration();
 
             KryptonEngine.trueViewPort = new Vector2(ScreenWidth, ScreenHeight);
         }

@@ -1,21 +1,20 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
 using Microsoft.Xna.Framework.Audio;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// A playing sound effect together with the SoundTable name it was made from, so
+    /// MusicController can rescale its volume by that entry when the sound volume changes.
+    /// </summary>
     public class MySoundEffectInstance
     {
-        public MySoundEffectInstance(string a0, SoundEffectInstance a1) { }
-        public dynamic SFI;
-        public dynamic SoundName;
+        public SoundEffectInstance SFI;
+        public string SoundName;
+
+        public MySoundEffectInstance(string soundName, SoundEffectInstance sfi)
+        {
+            SoundName = soundName;
+            SFI = sfi;
+        }
     }
 }
