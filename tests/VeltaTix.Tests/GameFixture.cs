@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.InteropServices;
 using VeltaTix;
 using Xunit;
 
@@ -17,14 +16,9 @@ namespace VeltaTix.Tests
     {
         public Game1 Game { get; }
 
-        [DllImport("libc")]
-        private static extern int setenv(string name, string value, int overwrite);
-
         public GameFixture()
         {
-            // Test machines have no sound card: OpenAL's null output lets the game's audio run
-            // there (a value already set is kept).
-            setenv("ALSOFT_DRIVERS", "null", 0);
+            Program.UseSilentAudioWithoutSoundDevice();
             Directory.SetCurrentDirectory(AppContext.BaseDirectory);
             Game = new Game1();
             Game.RunOneFrame();
