@@ -1,18 +1,42 @@
-using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
 
 namespace VeltaTix
 {
     /// <summary>
-    /// Holds the level's counter events and fires each when its time has passed.
+    /// Holds the level's counter events and fires each, once, when its time has passed.
     /// </summary>
     public class EventManager
     {
-        public void Register(CounterEvent counterEvent) { }
-        public void Update(GameTime gameTime) { }
+        private List<CounterEvent> _events = new List<CounterEvent>();
+        private List<float> _waited = new List<float>();
+
+        public void Register(CounterEvent counterEvent)
+        {
+            _events.Add(counterEvent);
+            _waited.Add(0);
+        }
+
+        public void Update(GameTime gameTime)
+        {
+            float elapsed = (float)gameTime.ElapsedGameTime.TotalMilliseconds;
+            // Handlers may register new events; those start waiting from the next frame.
+            int count = _events.Count;
+            List<CounterEvent> due = new List<CounterEvent>();
+            for (int i = count - 1; i >= 0; i--)
+            {
+                _waited[i] += elapsed;
+                if (_waited[i] >= _events[i].Time)
+                {
+                    due.Insert(0, _events[i]);
+                    _events.RemoveAt(i);
+                    _waited.RemoveAt(i);
+                }
+            }
+            foreach (CounterEvent counterEvent in due)
+            {
+                if (counterEvent.Handler != null) counterEvent.Handler();
+            }
+        }
     }
 }

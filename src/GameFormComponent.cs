@@ -1,22 +1,42 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
 using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// One element of a form (a button of a list): its scene hangs on the form's scene while it
+    /// is shown, and it is drawn lit while it is the form's choice.
+    /// </summary>
     public class GameFormComponent
     {
-        public void hide() {}
-        public void Hilight() {}
-        public void LoadContent(object a0, object a1, object a2) {}
-        public void show() {}
-        public void Unhilight() {}
+        public Scene _componentScene = new Scene();
+        public bool Hilighted;
+
+        protected Scene _attachedScene;
+
+        public virtual void LoadContent(Scene attachedScene, PhysicalWorld attachedPhysicalWorld, ConnectManager attachedConnectManager)
+        {
+            _attachedScene = attachedScene;
+        }
+
+        public virtual void show()
+        {
+            _attachedScene.AttachChild(_componentScene);
+        }
+
+        public virtual void hide()
+        {
+            _attachedScene.DettachChild(_componentScene);
+        }
+
+        public virtual void Hilight()
+        {
+            Hilighted = true;
+        }
+
+        public virtual void Unhilight()
+        {
+            Hilighted = false;
+        }
     }
 }

@@ -1,18 +1,16 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
-
 namespace VeltaTix
 {
+    /// <summary>
+    /// The scene of a level's world: every level object hangs under it, and the camera moves and
+    /// scales it (GameLevel.UpdateCamera).
+    /// </summary>
     public class GameScene : Scene
     {
-        public GameScene(GameLevel level) { }
+        public GameLevel Level;
+
+        public GameScene(GameLevel level)
+        {
+            Level = level;
+        }
     }
 }

@@ -1,17 +1,15 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
-
 namespace VeltaTix
 {
+    /// <summary>
+    /// Shows a hint while the player is inside its trigger: Show when the player walks in,
+    /// Dispear when the player walks out.
+    /// </summary>
     public class HintManagement
     {
+        public void Add(TriggerComponentForPlayer trigger, Hint hint)
+        {
+            trigger.BeginTouchedEvent += component => hint.Show();
+            trigger.EndTouchedEvent += component => hint.Dispear();
+        }
     }
 }

@@ -1,9 +1,5 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
 
 namespace VeltaTix
 {
@@ -15,6 +11,9 @@ namespace VeltaTix
         public Texture2D Texture2D;
         public Rectangle ResourceRectangle;
 
-        public static IntelligentTexture IntelligentLoad(string name) { return ResourceManager.IntelligentLoad(name); }
+        public static IntelligentTexture IntelligentLoad(string name)
+        {
+            return ResourceManager.IntelligentLoad(name);
+        }
     }
 }

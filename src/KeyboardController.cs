@@ -1,18 +1,43 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// The keyboard of this frame and the one before, so a press can be told from a held key.
+    /// GameLevel.Update calls Update at the end of every frame; on the first frame of a level it
+    /// also hands the level its keyboard control (GameLevelKBControls.Attach).
+    /// </summary>
     public static class KeyboardController
     {
-        public static void Update(GameTime a0) {}
+        public static KeyboardState NowState;
+        public static KeyboardState OldState;
+
+        private static GameLevel _level;
+
+        public static void Update(GameTime gameTime)
+        {
+            OldState = NowState;
+            NowState = Keyboard.GetState();
+            GameLevel level = Game1.Game1Instance.CurrnetGameLevel;
+            if (level != _level)
+            {
+                _level = level;
+                GameLevelKBControls.Attach(level);
+            }
+        }
+
+        public static bool IsDown(Keys key)
+        {
+            return NowState.IsKeyDown(key);
+        }
+
+        /// <summary>
+        /// True on the frame the key went down.
+        /// </summary>
+        public static bool IsPressed(Keys key)
+        {
+            return NowState.IsKeyDown(key) && OldState.IsKeyUp(key);
+        }
     }
 }

@@ -1,18 +1,28 @@
-using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// Ready-made modifiers.
+    /// </summary>
     public static class ModifierFactory
     {
-        public static Modifier CreateBlinkSequence(int[] switchTimes) { return null; }
+        /// <summary>
+        /// A sprite that blinks: it shows until the first time (ms), hides until the second, shows
+        /// until the third and so on; after the last time the sequence starts again.
+        /// </summary>
+        public static Modifier CreateBlinkSequence(int[] switchTimes)
+        {
+            List<Modifier> steps = new List<Modifier>();
+            float from = 0;
+            for (int i = 0; i < switchTimes.Length; i++)
+            {
+                Color color = i % 2 == 0 ? Color.White : Color.Transparent;
+                steps.Add(new ColorModifier(color, color, from, switchTimes[i]));
+                from = switchTimes[i];
+            }
+            return new LoopModifier(new ComplexModifier(steps), -1);
+        }
     }
 }

@@ -1,19 +1,18 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// The mouse as read at the start of the frame; GameLevel offers it to its scenes through
+    /// RecursiveMouseTouch.
+    /// </summary>
     public static class MouseManager
     {
-        public static dynamic mouseEvent;
-        public static void Update() {}
+        public static MouseState mouseEvent;
+
+        public static void Update()
+        {
+            mouseEvent = Mouse.GetState();
+        }
     }
 }

@@ -1,14 +1,26 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// Turns the scene from one angle to another; the angles are in degrees (1080 is three
+    /// turns), the scene's Rotate gets radians.
+    /// </summary>
     public class RotateModifier : Modifier
     {
-        public RotateModifier(float from, float to, float startTime, float endTime) { }
+        private float _from;
+        private float _to;
+
+        public RotateModifier(float from, float to, float startTime, float endTime)
+            : base(startTime, endTime)
+        {
+            _from = from;
+            _to = to;
+        }
+
+        protected override void Apply(Scene scene, float ratio)
+        {
+            scene.Rotate = MathHelper.ToRadians(MathHelper.Lerp(_from, _to, ratio));
+        }
     }
 }

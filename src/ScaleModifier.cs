@@ -1,14 +1,25 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// Grows or shrinks the scene's Scale (both axes) from one value to another.
+    /// </summary>
     public class ScaleModifier : Modifier
     {
-        public ScaleModifier(float from, float to, float startTime, float endTime) { }
+        private float _from;
+        private float _to;
+
+        public ScaleModifier(float from, float to, float startTime, float endTime)
+            : base(startTime, endTime)
+        {
+            _from = from;
+            _to = to;
+        }
+
+        protected override void Apply(Scene scene, float ratio)
+        {
+            scene.Scale = MathHelper.Lerp(_from, _to, ratio);
+        }
     }
 }

@@ -8,8 +8,9 @@ using Microsoft.Xna.Framework.Input.Touch;
 namespace VeltaTix
 {
     /// <summary>
-    /// A scene that draws a texture (or a part of one) centred on its position, tinted by
-    /// SpriteColor.
+    /// A scene that draws a texture (or the part of it ResourceRectangle names) centred on its
+    /// position, _width by _height pixels before scaling, tinted by SpriteColor, with the blend
+    /// state blandType.
     /// </summary>
     public class Sprite : Scene
     {
@@ -20,10 +21,27 @@ namespace VeltaTix
         public Color SpriteColor = Color.White;
         public BlendState blandType = BlendState.AlphaBlend;
 
-        public Sprite(IntelligentTexture texture) { }
-        public Sprite(string textureName) : this(ResourceManager.IntelligentLoad(textureName)) { }
+        public Sprite(IntelligentTexture texture)
+        {
+            Texture = texture.Texture2D;
+            ResourceRectangle = texture.ResourceRectangle;
+            _width = ResourceRectangle.Width;
+            _height = ResourceRectangle.Height;
+        }
 
         public float Width { get { return _width; } }
         public float Height { get { return _height; } }
+
+        public override BlendState DrawBlend
+        {
+            get { return blandType; }
+        }
+
+        public override void Draw(SpriteBatch spriteBatch)
+        {
+            Vector2 scale = WorldScale * new Vector2((float)_width / ResourceRectangle.Width, (float)_height / ResourceRectangle.Height);
+            Vector2 origin = new Vector2(ResourceRectangle.Width / 2f, ResourceRectangle.Height / 2f);
+            spriteBatch.Draw(Texture, WorldPosition, ResourceRectangle, SpriteColor, WorldRotate, origin, scale, SpriteEffects.None, 0);
+        }
     }
 }

@@ -1,17 +1,17 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
-
 namespace VeltaTix
 {
+    /// <summary>
+    /// One point of a PathModifier's path: the value it reaches Time milliseconds after the start.
+    /// </summary>
     public class TimeValuePair
     {
+        public float Time;
+        public float Value;
+
+        public TimeValuePair(float time, float value)
+        {
+            Time = time;
+            Value = value;
+        }
     }
 }
