@@ -1,21 +1,42 @@
-using System;
 using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
 using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// Keeps each connected sprite on its body. GameLevel.Update calls Update once a frame, after
+    /// the level's update has stepped the world.
+    /// </summary>
     public class ConnectManager
     {
-        public void ClearConnectManager() {}
-        public Connector Connect(Sprite a0, Body a1) { return default; }
-        public void Disconnect(Connector a0) {}
-        public void Update() {}
+        private readonly List<Connector> _connectors = new List<Connector>();
+
+        public Connector Connect(Sprite sprite, Body body)
+        {
+            Connector connector = new Connector(sprite, body);
+            _connectors.Add(connector);
+            return connector;
+        }
+
+        /// <summary>
+        /// The sprite stays where it is and is no longer moved by the body.
+        /// </summary>
+        public void Disconnect(Connector connector)
+        {
+            _connectors.Remove(connector);
+        }
+
+        public void ClearConnectManager()
+        {
+            _connectors.Clear();
+        }
+
+        public void Update()
+        {
+            foreach (Connector connector in _connectors)
+            {
+                connector.Update();
+            }
+        }
     }
 }

@@ -1,17 +1,27 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
 using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// One sprite kept on one body: the body's position in pixels (y down) and its rotation turned
+    /// back into the sprite's.
+    /// </summary>
     public class Connector
     {
+        public Sprite Sprite;
+        public Body Body;
+
+        public Connector(Sprite sprite, Body body)
+        {
+            Sprite = sprite;
+            Body = body;
+        }
+
+        public void Update()
+        {
+            Sprite.Position = new Vector2(Body.Position.X * Constants.PHYISC_RATIO, -Body.Position.Y * Constants.PHYISC_RATIO);
+            Sprite.Rotate = -Body.Rotation;
+        }
     }
 }

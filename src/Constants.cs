@@ -16,9 +16,10 @@ namespace VeltaTix
         public const float PHYISC_RATIO = 32f;
 
         /// <summary>
-        /// Gravity in metres per second squared.
+        /// Gravity in metres per second squared. With Player.JUMP_V it sets the jump: a rise of
+        /// JUMP_V² / (2 GRAVITY), about 2.3 m (75 px), clears two tiles.
         /// </summary>
-        public const float GRAVITY = 20f;
+        public const float GRAVITY = 25f;
 
         /// <summary>
         /// Pixels taken off a sprite's size when its body is made, so touching bodies do not start

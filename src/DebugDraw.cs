@@ -1,20 +1,149 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
 using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
-    public static class DebugDraw
+    /// <summary>
+    /// The physics debug view. The static part is the debug switch and the text line GameLevel
+    /// fills each frame; an instance belongs to one world, which draws its shapes through it.
+    /// Nothing is collected or drawn unless DebugMode is on.
+    /// </summary>
+    public class DebugDraw : Box2D.XNA.DebugDraw
     {
-        public static dynamic DebugMode;
-        public static void setDebugString(string a0) {}
-        public static void Update() {}
+        public static bool DebugMode = false;
+
+        private static string _debugString = "";
+        private static readonly Stopwatch _clock = Stopwatch.StartNew();
+        private static int _frames;
+        private static float _framesPerSecond;
+        private static Texture2D _pixel;
+
+        private readonly World _world;
+
+        /// <summary>
+        /// Segments in metres, gathered from the world's callbacks and the ray casts until the
+        /// next Draw.
+        /// </summary>
+        private readonly List<Vector2> _points = new List<Vector2>();
+        private readonly List<Color> _colors = new List<Color>();
+
+        public DebugDraw(World world)
+        {
+            _world = world;
+            Flags = DebugDrawFlags.Shape | DebugDrawFlags.Joint;
+        }
+
+        public static void setDebugString(string text)
+        {
+            _debugString = text;
+        }
+
+        /// <summary>
+        /// Counts the frames for the frame rate shown under the debug text.
+        /// </summary>
+        public static void Update()
+        {
+            _frames++;
+            if (_clock.ElapsedMilliseconds >= 1000)
+            {
+                _framesPerSecond = _frames * 1000f / _clock.ElapsedMilliseconds;
+                _frames = 0;
+                _clock.Restart();
+            }
+        }
+
+        /// <summary>
+        /// Draws the world's shapes over the game scene of the running level, then the debug text.
+        /// GameLevel calls it after the scene list, whose sprite batch is already ended.
+        /// </summary>
+        public void Draw()
+        {
+            if (!DebugMode)
+            {
+                return;
+            }
+            _world.DrawDebugData();
+            SpriteBatch spriteBatch = Game1._spriteBatch;
+            if (_pixel == null)
+            {
+                _pixel = new Texture2D(spriteBatch.GraphicsDevice, 1, 1);
+                _pixel.SetData(new[] { Color.White });
+            }
+            Scene gameScene = Game1.Game1Instance.CurrnetGameLevel.GameScene;
+            spriteBatch.Begin();
+            for (int i = 0; i < _colors.Count; i++)
+            {
+                Vector2 from = ToScreen(gameScene, _points[2 * i]);
+                Vector2 to = ToScreen(gameScene, _points[2 * i + 1]);
+                Vector2 line = to - from;
+                spriteBatch.Draw(_pixel, from, null, _colors[i], (float)Math.Atan2(line.Y, line.X), Vector2.Zero, new Vector2(line.Length(), 1), SpriteEffects.None, 0);
+            }
+            if (Game1.font != null)
+            {
+                spriteBatch.DrawString(Game1.font, _debugString + "FPS " + _framesPerSecond.ToString("0"), new Vector2(10, 10), Color.Yellow);
+            }
+            spriteBatch.End();
+            _points.Clear();
+            _colors.Clear();
+        }
+
+        /// <summary>
+        /// A physics point (metres, y up) in screen pixels: scene pixels of the game scene, carried
+        /// up through each parent's position, rotation and scale.
+        /// </summary>
+        private static Vector2 ToScreen(Scene scene, Vector2 physicalPoint)
+        {
+            Vector2 point = new Vector2(physicalPoint.X * Constants.PHYISC_RATIO, -physicalPoint.Y * Constants.PHYISC_RATIO);
+            for (Scene s = scene; s != null; s = s._parent)
+            {
+                point = Vector2.Transform(point * new Vector2(s.ScaleX, s.ScaleY), Matrix.CreateRotationZ(s.Rotate)) + s.Position;
+            }
+            return point;
+        }
+
+        public override void DrawSegment(Vector2 p1, Vector2 p2, Color color)
+        {
+            if (!DebugMode)
+            {
+                return;
+            }
+            _points.Add(p1);
+            _points.Add(p2);
+            _colors.Add(color);
+        }
+
+        public override void DrawPolygon(ref FixedArray8<Vector2> vertices, int count, Color color)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                DrawSegment(vertices[i], vertices[(i + 1) % count], color);
+            }
+        }
+
+        public override void DrawSolidPolygon(ref FixedArray8<Vector2> vertices, int count, Color color)
+        {
+            DrawPolygon(ref vertices, count, color);
+        }
+
+        public override void DrawCircle(Vector2 center, float radius, Color color)
+        {
+            const int segments = 16;
+            for (int i = 0; i < segments; i++)
+            {
+                float a = MathHelper.TwoPi * i / segments;
+                float b = MathHelper.TwoPi * (i + 1) / segments;
+                DrawSegment(center + radius * new Vector2((float)Math.Cos(a), (float)Math.Sin(a)), center + radius * new Vector2((float)Math.Cos(b), (float)Math.Sin(b)), color);
+            }
+        }
+
+        public override void DrawSolidCircle(Vector2 center, float radius, Vector2 axis, Color color)
+        {
+            DrawCircle(center, radius, color);
+            DrawSegment(center, center + radius * axis, color);
+        }
     }
 }

@@ -1,18 +1,29 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
 using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// The second character of the two-character levels (Light14-21) and the credits. The
+    /// controls hand the walk and the jump to whichever character is in control.
+    /// </summary>
     public class PlayerGirl : Player
     {
-        public PlayerGirl(Vector2 position, GameLevel level) : base(position, level) { }
+        /// <summary>
+        /// Her placeholder art is tinted apart from the player's.
+        /// </summary>
+        private static readonly Color Tint = new Color(255, 170, 200);
+
+        public PlayerGirl(Vector2 position, GameLevel level)
+            : base(position, level)
+        {
+            CharacterName = "Girl";
+        }
+
+        public override void LoadContent(Scene attachedGameScene, PhysicalWorld attachedPhysicalWorld, ConnectManager attachedConnectManager)
+        {
+            base.LoadContent(attachedGameScene, attachedPhysicalWorld, attachedConnectManager);
+            ComponetSprite.SpriteColor = Tint;
+        }
     }
 }

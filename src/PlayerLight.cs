@@ -1,19 +1,55 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
 using Box2D.XNA;
-using NLua;
 using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// The light a player carries: a round sensor body named "Light" kept on the player each
+    /// frame, which the light-driven objects (ScrollObject's plug) feel touching them. It is
+    /// dynamic, since static objects meet no other kind.
+    /// </summary>
     public class PlayerLight
     {
-        public PlayerLight(TankPlayer a0, object a1) { }
-        public void LoadContent(Scene a0, PhysicalWorld a1, ConnectManager a2) {}
+        /// <summary>
+        /// Reach of the light in pixels.
+        /// </summary>
+        private const float RADIUS = 64f;
+
+        private readonly Player _player;
+        private readonly GameLevel _level;
+        public Body LightBody;
+
+        public PlayerLight(Player player, GameLevel level)
+        {
+            _player = player;
+            _level = level;
+        }
+
+        public void LoadContent(Scene attachedGameScene, PhysicalWorld attachedPhysicalWorld, ConnectManager attachedConnectManager)
+        {
+            BodyDef bd = new BodyDef();
+            bd.type = BodyType.Dynamic;
+            bd.allowSleep = false;
+            bd.position = _player.ComponetBody.Position;
+            LightBody = attachedPhysicalWorld.PhysicWorld.CreateBody(bd);
+            CircleShape shape = new CircleShape();
+            shape._radius = RADIUS / Constants.PHYISC_RATIO;
+            FixtureDef fd = new FixtureDef();
+            fd.shape = shape;
+            fd.density = 0.0001f;
+            fd.isSensor = true;
+            fd.filter.categoryBits = Constants.CATEGORYBIT_PLAYER;
+            fd.filter.maskBits = Constants.MASKBIT_PLAYER;
+            LightBody.CreateFixture(fd);
+            LightBody.BodyName = "Light";
+            _level.UpdateEvent += new GameLevel.UpdateEventHandler(Update);
+        }
+
+        private void Update(GameTime gameTime)
+        {
+            LightBody.Position = _player.ComponetBody.Position;
+            LightBody.SetLinearVelocity(_player.ComponetBody.GetLinearVelocity());
+        }
     }
 }
