@@ -8,18 +8,13 @@ namespace VeltaTix
     /// single placeholder texture, so the skeleton has one bone, the sprite given: a named
     /// animation is a cycle of keyframes of that bone's height scale (breathing while waiting, a
     /// stride bob while running, a stretch in a jump, a gentle sway for any other act). A pack
-    /// without a sprite (the face of the placeholder art) keeps the animation's name and timing
-    /// only. The blending time of the callers is the skeleton's cross-fade; one bone has nothing
-    /// to blend, so the switch is immediate.
+    /// without a sprite (the face of the placeholder art) keeps the timing only, and still calls
+    /// the handler of a single run. The blending time of the callers is the skeleton's
+    /// cross-fade; one bone has nothing to blend, so the switch is immediate.
     /// </summary>
     public class SkeletonAnimationPack
     {
         public delegate void AnimationDoneHandler(SkeletonAnimationPack pack);
-
-        /// <summary>
-        /// The animation playing (or held, once stopped).
-        /// </summary>
-        public string NowAnimation = "";
 
         private readonly Sprite _bone;
         private readonly float _restScaleY;
@@ -37,11 +32,6 @@ namespace VeltaTix
             {
                 _restScaleY = bone.ScaleY;
             }
-        }
-
-        public bool IsPlaying
-        {
-            get { return _playing; }
         }
 
         /// <summary>
@@ -93,7 +83,6 @@ namespace VeltaTix
 
         private void Play(string animationName, bool loop, AnimationDoneHandler handler)
         {
-            NowAnimation = animationName;
             _loop = loop;
             _doneHandler = handler;
             _time = 0;
