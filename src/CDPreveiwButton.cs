@@ -1,23 +1,36 @@
-using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
 using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// A cutscene of the CD preview list; a new unlocked cutscene's name pulses.
+    /// </summary>
     public class CDPreveiwButton : PreviewElevatorButton
     {
-        public CDPreveiwButton(object a0, string a1, string a2, string a3, string a4, Vector2 a5, object a6, string a7, CutSceneEntry a8, CutSceneAgent a9) { }
-        public dynamic _CutScene;
+        public CutSceneEntry _CutScene;
         public int CDGot;
         public int CDTotal;
-        public dynamic isNew;
-        public bool Locked;
+        public bool isNew;
+
+        public CDPreveiwButton(GameLevel level, string normalTexture, string selectedTexture, string lockedTexture, string selectedDenyTexture, Vector2 position, string fileName, string cutSceneName, CutSceneEntry cutScene, CutSceneAgent agent)
+            : base(level, normalTexture, selectedTexture, lockedTexture, selectedDenyTexture, position, fileName, cutSceneName)
+        {
+            _CutScene = cutScene;
+        }
+
+        public override void LoadContent(Scene parentScene, PhysicalWorld attachedPhysicalWorld, ConnectManager attachedConnectManager)
+        {
+            base.LoadContent(parentScene, attachedPhysicalWorld, attachedConnectManager);
+            if (isNew && !Locked)
+            {
+                Color gold = new Color(190, 152, 0);
+                List<Modifier> pulse = new List<Modifier>();
+                pulse.Add(new ColorModifier(gold, Color.White, 0, 500));
+                pulse.Add(new ColorModifier(Color.White, gold, 500, 1000));
+                _nameSprite.RegisterModifier(new LoopModifier(new ComplexModifier(pulse), -1));
+            }
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ConstantC.SaveManager;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
 
 namespace VeltaTix
 {

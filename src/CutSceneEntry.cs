@@ -17,5 +17,6 @@ namespace VeltaTix
         public dynamic LevelFileName;
         public bool Lock;
         public dynamic newAnimate;
+        public string Picture;
     }
 }

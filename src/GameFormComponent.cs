@@ -13,10 +13,12 @@ namespace VeltaTix
 {
     public class GameFormComponent
     {
-        public void hide() {}
-        public void Hilight() {}
-        public void LoadContent(object a0, object a1, object a2) {}
-        public void show() {}
-        public void Unhilight() {}
+        // Virtual so the form components (PreviewElevatorButton, CDPreveiwButton) draw their own
+        // look; CDPreviewForm calls LoadContent(BaseForm, null, null), show/hide, Hilight/Unhilight.
+        public virtual void hide() {}
+        public virtual void Hilight() {}
+        public virtual void LoadContent(Scene parentScene, PhysicalWorld attachedPhysicalWorld, ConnectManager attachedConnectManager) {}
+        public virtual void show() {}
+        public virtual void Unhilight() {}
     }
 }

@@ -1,17 +1,13 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
-
 namespace VeltaTix
 {
-    public class GameLevelScene20 : GameLevel
+    /// <summary>
+    /// The level of the "Fourth Entry" information (InformationManager.Initialize). Like its
+    /// sibling GameLevelScene15 it has no content of its own yet: everything comes from GameLevel.
+    /// </summary>
+    public partial class GameLevelScene20 : GameLevel
     {
+        public GameLevelScene20()
+        {
+        }
     }
 }

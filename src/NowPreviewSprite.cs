@@ -1,20 +1,29 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
-
 namespace VeltaTix
 {
+    /// <summary>
+    /// The picture a PreviewForm shows for its selected entry (PreviewCount), in its preview
+    /// scene.
+    /// </summary>
     public class NowPreviewSprite
     {
-        public NowPreviewSprite(object a0, Sprite a1, float a2) { }
-        public NowPreviewSprite(object a0, object a1, object a2) { }
-        public dynamic sprite;
+        public Sprite sprite;
+        public int PreviewCount;
+        private readonly Scene _previewScene;
+
+        public NowPreviewSprite(Scene previewScene, Sprite sprite, int previewCount)
+        {
+            _previewScene = previewScene;
+            this.sprite = sprite;
+            PreviewCount = previewCount;
+        }
+
+        /// <summary>
+        /// Draws the picture over the others of the preview scene.
+        /// </summary>
+        public void BringToFront()
+        {
+            _previewScene.DettachChild(sprite);
+            _previewScene.AttachChild(sprite);
+        }
     }
 }

@@ -62,6 +62,39 @@ namespace VeltaTix
             return (GameLevel)Activator.CreateInstance(levelType);
         }
 
-        public static Sprite GetLevelSprite(GameLevel level, int width, int height) { return null; }
+        /// <summary>
+        /// Loads the level (a LuaLevel as a preview: without its player, controls and menu) and
+        /// draws it once, looking at the middle of its camera bounds, into a width by height
+        /// render target that the returned sprite shows. The target is kept in level.previewTarget.
+        /// </summary>
+        public static Sprite GetLevelSprite(GameLevel level, int width, int height)
+        {
+            if (level is LuaLevel) ((LuaLevel)level).option = LuaLevel.Option.preview;
+            // Loading a level sets the static players and menu; the level being played keeps its own.
+            Player player = GameLevel._player;
+            Player girl = GameLevel._girl;
+            MenuForm menuForm = GameLevel._menuForm;
+            level.Initialize();
+            level.LoadContent();
+            GameLevel._player = player;
+            GameLevel._girl = girl;
+            GameLevel._menuForm = menuForm;
+
+            GraphicsDevice device = Game1._graphics.GraphicsDevice;
+            RenderTarget2D target = new RenderTarget2D(device, width, height);
+            RenderTargetBinding[] targetsBefore = device.GetRenderTargets();
+            device.SetRenderTarget(target);
+            device.Clear(Constants.BACKGROUND_COLOR);
+            CameraManager camera = level.CameraManager;
+            camera.FocusOnImmediately(new Vector2((camera.LeftBound + camera.RightBound) / 2f, (camera.TopBound + camera.BottomBound) / 2f));
+            level.UpdateCamera();
+            level.recursiveCalculate();
+            level.Draw(new GameTime());
+            if (targetsBefore.Length == 0) device.SetRenderTarget(null);
+            else device.SetRenderTargets(targetsBefore);
+
+            level.previewTarget = target;
+            return new Sprite(new IntelligentTexture() { Texture2D = target, ResourceRectangle = target.Bounds });
+        }
     }
 }

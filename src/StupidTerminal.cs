@@ -13,5 +13,11 @@ namespace VeltaTix
 {
     public class StupidTerminal
     {
+        // Called by the acting loop of GameStupidTerminalScene (StupidTerminalEyeChangingTimeSection,
+        // StupidTerminalSpeakTimeSection): the eyes take the named look ("Bored", "Determine"); the
+        // terminal speaks between StartSpeak and StopSpeak.
+        public void ChangeEye(string eyeName) {}
+        public void StartSpeak() {}
+        public void StopSpeak() {}
     }
 }

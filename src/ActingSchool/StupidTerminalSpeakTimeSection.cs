@@ -1,17 +1,34 @@
 using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
 
 namespace VeltaTix.ActingSchool
 {
+    /// <summary>
+    /// The StupidTerminal speaks from the section's start to its end.
+    /// </summary>
     public class StupidTerminalSpeakTimeSection : TimeSection
     {
-        public StupidTerminalSpeakTimeSection(float startTime, float endTime, GameStupidTerminalScene level) : base(startTime, endTime, level) { }
+        public StupidTerminal terminal;
+
+        public StupidTerminalSpeakTimeSection(float startTime, float endTime, GameStupidTerminalScene level)
+            : base(startTime, endTime, level)
+        {
+        }
+
+        public override void AttachTo(Object actor)
+        {
+            base.AttachTo(actor);
+            terminal = (StupidTerminal)actor;
+        }
+
+        public override void play()
+        {
+            terminal.StartSpeak();
+        }
+
+        public override void End()
+        {
+            terminal.StopSpeak();
+            base.End();
+        }
     }
 }
