@@ -63,13 +63,12 @@ namespace Box2D.XNA
         internal float _torque;
         internal float _mass, _invMass, _inertia, _invInertia;
         internal float _linearDamping, _angularDamping;
-        internal bool _awake, _active, _fixedRotation, _bullet;
+        internal bool _awake, _active, _fixedRotation;
         internal object _userData;
         internal Fixture _fixtureList;
         internal List<Joint> _joints = new List<Joint>();
         /// <summary>The union of the fixtures' boxes, for the quick pair test.</summary>
         internal Vector2 _lower, _upper;
-        internal int _index;
 
         internal Body(BodyDef def, World world)
         {
@@ -85,7 +84,6 @@ namespace Box2D.XNA
             _awake = def.awake;
             _active = def.active;
             _fixedRotation = def.fixedRotation;
-            _bullet = def.bullet;
             _userData = def.userData;
             ResetMassData();
             SynchronizeFixtures();
@@ -267,8 +265,8 @@ namespace Box2D.XNA
             ResetMassData();
         }
 
-        /// <summary>Bullets are stepped like every other body.</summary>
-        public void SetBullet(bool flag) { _bullet = flag; }
+        /// <summary>Bullets are stepped like every other body, so the flag changes nothing.</summary>
+        public void SetBullet(bool flag) { }
         public object GetUserData() { return _userData; }
         public void SetUserData(object data) { _userData = data; }
 

@@ -104,8 +104,6 @@ namespace Box2D.XNA
         {
             _stamp++;
             for (int i = 0; i < _bodies.Count; i++)
-                _bodies[i]._index = i;
-            for (int i = 0; i < _bodies.Count; i++)
             {
                 Body a = _bodies[i];
                 if (!a._active || a._type != BodyType.Dynamic)
