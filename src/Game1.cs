@@ -86,12 +86,18 @@ namespace VeltaTix
             PostEffectManager.UnloadContent();
         }
 
-        private void SwitchLevel(string levelName)
+        /// <summary>
+        /// The level's name in Session, LevelName and LevelChangeEvent is its class name, without
+        /// the ".elevel" of its file name (GameStupidTerminalScene compares Session.Nowlevel with
+        /// "GameLevelSelectionScene").
+        /// </summary>
+        private void SwitchLevel(string fileName)
         {
-            if (levelName == "BACK_TO_MENU") levelName = MenuLevel;
-            else if (levelName == "BACK_TO_TERMINAL") levelName = TerminalLevel;
+            if (fileName == "BACK_TO_MENU") fileName = MenuLevel;
+            else if (fileName == "BACK_TO_TERMINAL") fileName = TerminalLevel;
 
-            GameLevel level = ResourceManager.LoadLevel(levelName);
+            GameLevel level = ResourceManager.LoadLevel(fileName);
+            string levelName = fileName.Replace(".elevel", "");
             if (CurrnetGameLevel != null) CurrnetGameLevel.UnloadContent();
             // Entering the level that is already running (a restart) skips its camera intro.
             LevelFactory.IsFirstIn = Session.Nowlevel != levelName;

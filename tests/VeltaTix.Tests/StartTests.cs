@@ -19,7 +19,7 @@ namespace VeltaTix.Tests
             _game.Open(Game1.FirstLevel);
             _game.RunFrames(30);
             Assert.IsType<GameLevelStartScene>(_game.Game.CurrnetGameLevel);
-            Assert.Equal(Game1.FirstLevel, Session.Nowlevel);
+            Assert.Equal("GameLevelStartScene", Session.Nowlevel);
         }
 
         [Fact]
