@@ -53,11 +53,15 @@ namespace VeltaTix
 
             if (KeyboardController.IsPressed(Keys.Tab) && GameLevel._girl != null)
             {
+                SPlayer.WalkOrNot = false;
                 SPlayer = SPlayer == GameLevel._girl ? GameLevel._player : GameLevel._girl;
                 _level.CameraManager.FollowingPlayer = SPlayer;
             }
+            // A player walks until WalkOrNot is cleared, so it is cleared whenever no walk key is
+            // held.
             if (KeyboardController.IsDown(Keys.LeftShift) || KeyboardController.IsDown(Keys.RightShift))
             {
+                SPlayer.WalkOrNot = false;
                 if (KeyboardController.IsPressed(Keys.Up)) RotateGravity(Direction.Up);
                 if (KeyboardController.IsPressed(Keys.Down)) RotateGravity(Direction.Down);
                 if (KeyboardController.IsPressed(Keys.Left)) RotateGravity(Direction.Left);
@@ -70,6 +74,10 @@ namespace VeltaTix
             else if (KeyboardController.IsDown(Keys.Right))
             {
                 SPlayer.walkRight();
+            }
+            else
+            {
+                SPlayer.WalkOrNot = false;
             }
             if (KeyboardController.IsPressed(Keys.Space)) SPlayer.Jump();
             if (KeyboardController.IsPressed(Keys.Enter) && STouchedComponent != null) STouchedComponent.DoAction();
