@@ -1,42 +1,18 @@
-using Microsoft.Xna.Framework;
 using VeltaTix.Box2DFramework;
 
 namespace VeltaTix
 {
     /// <summary>
-    /// One element of a form (a button of a list): its scene hangs on the form's scene while it
-    /// is shown, and it is drawn lit while it is the form's choice.
+    /// One element of a form (a button of a list): LoadContent builds it on the form's scene,
+    /// show and hide put it there and take it away, Hilight and Unhilight mark it as the form's
+    /// choice or not.
     /// </summary>
-    public class GameFormComponent
+    public abstract class GameFormComponent
     {
-        public Scene _componentScene = new Scene();
-        public bool Hilighted;
-
-        protected Scene _attachedScene;
-
-        public virtual void LoadContent(Scene attachedScene, PhysicalWorld attachedPhysicalWorld, ConnectManager attachedConnectManager)
-        {
-            _attachedScene = attachedScene;
-        }
-
-        public virtual void show()
-        {
-            _attachedScene.AttachChild(_componentScene);
-        }
-
-        public virtual void hide()
-        {
-            _attachedScene.DettachChild(_componentScene);
-        }
-
-        public virtual void Hilight()
-        {
-            Hilighted = true;
-        }
-
-        public virtual void Unhilight()
-        {
-            Hilighted = false;
-        }
+        public abstract void LoadContent(Scene attachedScene, PhysicalWorld attachedPhysicalWorld, ConnectManager attachedConnectManager);
+        public abstract void show();
+        public abstract void hide();
+        public abstract void Hilight();
+        public abstract void Unhilight();
     }
 }

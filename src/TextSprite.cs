@@ -8,16 +8,14 @@ using Microsoft.Xna.Framework.Input.Touch;
 namespace VeltaTix
 {
     /// <summary>
-    /// A scene that draws a text centred on its position in SpriteColor, with the characters of
-    /// each run in ColorList drawn in that run's colour (faded with SpriteColor's alpha). Without
-    /// a font it uses Game1.font.
+    /// A scene that draws a text centred on its position in SpriteColor. Without a font it uses
+    /// Game1.font.
     /// </summary>
     public class TextSprite : Scene
     {
         public SpriteFont Font;
         public string Text = "";
         public Color SpriteColor = Color.White;
-        public List<TextColor> ColorList = new List<TextColor>();
 
         public TextSprite()
         {
@@ -44,38 +42,7 @@ namespace VeltaTix
         public override void Draw(SpriteBatch spriteBatch)
         {
             Vector2 origin = Font.MeasureString(Text) / 2;
-            if (ColorList.Count == 0)
-            {
-                spriteBatch.DrawString(Font, Text, WorldPosition, SpriteColor, WorldRotate, origin, WorldScale, SpriteEffects.None, 0);
-                return;
-            }
-            // Each character is drawn on its own, moved along the text by the width of what came
-            // before it on its line, so a run takes its colour.
-            float cos = (float)Math.Cos(WorldRotate);
-            float sin = (float)Math.Sin(WorldRotate);
-            int lineStart = 0;
-            float lineY = 0;
-            for (int i = 0; i < Text.Length; i++)
-            {
-                if (Text[i] == '\n')
-                {
-                    lineStart = i + 1;
-                    lineY += Font.LineSpacing;
-                    continue;
-                }
-                Vector2 offset = (new Vector2(Font.MeasureString(Text.Substring(lineStart, i - lineStart)).X, lineY) - origin) * WorldScale;
-                Vector2 place = WorldPosition + new Vector2(offset.X * cos - offset.Y * sin, offset.X * sin + offset.Y * cos);
-                spriteBatch.DrawString(Font, Text[i].ToString(), place, ColorAt(i), WorldRotate, Vector2.Zero, WorldScale, SpriteEffects.None, 0);
-            }
-        }
-
-        private Color ColorAt(int index)
-        {
-            foreach (TextColor run in ColorList)
-            {
-                if (index >= run.Start && index <= run.End) return run.Color * (SpriteColor.A / 255f);
-            }
-            return SpriteColor;
+            spriteBatch.DrawString(Font, Text, WorldPosition, SpriteColor, WorldRotate, origin, WorldScale, SpriteEffects.None, 0);
         }
 
         /// <summary>
