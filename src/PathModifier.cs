@@ -16,7 +16,7 @@ namespace VeltaTix
     public class PathModifier : Modifier
     {
         public Sprite sprite;
-        public dynamic physicalComponent;
+        public PhysicalComponent physicalComponent;
         public dynamic lightBlockWall;
         public float Value;
         public float originValue;

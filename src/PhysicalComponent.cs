@@ -1,4 +1,5 @@
 using Box2D.XNA;
+using Microsoft.Xna.Framework;
 using VeltaTix.Box2DFramework;
 
 namespace VeltaTix
@@ -17,6 +18,20 @@ namespace VeltaTix
         {
             _level = level;
             level.PhysicalComponentList.Add(this);
+        }
+
+        /// <summary>
+        /// The component's centre in scene pixels, where its sprite is; setting it moves the body
+        /// there too (PathXModifier drives it).
+        /// </summary>
+        public virtual Vector2 Position
+        {
+            get { return ComponetSprite.Position; }
+            set
+            {
+                ComponetSprite.Position = value;
+                ComponetBody.Position = new Vector2(value.X / Constants.PHYISC_RATIO, -value.Y / Constants.PHYISC_RATIO);
+            }
         }
 
         public void Initialize() { }
