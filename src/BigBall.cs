@@ -1,17 +1,15 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
-    public class BigBall
+    /// <summary>
+    /// A loose ball of four tiles across.
+    /// </summary>
+    public class BigBall : MidBall
     {
+        public BigBall(GameLevel level, Vector2 centre, float angle)
+            : base(level, centre, angle, 128, "bigball")
+        {
+        }
     }
 }

@@ -1,17 +1,15 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
-    public class BigBox
+    /// <summary>
+    /// A loose box of four tiles a side, heavier to push than the MidBox.
+    /// </summary>
+    public class BigBox : MidBox
     {
+        public BigBox(GameLevel level, Vector2 centre, float angle)
+            : base(level, centre, angle, new Vector2(128, 128), "bigbox")
+        {
+        }
     }
 }

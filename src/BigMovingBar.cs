@@ -1,17 +1,15 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
-    public class BigMovingBar
+    /// <summary>
+    /// A MovingBar ten tiles long.
+    /// </summary>
+    public class BigMovingBar : MovingBar
     {
+        public BigMovingBar(GameLevel level, Vector2 hinge, float angle)
+            : base(level, hinge, angle, new Vector2(320, 24), "big_moving_bar", false)
+        {
+        }
     }
 }

@@ -1,16 +1,10 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
-
 namespace VeltaTix
 {
+    /// <summary>
+    /// The big terminal of GameLevelTerminal. That level builds the terminal from its own sprites
+    /// and animations (terminal_base, terminal_top, terminal_light, its skeleton animation), so
+    /// the type holds nothing of its own.
+    /// </summary>
     public class BigTerminal
     {
     }

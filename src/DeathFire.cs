@@ -1,17 +1,26 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
 using Box2D.XNA;
-using NLua;
 using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
-    public class DeathFire
+    /// <summary>
+    /// A jet of fire, pointing up at angle 0: the player touching it dies.
+    /// </summary>
+    public class DeathFire : LevelObject
     {
+        public static readonly Vector2 Size = new Vector2(32, 64);
+
+        public DeathFire(GameLevel level, Vector2 centre, float angle)
+            : base(level, centre, angle)
+        {
+        }
+
+        public override void LoadContent(Scene attachedGameScene, PhysicalWorld attachedPhysicalWorld, ConnectManager attachedConnectManager)
+        {
+            ComponetBody = PhysicalFactory.CreateBox(attachedPhysicalWorld, BodyType.Static, _centre, Size, _angle, PhysicalFactory.Fixture(0, 0, true), "DeathFire");
+            ComponetBody.BeginContactEvent += KillTouchingPlayer;
+            PhysicalFactory.Dress(this, attachedGameScene, attachedConnectManager, "death_fire", Size);
+        }
     }
 }

@@ -1,17 +1,33 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
 using Box2D.XNA;
-using NLua;
 using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
-    public class DeathLaser
+    /// <summary>
+    /// A laser beam: the player touching its core dies; boxes pass through it. The level gives
+    /// the top-left corner of the beam's glow and its length, and the beam turns about its centre.
+    /// </summary>
+    public class DeathLaser : LevelObject
     {
+        /// <summary>
+        /// Width of the drawn glow, and of the deadly core along its middle.
+        /// </summary>
+        public const float GlowWidth = 64, CoreWidth = 16;
+
+        private float _length;
+
+        public DeathLaser(GameLevel level, Vector2 leftTop, float length, float angle)
+            : base(level, leftTop + new Vector2(length, GlowWidth) / 2, angle)
+        {
+            _length = length;
+        }
+
+        public override void LoadContent(Scene attachedGameScene, PhysicalWorld attachedPhysicalWorld, ConnectManager attachedConnectManager)
+        {
+            ComponetBody = PhysicalFactory.CreateBox(attachedPhysicalWorld, BodyType.Static, _centre, new Vector2(_length, CoreWidth), _angle, PhysicalFactory.Fixture(0, 0, true), "DeathLaser");
+            ComponetBody.BeginContactEvent += KillTouchingPlayer;
+            PhysicalFactory.Dress(this, attachedGameScene, attachedConnectManager, "death_laser", new Vector2(_length, GlowWidth));
+        }
     }
 }

@@ -1,17 +1,52 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
 using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
-    public class LightBlockWall
+    /// <summary>
+    /// A box that blocks the level's light (a shadow hull): levels set two or three around each
+    /// light source to shape the light. It has no body, so nothing collides with it; a Lua level's
+    /// PathXModifier can move it.
+    /// </summary>
+    public class LightBlockWall : IRootComponent
     {
+        public GameLevel _level;
+        public Vector2 Size;
+        public float Rotate;
+
+        private Vector2 _centre;
+
+        /// <summary>
+        /// leftTop is the corner before the box is turned by angle about its centre.
+        /// </summary>
+        public LightBlockWall(GameLevel level, Vector2 leftTop, Vector2 size, float angle)
+        {
+            _level = level;
+            _centre = leftTop + size / 2;
+            Size = size;
+            Rotate = angle;
+        }
+
+        /// <summary>
+        /// Read, the centre in the light's space, where y points up; set, the centre in scene
+        /// pixels. PathXModifier writes back (x, -Position.Y), which keeps the wall's height.
+        /// </summary>
+        public Vector2 Position
+        {
+            get { return new Vector2(_centre.X, -_centre.Y); }
+            set { _centre = value; }
+        }
+
+        public void Initialize()
+        {
+        }
+
+        public void LoadContent(Scene attachedGameScene, PhysicalWorld attachedPhysicalWorld, ConnectManager attachedConnectManager)
+        {
+        }
+
+        public void UnloadContent()
+        {
+        }
     }
 }

@@ -1,17 +1,15 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
-    public class MirrorMovingBar
+    /// <summary>
+    /// A MovingBar whose art is drawn mirrored.
+    /// </summary>
+    public class MirrorMovingBar : MovingBar
     {
+        public MirrorMovingBar(GameLevel level, Vector2 hinge, float angle)
+            : base(level, hinge, angle, new Vector2(128, 16), "moving_bar", true)
+        {
+        }
     }
 }

@@ -1,72 +1,493 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
 using Box2D.XNA;
-using NLua;
 using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// Builds what a level's LevelDesign places: the sprites of its art and every object of the
+    /// room. Each Create* call builds the object, loads it at once into the level's GameScene,
+    /// physics world and connect manager, files it under its name in the level's
+    /// ComponentsDictionary and returns it. Positions are scene pixels, angles radians.
+    /// </summary>
     public static class PhysicalFactory
     {
-        public static BarHolder CreateBarHolder(GameLevel a0, float a1, float a2) { return default; }
-        public static BarHolder CreateBarHolder(GameLevel a0, float a1, float a2, float a3, float a4, float a5) { return default; }
-        public static BarHolder CreateBarHolder(GameLevel a0, float a1, float a2, float a3, float a4, float a5, string a6) { return default; }
-        public static BigBall CreateBigBall(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static BigBox CreateBigBox(GameLevel a0, float a1, float a2) { return default; }
-        public static BigBox CreateBigBox(GameLevel a0, float a1, float a2, float a3) { return default; }
-        public static BigBox CreateBigBox(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static BigMovingBar CreateBigMovingBar(GameLevel a0, float a1, float a2, float a3) { return default; }
-        public static BigMovingBar CreateBigMovingBar(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static BoundingWall CreateBoundingWall(GameLevel a0, float a1, float a2, float a3, float a4, float a5) { return default; }
-        public static BoundingWall CreateBoundingWall(GameLevel a0, float a1, float a2, float a3, float a4, float a5, string a6) { return default; }
-        public static BreakStone CreateBreakStone(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static CD CreateCD(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static CD CreateCD(GameLevel a0, float a1, float a2, float a3, string a4, string a5) { return default; }
-        public static DeathBigGear CreateDeathBigGear(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static DeathFire CreateDeathFire(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static DeathLaser CreateDeathLaser(GameLevel a0, float a1, float a2, float a3, float a4, string a5) { return default; }
-        public static Door CreateDoor(GameLevel a0, float a1, float a2) { return default; }
-        public static Door CreateDoor(GameLevel a0, float a1, float a2, float a3) { return default; }
-        public static Door CreateDoor(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static FloatPlateform CreateFloatPlateform(GameLevel a0, float a1, float a2, float a3) { return default; }
-        public static FloatPlateform CreateFloatPlateform(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static GravitySwitchButton CreateGravitySwitch(GameLevel a0, float a1, float a2, float a3, object a4) { return default; }
-        public static GravitySwitchButton CreateGravitySwitch(GameLevel a0, float a1, float a2, float a3, object a4, string a5) { return default; }
-        public static LightBlockWall CreateLightBlockWall(GameLevel a0, float a1, float a2, float a3, float a4, float a5, string a6) { return default; }
-        public static LightSourceScene CreateLightSourceScene(GameLevel a0, float a1, float a2, float a3, float a4, float a5, string a6, float a7, float a8, float a9, float a10, float a11, float a12) { return default; }
-        public static LightSourceScene CreateLightSourceScene(GameLevel a0, float a1, float a2, float a3, float a4, float a5, string a6, float a7, float a8, float a9, float a10, float a11, float a12, object a13, float a14, float a15, float a16, object a17, float a18, float a19, float a20) { return default; }
-        public static MidBall CreateMidBall(GameLevel a0, float a1, float a2, float a3) { return default; }
-        public static MidBall CreateMidBall(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static MidBox CreateMidBox(GameLevel a0, float a1, float a2) { return default; }
-        public static MidBox CreateMidBox(GameLevel a0, float a1, float a2, float a3) { return default; }
-        public static MidBox CreateMidBox(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static MirrorMovingBar CreateMirrorMovingBar(GameLevel a0, float a1, float a2, float a3) { return default; }
-        public static MonsterBlackHole CreateMonsterBlackHole(GameLevel a0, float a1, float a2) { return default; }
-        public static MonsterBlackHole CreateMonsterBlackHole(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static MovingBar CreateMovingBar(GameLevel a0, float a1, float a2) { return default; }
-        public static MovingBar CreateMovingBar(GameLevel a0, float a1, float a2, float a3) { return default; }
-        public static MovingBar CreateMovingBar(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static RectangleTrigger CreateRectangleTrigger(GameLevel a0, float a1, float a2, float a3, float a4, string a5) { return default; }
-        public static SafeWall CreateSafeWall(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static SafeWallCell CreateSafeWallCell(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static SafeWallRegion CreateSafeWallRegion(GameLevel a0, float a1, float a2, float a3, float a4, float a5) { return default; }
-        public static SafeWallRegion CreateSafeWallRegion(GameLevel a0, float a1, float a2, float a3, float a4, float a5, string a6) { return default; }
-        public static StaticWall CreateStaticWall(GameLevel a0, float a1, float a2, float a3, float a4) { return default; }
-        public static StaticWall CreateStaticWall(GameLevel a0, float a1, float a2, float a3, float a4, float a5) { return default; }
-        public static StaticWall CreateStaticWall(GameLevel a0, float a1, float a2, float a3, float a4, float a5, string a6) { return default; }
-        public static StupidTerminal CreateStupidTerminal(GameLevel a0, float a1, float a2, float a3) { return default; }
-        public static TeleportDoor CreateTeleportDoor(GameLevel a0, float a1, float a2, float a3) { return default; }
-        public static Sprite SetSpriteOnGameScene(GameLevel a0, float a1, float a2, float a3, string a4) { return default; }
-        public static Sprite SetSpriteOnGameScene(GameLevel a0, float a1, float a2, float a3, string a4, Color a5) { return default; }
-        public static Sprite SetSpriteOnGameScene(GameLevel a0, float a1, float a2, float a3, string a4, Color a5, bool a6) { return default; }
-        public static Sprite SetSpriteOnGameScene(GameLevel a0, float a1, float a2, float a3, string a4, Color a5, bool a6, bool a7) { return default; }
-        public static void SetSpriteOnScene(Scene a0, GameLevel a1, float a2, float a3, float a4, string a5) {}
-        public static void SetSpriteOnScene(Scene a0, GameLevel a1, float a2, float a3, float a4, string a5, bool a6) {}
-        public static void SetSpriteOnScene(Scene a0, GameLevel a1, float a2, float a3, float a4, string a5, Color a6, bool a7, bool a8) {}
+        #region sprites
+
+        public static Sprite SetSpriteOnGameScene(GameLevel level, float x, float y, float angle, string textureName)
+        {
+            return SetSpriteOnGameScene(level, x, y, angle, textureName, Color.White, false, false);
+        }
+
+        public static Sprite SetSpriteOnGameScene(GameLevel level, float x, float y, float angle, string textureName, Color color)
+        {
+            return SetSpriteOnGameScene(level, x, y, angle, textureName, color, false, false);
+        }
+
+        public static Sprite SetSpriteOnGameScene(GameLevel level, float x, float y, float angle, string textureName, Color color, bool flip)
+        {
+            return SetSpriteOnGameScene(level, x, y, angle, textureName, color, flip, false);
+        }
+
+        /// <summary>
+        /// The level's still art goes into its BackGroundScene, which the level composes once. A
+        /// sprite drawn late (delayDraw) is one the level changes or that must lie over the rest
+        /// (lamps, letterbox bars, overlays): it stays a live child of the GameScene instead.
+        /// </summary>
+        public static Sprite SetSpriteOnGameScene(GameLevel level, float x, float y, float angle, string textureName, Color color, bool flip, bool delayDraw)
+        {
+            return SetSpriteOnScene(delayDraw ? level.GameScene : level.BackGroundScene, level, x, y, angle, textureName, color, flip, delayDraw);
+        }
+
+        public static Sprite SetSpriteOnScene(Scene scene, GameLevel level, float x, float y, float angle, string textureName)
+        {
+            return SetSpriteOnScene(scene, level, x, y, angle, textureName, Color.White, false, false);
+        }
+
+        public static Sprite SetSpriteOnScene(Scene scene, GameLevel level, float x, float y, float angle, string textureName, bool flip)
+        {
+            return SetSpriteOnScene(scene, level, x, y, angle, textureName, Color.White, flip, false);
+        }
+
+        /// <summary>
+        /// A flipped sprite is mirrored left to right (a negative ScaleX) before it is turned.
+        /// </summary>
+        public static Sprite SetSpriteOnScene(Scene scene, GameLevel level, float x, float y, float angle, string textureName, Color color, bool flip, bool delayDraw)
+        {
+            Sprite sprite = new Sprite(ResourceManager.IntelligentLoad(textureName));
+            sprite.Position = new Vector2(x, y);
+            sprite.Rotate = angle;
+            sprite.SpriteColor = color;
+            if (flip) sprite.ScaleX = -sprite.ScaleX;
+            sprite.DelayDraw = delayDraw;
+            scene.AttachChild(sprite);
+            return sprite;
+        }
+
+        #endregion
+
+        #region walls
+
+        public static StaticWall CreateStaticWall(GameLevel level, float x, float y, float width, float height)
+        {
+            return CreateStaticWall(level, x, y, width, height, 0, null);
+        }
+
+        public static StaticWall CreateStaticWall(GameLevel level, float x, float y, float width, float height, float angle)
+        {
+            return CreateStaticWall(level, x, y, width, height, angle, null);
+        }
+
+        /// <summary>
+        /// (x, y) is the wall's top-left corner before it is turned; it turns about its centre.
+        /// </summary>
+        public static StaticWall CreateStaticWall(GameLevel level, float x, float y, float width, float height, float angle, string name)
+        {
+            return Load(level, new StaticWall(level, Corners(x, y, width, height, angle)), name);
+        }
+
+        public static BoundingWall CreateBoundingWall(GameLevel level, float x, float y, float width, float height, float angle)
+        {
+            return CreateBoundingWall(level, x, y, width, height, angle, null);
+        }
+
+        public static BoundingWall CreateBoundingWall(GameLevel level, float x, float y, float width, float height, float angle, string name)
+        {
+            return Load(level, new BoundingWall(level, new Vector2(x, y), new Vector2(width, height), angle), name);
+        }
+
+        public static BarHolder CreateBarHolder(GameLevel level, float x, float y)
+        {
+            return CreateBarHolder(level, x, y, BarHolder.DefaultSize, BarHolder.DefaultSize, 0, null);
+        }
+
+        public static BarHolder CreateBarHolder(GameLevel level, float x, float y, float width, float height, float angle)
+        {
+            return CreateBarHolder(level, x, y, width, height, angle, null);
+        }
+
+        public static BarHolder CreateBarHolder(GameLevel level, float x, float y, float width, float height, float angle, string name)
+        {
+            return Load(level, new BarHolder(level, new Vector2(x, y), new Vector2(width, height), angle), name);
+        }
+
+        public static LightBlockWall CreateLightBlockWall(GameLevel level, float x, float y, float width, float height, float angle, string name)
+        {
+            LightBlockWall wall = new LightBlockWall(level, new Vector2(x, y), new Vector2(width, height), angle);
+            wall.LoadContent(level.GameScene, level.PhysicsGame, level.ConnectManager);
+            Register(level, name, wall);
+            return wall;
+        }
+
+        public static SafeWall CreateSafeWall(GameLevel level, float x, float y, float angle, string name)
+        {
+            return Load(level, new SafeWall(level, new Vector2(x, y), angle), name);
+        }
+
+        public static SafeWallCell CreateSafeWallCell(GameLevel level, float x, float y, float angle, string name)
+        {
+            return Load(level, new SafeWallCell(level, new Vector2(x, y), angle), name);
+        }
+
+        public static SafeWallRegion CreateSafeWallRegion(GameLevel level, float x, float y, float width, float height, float angle)
+        {
+            return CreateSafeWallRegion(level, x, y, width, height, angle, null);
+        }
+
+        public static SafeWallRegion CreateSafeWallRegion(GameLevel level, float x, float y, float width, float height, float angle, string name)
+        {
+            return Load(level, new SafeWallRegion(level, new Vector2(x, y), new Vector2(width, height), angle), name);
+        }
+
+        public static BreakStone CreateBreakStone(GameLevel level, float x, float y, float angle, string name)
+        {
+            return Load(level, new BreakStone(level, new Vector2(x, y), angle), name);
+        }
+
+        #endregion
+
+        #region level flow
+
+        public static Door CreateDoor(GameLevel level, float x, float y)
+        {
+            return CreateDoor(level, x, y, 0, null);
+        }
+
+        public static Door CreateDoor(GameLevel level, float x, float y, float angle)
+        {
+            return CreateDoor(level, x, y, angle, null);
+        }
+
+        public static Door CreateDoor(GameLevel level, float x, float y, float angle, string name)
+        {
+            return Load(level, new Door(level, new Vector2(x, y), angle), name);
+        }
+
+        /// <summary>
+        /// cdName names the disc in the level's CD list; "autoCD" leaves that to its object name.
+        /// </summary>
+        public static CD CreateCD(GameLevel level, float x, float y, float angle, string cdName)
+        {
+            return CreateCD(level, x, y, angle, cdName, null);
+        }
+
+        public static CD CreateCD(GameLevel level, float x, float y, float angle, string cdName, string name)
+        {
+            string discName = cdName == CD.AutoName && name != null ? name : cdName;
+            return Load(level, new CD(level, new Vector2(x, y), angle, discName), name);
+        }
+
+        public static TeleportDoor CreateTeleportDoor(GameLevel level, float x, float y, float angle)
+        {
+            return new TeleportDoor();
+        }
+
+        public static RectangleTrigger CreateRectangleTrigger(GameLevel level, float x, float y, float width, float height, string name)
+        {
+            RectangleTrigger trigger = new RectangleTrigger(level, new Rectangle((int)x, (int)y, (int)width, (int)height));
+            trigger.LoadContent(level.GameScene, level.PhysicsGame, level.ConnectManager);
+            Register(level, name, trigger);
+            return trigger;
+        }
+
+        public static GravitySwitchButton CreateGravitySwitch(GameLevel level, float x, float y, float angle, Direction goalDirection)
+        {
+            return CreateGravitySwitch(level, x, y, angle, goalDirection, null);
+        }
+
+        /// <summary>
+        /// The direction the button turns gravity to is its own argument, apart from how the button
+        /// is turned on the wall.
+        /// </summary>
+        public static GravitySwitchButton CreateGravitySwitch(GameLevel level, float x, float y, float angle, Direction goalDirection, string name)
+        {
+            GravitySwitchButton button = new GravitySwitchButton(goalDirection, level);
+            button.LoadContent(level.GameScene, level.PhysicsGame, level.ConnectManager);
+            button.Position = new Vector2(x, y);
+            button.Rotate = angle;
+            Register(level, name, button);
+            return button;
+        }
+
+        public static StupidTerminal CreateStupidTerminal(GameLevel level, float x, float y, float angle)
+        {
+            StupidTerminal terminal = new StupidTerminal(level, new Vector2(x, y), angle);
+            terminal.LoadContent(level.GameScene, level.PhysicsGame, level.ConnectManager);
+            return terminal;
+        }
+
+        #endregion
+
+        #region lights
+
+        public static LightSourceScene CreateLightSourceScene(GameLevel level, float x, float y, float width, float height, float angle, string name,
+            float red, float green, float blue, float intensity, float a10, float a11)
+        {
+            return default;
+        }
+
+        public static LightSourceScene CreateLightSourceScene(GameLevel level, float x, float y, float width, float height, float angle, string name,
+            float red, float green, float blue, float intensity, float a10, float a11,
+            ModifierType a12, float a13, float a14, float a15, ModifierType a16, float a17, float a18, float a19)
+        {
+            return default;
+        }
+
+        #endregion
+
+        #region movable things
+
+        public static MidBox CreateMidBox(GameLevel level, float x, float y)
+        {
+            return CreateMidBox(level, x, y, 0, null);
+        }
+
+        public static MidBox CreateMidBox(GameLevel level, float x, float y, float angle)
+        {
+            return CreateMidBox(level, x, y, angle, null);
+        }
+
+        public static MidBox CreateMidBox(GameLevel level, float x, float y, float angle, string name)
+        {
+            return Load(level, new MidBox(level, new Vector2(x, y), angle), name);
+        }
+
+        public static BigBox CreateBigBox(GameLevel level, float x, float y)
+        {
+            return CreateBigBox(level, x, y, 0, null);
+        }
+
+        public static BigBox CreateBigBox(GameLevel level, float x, float y, float angle)
+        {
+            return CreateBigBox(level, x, y, angle, null);
+        }
+
+        public static BigBox CreateBigBox(GameLevel level, float x, float y, float angle, string name)
+        {
+            return Load(level, new BigBox(level, new Vector2(x, y), angle), name);
+        }
+
+        public static MidBall CreateMidBall(GameLevel level, float x, float y, float angle)
+        {
+            return CreateMidBall(level, x, y, angle, null);
+        }
+
+        public static MidBall CreateMidBall(GameLevel level, float x, float y, float angle, string name)
+        {
+            return Load(level, new MidBall(level, new Vector2(x, y), angle), name);
+        }
+
+        public static BigBall CreateBigBall(GameLevel level, float x, float y, float angle, string name)
+        {
+            return Load(level, new BigBall(level, new Vector2(x, y), angle), name);
+        }
+
+        public static MovingBar CreateMovingBar(GameLevel level, float x, float y)
+        {
+            return CreateMovingBar(level, x, y, 0, null);
+        }
+
+        public static MovingBar CreateMovingBar(GameLevel level, float x, float y, float angle)
+        {
+            return CreateMovingBar(level, x, y, angle, null);
+        }
+
+        /// <summary>
+        /// (x, y) is the bar's hinge; the bar points from it along angle.
+        /// </summary>
+        public static MovingBar CreateMovingBar(GameLevel level, float x, float y, float angle, string name)
+        {
+            return Load(level, new MovingBar(level, new Vector2(x, y), angle), name);
+        }
+
+        public static BigMovingBar CreateBigMovingBar(GameLevel level, float x, float y, float angle)
+        {
+            return CreateBigMovingBar(level, x, y, angle, null);
+        }
+
+        public static BigMovingBar CreateBigMovingBar(GameLevel level, float x, float y, float angle, string name)
+        {
+            return Load(level, new BigMovingBar(level, new Vector2(x, y), angle), name);
+        }
+
+        public static MirrorMovingBar CreateMirrorMovingBar(GameLevel level, float x, float y, float angle)
+        {
+            return Load(level, new MirrorMovingBar(level, new Vector2(x, y), angle), null);
+        }
+
+        /// <summary>
+        /// The platform keeps still until PathBuilder.CreateGoBackPath gives it its route.
+        /// </summary>
+        public static FloatPlateform CreateFloatPlateform(GameLevel level, float x, float y, float angle)
+        {
+            return CreateFloatPlateform(level, x, y, angle, null);
+        }
+
+        public static FloatPlateform CreateFloatPlateform(GameLevel level, float x, float y, float angle, string name)
+        {
+            return Load(level, new FloatPlateform(level, new Vector2(x, y), angle), name);
+        }
+
+        #endregion
+
+        #region dangers
+
+        /// <summary>
+        /// (x, y) is the top-left corner of the beam before it is turned about its centre; the
+        /// beam runs length pixels to the right of it.
+        /// </summary>
+        public static DeathLaser CreateDeathLaser(GameLevel level, float x, float y, float length, float angle, string name)
+        {
+            return Load(level, new DeathLaser(level, new Vector2(x, y), length, angle), name);
+        }
+
+        public static DeathBigGear CreateDeathBigGear(GameLevel level, float x, float y, float angle, string name)
+        {
+            return Load(level, new DeathBigGear(level, new Vector2(x, y), angle), name);
+        }
+
+        public static DeathFire CreateDeathFire(GameLevel level, float x, float y, float angle, string name)
+        {
+            return Load(level, new DeathFire(level, new Vector2(x, y), angle), name);
+        }
+
+        /// <summary>
+        /// The monster waits until the level starts the route PathBuilder.CreateBufferGoBackPath
+        /// gives it.
+        /// </summary>
+        public static MonsterBlackHole CreateMonsterBlackHole(GameLevel level, float x, float y)
+        {
+            return CreateMonsterBlackHole(level, x, y, 0, null);
+        }
+
+        public static MonsterBlackHole CreateMonsterBlackHole(GameLevel level, float x, float y, float angle, string name)
+        {
+            return Load(level, new MonsterBlackHole(level, new Vector2(x, y), angle), name);
+        }
+
+        #endregion
+
+        #region shared by the objects
+
+        private static T Load<T>(GameLevel level, T component, string name) where T : PhysicalComponent
+        {
+            component.LoadContent(level.GameScene, level.PhysicsGame, level.ConnectManager);
+            Register(level, name, component);
+            return component;
+        }
+
+        private static void Register(GameLevel level, string name, object component)
+        {
+            if (name != null) level.ComponentsDictionary[name] = component;
+        }
+
+        /// <summary>
+        /// The four corners, clockwise on screen, of a box given by its top-left corner and size
+        /// and turned by angle about its centre.
+        /// </summary>
+        public static Vector2[] Corners(float x, float y, float width, float height, float angle)
+        {
+            Vector2 centre = new Vector2(x + width / 2, y + height / 2);
+            Matrix turn = Matrix.CreateRotationZ(angle);
+            Vector2[] corners = { new Vector2(-width / 2, -height / 2), new Vector2(width / 2, -height / 2),
+                                  new Vector2(width / 2, height / 2), new Vector2(-width / 2, height / 2) };
+            for (int i = 0; i < corners.Length; i++) corners[i] = centre + Vector2.Transform(corners[i], turn);
+            return corners;
+        }
+
+        /// <summary>
+        /// A sprite of the texture, scaled to the object's size in pixels, at the centre and angle
+        /// given.
+        /// </summary>
+        public static Sprite ObjectSprite(string textureName, Vector2 size, Vector2 centre, float angle)
+        {
+            Sprite sprite = new Sprite(ResourceManager.IntelligentLoad(textureName));
+            if (sprite.Width > 0) sprite.ScaleX = size.X / sprite.Width;
+            if (sprite.Height > 0) sprite.ScaleY = size.Y / sprite.Height;
+            sprite.Position = centre;
+            sprite.Rotate = angle;
+            return sprite;
+        }
+
+        public static Vector2 ToPhysics(Vector2 scenePosition)
+        {
+            return new Vector2(scenePosition.X / Constants.PHYISC_RATIO, -scenePosition.Y / Constants.PHYISC_RATIO);
+        }
+
+        public static Vector2 ToScene(Vector2 physicsPosition)
+        {
+            return new Vector2(physicsPosition.X * Constants.PHYISC_RATIO, -physicsPosition.Y * Constants.PHYISC_RATIO);
+        }
+
+        public static FixtureDef Fixture(float density, float friction, bool isSensor)
+        {
+            FixtureDef fixture = new FixtureDef();
+            fixture.density = density;
+            fixture.friction = friction;
+            fixture.isSensor = isSensor;
+            return fixture;
+        }
+
+        /// <summary>
+        /// A box body of the size given (pixels), centred at centre and turned by angle.
+        /// </summary>
+        public static Body CreateBox(PhysicalWorld world, BodyType type, Vector2 centre, Vector2 size, float angle, FixtureDef fixture, string bodyName)
+        {
+            BodyDef bodyDef = new BodyDef();
+            bodyDef.type = type;
+            Body body = world.CreateBodyByRectangle(centre - size / 2, size, bodyDef, angle, fixture);
+            body.BodyName = bodyName;
+            return body;
+        }
+
+        public static Body CreateCircle(PhysicalWorld world, BodyType type, Vector2 centre, float radius, float angle, FixtureDef fixture, string bodyName)
+        {
+            BodyDef bodyDef = new BodyDef();
+            bodyDef.type = type;
+            bodyDef.position = ToPhysics(centre);
+            Body body = world.PhysicWorld.CreateBody(bodyDef);
+            CircleShape shape = new CircleShape();
+            shape._radius = radius / Constants.PHYISC_RATIO;
+            fixture.shape = shape;
+            body.CreateFixture(fixture);
+            body.Rotation = -angle;
+            body.BodyName = bodyName;
+            return body;
+        }
+
+        /// <summary>
+        /// Gives a component its sprite: the texture scaled to size, where its body is, in the
+        /// scene. A body that can move takes the sprite with it.
+        /// </summary>
+        public static Sprite Dress(PhysicalComponent component, Scene scene, ConnectManager connectManager, string textureName, Vector2 size)
+        {
+            Body body = component.ComponetBody;
+            component.ComponetSprite = ObjectSprite(textureName, size, ToScene(body.Position), -body.Rotation);
+            scene.AttachChild(component.ComponetSprite);
+            if (body.GetType() != BodyType.Static) connectManager.Connect(component.ComponetSprite, body);
+            return component.ComponetSprite;
+        }
+
+        /// <summary>
+        /// The player (or the second character) whose body this is, else null.
+        /// </summary>
+        public static Player PlayerOf(Body body)
+        {
+            if (GameLevel._player != null && GameLevel._player.ComponetBody == body) return GameLevel._player;
+            if (GameLevel._girl != null && GameLevel._girl.ComponetBody == body) return GameLevel._girl;
+            return null;
+        }
+
+        /// <summary>
+        /// The player has died: the level is marked so and starts again.
+        /// </summary>
+        public static void KillPlayer(GameLevel level)
+        {
+            if (level.Status == GameLevel.GameLevelStatus.Died) return;
+            level.Status = GameLevel.GameLevelStatus.Died;
+            Game1.ChangeToGameLevel(Session.Nowlevel);
+        }
+
+        #endregion
     }
 }

@@ -1,17 +1,23 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
-    public class SafeWall
+    /// <summary>
+    /// A soft pad of fixed size with its own art, set on a floor or a ceiling: a fixed block whose
+    /// body is named SafeWall, so a body landing on it knows it landed safely.
+    /// </summary>
+    public class SafeWall : StaticWall
     {
+        /// <summary>
+        /// The body name of every safe pad (SafeWall, SafeWallCell, SafeWallRegion).
+        /// </summary>
+        public const string SafeBodyName = "SafeWall";
+
+        public static readonly Vector2 Size = new Vector2(128, 28);
+
+        public SafeWall(GameLevel level, Vector2 centre, float angle)
+            : base(level, centre, Size, angle, SafeBodyName, "safe_wall")
+        {
+        }
     }
 }

@@ -1,17 +1,17 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
-    public class SafeWallCell
+    /// <summary>
+    /// One buffer cell: the smallest soft pad (body named SafeWall), set in rows along a wall.
+    /// </summary>
+    public class SafeWallCell : StaticWall
     {
+        public static readonly Vector2 Size = new Vector2(24, 20);
+
+        public SafeWallCell(GameLevel level, Vector2 centre, float angle)
+            : base(level, centre, Size, angle, SafeWall.SafeBodyName, "buffer_cell")
+        {
+        }
     }
 }

@@ -1,17 +1,19 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
-    public class SafeWallRegion
+    /// <summary>
+    /// A soft pad laid along a wall face, where the level draws its buffer cells: a fixed block
+    /// whose body is named SafeWall, so a body landing on it knows it landed safely.
+    /// </summary>
+    public class SafeWallRegion : StaticWall
     {
+        /// <summary>
+        /// leftTop is the corner before the box is turned by angle about its centre.
+        /// </summary>
+        public SafeWallRegion(GameLevel level, Vector2 leftTop, Vector2 size, float angle)
+            : base(level, PhysicalFactory.Corners(leftTop.X, leftTop.Y, size.X, size.Y, angle), SafeWall.SafeBodyName, false)
+        {
+        }
     }
 }

@@ -1,17 +1,78 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
 using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
-    public class StupidTerminal
+    /// <summary>
+    /// The terminal character of GameStupidTerminalScene. Its eyes change with its mood and it
+    /// shows that it is speaking; the scene's acting drives both (StupidTerminalEyeChanging- and
+    /// StupidTerminalSpeakTimeSection, with the terminal as their timeline's actor).
+    /// </summary>
+    public class StupidTerminal : IRootComponent
     {
+        public const string NormalEye = "Normal";
+
+        public static readonly Vector2 Size = new Vector2(160, 320);
+        private static readonly Vector2 EyeSize = new Vector2(96, 32), EyePosition = new Vector2(0, -100);
+        private static readonly Vector2 SpeechSize = new Vector2(64, 48), SpeechPosition = new Vector2(100, -190);
+
+        public GameLevel _level;
+
+        private Scene _scene = new Scene();
+        private Sprite _eye, _speech;
+        private bool _speaking;
+
+        public StupidTerminal(GameLevel level, Vector2 position, float angle)
+        {
+            _level = level;
+            _scene.Position = position;
+            _scene.Rotate = angle;
+        }
+
+        public Vector2 Position
+        {
+            get { return _scene.Position; }
+            set { _scene.Position = value; }
+        }
+
+        public void Initialize()
+        {
+        }
+
+        public void LoadContent(Scene attachedGameScene, PhysicalWorld attachedPhysicalWorld, ConnectManager attachedConnectManager)
+        {
+            _scene.AttachChild(PhysicalFactory.ObjectSprite("stupid_terminal", Size, Vector2.Zero, 0));
+            _speech = PhysicalFactory.ObjectSprite("stupid_terminal_speech", SpeechSize, SpeechPosition, 0);
+            ChangeEye(NormalEye);
+            attachedGameScene.AttachChild(_scene);
+        }
+
+        /// <summary>
+        /// Shows the eyes of a mood: "Normal", "Bored", "Determine".
+        /// </summary>
+        public void ChangeEye(string eyeName)
+        {
+            if (_eye != null) _scene.DettachChild(_eye);
+            _eye = PhysicalFactory.ObjectSprite("stupid_terminal_eye_" + eyeName, EyeSize, EyePosition, 0);
+            _scene.AttachChild(_eye);
+        }
+
+        public void Speak()
+        {
+            if (_speaking) return;
+            _speaking = true;
+            _scene.AttachChild(_speech);
+        }
+
+        public void StopSpeaking()
+        {
+            if (!_speaking) return;
+            _speaking = false;
+            _scene.DettachChild(_speech);
+        }
+
+        public void UnloadContent()
+        {
+        }
     }
 }

@@ -1,0 +1,39 @@
+using Microsoft.Xna.Framework;
+using Box2D.XNA;
+
+namespace VeltaTix
+{
+    /// <summary>
+    /// An object PhysicalFactory places at a centre (scene pixels) turned by an angle (radians):
+    /// the boxes, balls, bars, platforms, doors, discs and dangers of a level.
+    /// </summary>
+    public abstract class LevelObject : PhysicalComponent
+    {
+        protected Vector2 _centre;
+        protected float _angle;
+
+        protected LevelObject(GameLevel level, Vector2 centre, float angle)
+            : base(level)
+        {
+            _centre = centre;
+            _angle = angle;
+        }
+
+        /// <summary>
+        /// Where the object is now, in scene pixels.
+        /// </summary>
+        public Vector2 Position
+        {
+            get { return PhysicalFactory.ToScene(ComponetBody.Position); }
+            set { ComponetBody.Position = PhysicalFactory.ToPhysics(value); }
+        }
+
+        /// <summary>
+        /// A BeginContact handler for the dangers: the player touching the body dies.
+        /// </summary>
+        protected void KillTouchingPlayer(Contact contact, Body crashWithBody, Vector2 normal)
+        {
+            if (PhysicalFactory.PlayerOf(crashWithBody) != null) PhysicalFactory.KillPlayer(_level);
+        }
+    }
+}
