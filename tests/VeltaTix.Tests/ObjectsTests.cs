@@ -1,0 +1,144 @@
+using System.Linq;
+using Microsoft.Xna.Framework;
+using VeltaTix;
+using Xunit;
+
+namespace VeltaTix.Tests
+{
+    [Collection("Game")]
+    public class ObjectsTests
+    {
+        private readonly GameFixture _game;
+
+        public ObjectsTests(GameFixture game)
+        {
+            _game = game;
+        }
+
+        private GameLevel Open(string levelName)
+        {
+            GameLevel level = _game.Open(levelName);
+            _game.RunFrames(2);
+            return level;
+        }
+
+        /// <summary>
+        /// Puts the player's body at a scene position, at rest, and runs a few frames.
+        /// </summary>
+        private void PlayerTo(Vector2 position, int frames = 3)
+        {
+            GameLevel._player.ComponetBody.Position = PhysicalFactory.ToPhysics(position);
+            GameLevel._player.ComponetBody.SetLinearVelocity(Vector2.Zero);
+            _game.RunFrames(frames);
+        }
+
+        [Fact]
+        public void TheLevelsDiscIsCollectedWhenThePlayerTouchesIt()
+        {
+            GameLevel level = Open("GameLevelSmile1.elevel");
+            CD cd = level.PhysicalComponentList.OfType<CD>().Single();
+            // Placed as "autoCD", the disc goes by its object name.
+            Assert.Equal("obj124402018", cd.CDName);
+
+            PlayerTo(cd.Position);
+
+            Assert.Equal(new[] { "obj124402018" }, level.LevelCDList);
+            Assert.True(level.CDEating);
+            Assert.DoesNotContain(cd.ComponetSprite, level.GameScene._childern);
+        }
+
+        [Theory]
+        [InlineData("GameLevelRennetix10.elevel", typeof(DeathLaser))]
+        [InlineData("GameLevelRennetix10.elevel", typeof(DeathBigGear))]
+        [InlineData("GameLevelTemp3.elevel", typeof(DeathFire))]
+        [InlineData("GameLevelScene16.elevel", typeof(MonsterBlackHole))]
+        public void TouchingADeathObjectRestartsTheLevel(string levelName, System.Type kind)
+        {
+            GameLevel level = Open(levelName);
+            LevelObject danger = (LevelObject)level.PhysicalComponentList.First(kind.IsInstanceOfType);
+
+            PlayerTo(danger.Position);
+
+            Assert.NotSame(level, _game.Game.CurrnetGameLevel);
+            Assert.Equal(level.GetType(), _game.Game.CurrnetGameLevel.GetType());
+            Assert.Equal(levelName, Session.Nowlevel);
+        }
+
+        [Fact]
+        public void AGravitySwitchTurnsGravityOnlyTowardsANewDirection()
+        {
+            GameLevel level = Open("GameLevelRennetix27.elevel");
+            GravitySwitchButton up = (GravitySwitchButton)level.ComponentsDictionary["obj443861969"];
+
+            PlayerTo(up.Position);
+            Assert.Same(up, GameLevelKBControls.STouchedComponent);
+            GameLevelKBControls.STouchedComponent.DoAction();
+            Assert.Equal(Direction.Up, GameLevel.NowDirection);
+            Assert.Equal(Direction.Down, GameLevel.PreDirection);
+            Assert.Equal(new Vector2(0, Constants.GRAVITY), level.PhysicsGame._world.Gravity);
+
+            // The same button again changes nothing: the previous direction stays Down.
+            up.DoAction();
+            Assert.Equal(Direction.Down, GameLevel.PreDirection);
+            Assert.Equal(new Vector2(0, Constants.GRAVITY), level.PhysicsGame._world.Gravity);
+        }
+
+        [Fact]
+        public void ReachingTheDoorOpensTheNextLevel()
+        {
+            GameLevel level = Open("GameLevelSmile1.elevel");
+            string next = LuaLevelFactory.FindNext("GameLevelSmile1.elevel") ?? Game1.MenuLevel;
+
+            PlayerTo(level.PhysicalComponentList.OfType<Door>().Single().Position);
+
+            Assert.Equal(next, _game.Game.CurrnetGameLevel.LevelName);
+            Assert.Equal(next, Session.Nowlevel);
+        }
+
+        [Fact]
+        public void ARectangleTriggerFiresOnEnteringAndLeavingAndNotWhenInactive()
+        {
+            GameLevel level = Open("GameLevelSmile1.elevel");
+            RectangleTrigger trigger = PhysicalFactory.CreateRectangleTrigger(level, 600, 300, 100, 100, "test");
+            int begun = 0, ended = 0;
+            trigger.BeginTouchedEvent += t => begun++;
+            trigger.EndTouchedEvent += t => ended++;
+
+            PlayerTo(new Vector2(650, 350), 1);
+            Assert.Equal((1, 0), (begun, ended));
+            trigger.IsActive = false;
+            PlayerTo(new Vector2(650, 350), 1);
+            Assert.Equal((1, 1), (begun, ended));
+            PlayerTo(new Vector2(650, 350), 1);
+            Assert.Equal((1, 1), (begun, ended));
+        }
+
+        [Fact]
+        public void AFloatingPlatformRidesItsRouteToTheEndAndBack()
+        {
+            // Smile1's lift starts at y 409 on its route from y 24 to y 453, heading for 24 first.
+            GameLevel level = Open("GameLevelSmile1.elevel");
+            FloatPlateform lift = level.PhysicalComponentList.OfType<FloatPlateform>().Single();
+
+            _game.RunFrames((int)((409 - 24) / FloatPlateform.Speed * 60));
+            Assert.InRange(lift.Position.Y, 20, 32);
+            Assert.InRange(lift.Position.X, 350, 358);
+            _game.RunFrames(60);
+            Assert.InRange(lift.Position.Y, 24 + FloatPlateform.Speed - 8, 24 + FloatPlateform.Speed + 8);
+        }
+
+        [Fact]
+        public void StillArtIsComposedIntoTheBackgroundAndLateArtStaysLive()
+        {
+            GameLevel level = Open("GameLevelSmile1.elevel");
+
+            Sprite still = PhysicalFactory.SetSpriteOnGameScene(level, 1, 2, 0, "wall_plate", Color.White, true, false);
+            Sprite late = PhysicalFactory.SetSpriteOnGameScene(level, 1, 2, 0, "wall_plate", Color.White, false, true);
+
+            Assert.Contains(still, level.BackGroundScene._childern);
+            Assert.True(still.ScaleX < 0);
+            Assert.Contains(late, level.GameScene._childern);
+            Assert.True(late.DelayDraw);
+        }
+    }
+}
