@@ -48,7 +48,8 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// Shows the eyes of a mood: "Normal", "Bored", "Determine".
+        /// Shows the eyes of a mood ("Normal", "Bored", "Determine"); they keep it until the next
+        /// change.
         /// </summary>
         public void ChangeEye(string eyeName)
         {
@@ -57,14 +58,17 @@ namespace VeltaTix
             _scene.AttachChild(_eye);
         }
 
-        public void Speak()
+        /// <summary>
+        /// The terminal speaks between StartSpeak and StopSpeak.
+        /// </summary>
+        public void StartSpeak()
         {
             if (_speaking) return;
             _speaking = true;
             _scene.AttachChild(_speech);
         }
 
-        public void StopSpeaking()
+        public void StopSpeak()
         {
             if (!_speaking) return;
             _speaking = false;

@@ -18,6 +18,7 @@ namespace VeltaTix.Tests
 
         public GameFixture()
         {
+            Program.UseSilentAudioWithoutSoundDevice();
             Directory.SetCurrentDirectory(AppContext.BaseDirectory);
             Game = new Game1();
             Game.RunOneFrame();
