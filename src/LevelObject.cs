@@ -29,11 +29,13 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// A BeginContact handler for the dangers: the player touching the body dies.
+        /// A BeginContact handler for the dangers: the player touching the body dies
+        /// (and the level starts again).
         /// </summary>
         protected void KillTouchingPlayer(Contact contact, Body crashWithBody, Vector2 normal)
         {
-            if (PhysicalFactory.PlayerOf(crashWithBody) != null) PhysicalFactory.KillPlayer(_level);
+            Player player = PhysicalFactory.PlayerOf(crashWithBody);
+            if (player != null) player.Die();
         }
     }
 }

@@ -220,15 +220,20 @@ namespace VeltaTix
 
         #region lights
 
+        /// <summary>
+        /// A light of the effects part, built from the same arguments: colour channels 0 to 255,
+        /// intensity 0 to 1, and in the long form how its range and intensity pulse.
+        /// </summary>
         public static LightSourceScene CreateLightSourceScene(GameLevel level, float x, float y, float width, float height, float angle, string name,
-            float red, float green, float blue, float intensity, float a10, float a11)
+            float red, float green, float blue, float intensity, float fovType, float style)
         {
             return default;
         }
 
         public static LightSourceScene CreateLightSourceScene(GameLevel level, float x, float y, float width, float height, float angle, string name,
-            float red, float green, float blue, float intensity, float a10, float a11,
-            ModifierType a12, float a13, float a14, float a15, ModifierType a16, float a17, float a18, float a19)
+            float red, float green, float blue, float intensity, float fovType, float style,
+            ModifierType rangeModifier, float rangeCenter, float rangeAmplitude, float rangePeriod,
+            ModifierType intensityModifier, float intensityCenter, float intensityAmplitude, float intensityPeriod)
         {
             return default;
         }
@@ -476,16 +481,6 @@ namespace VeltaTix
             if (GameLevel._player != null && GameLevel._player.ComponetBody == body) return GameLevel._player;
             if (GameLevel._girl != null && GameLevel._girl.ComponetBody == body) return GameLevel._girl;
             return null;
-        }
-
-        /// <summary>
-        /// The player has died: the level is marked so and starts again.
-        /// </summary>
-        public static void KillPlayer(GameLevel level)
-        {
-            if (level.Status == GameLevel.GameLevelStatus.Died) return;
-            level.Status = GameLevel.GameLevelStatus.Died;
-            Game1.ChangeToGameLevel(Session.Nowlevel);
         }
 
         #endregion

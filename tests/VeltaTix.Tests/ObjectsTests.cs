@@ -57,7 +57,8 @@ namespace VeltaTix.Tests
             GameLevel level = Open(levelName);
             LevelObject danger = (LevelObject)level.PhysicalComponentList.First(kind.IsInstanceOfType);
 
-            PlayerTo(danger.Position);
+            // The player dies at the touch; the level starts again a second later.
+            PlayerTo(danger.Position, 70);
 
             Assert.NotSame(level, _game.Game.CurrnetGameLevel);
             Assert.Equal(level.GetType(), _game.Game.CurrnetGameLevel.GetType());
