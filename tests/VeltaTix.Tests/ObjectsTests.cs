@@ -62,7 +62,7 @@ namespace VeltaTix.Tests
 
             Assert.NotSame(level, _game.Game.CurrnetGameLevel);
             Assert.Equal(level.GetType(), _game.Game.CurrnetGameLevel.GetType());
-            Assert.Equal(levelName, Session.Nowlevel);
+            Assert.Equal(levelName.Replace(".elevel", ""), Session.Nowlevel);
         }
 
         [Fact]
@@ -88,7 +88,8 @@ namespace VeltaTix.Tests
         public void ReachingTheDoorOpensTheNextLevel()
         {
             GameLevel level = Open("GameLevelSmile1.elevel");
-            string next = LuaLevelFactory.FindNext("GameLevelSmile1.elevel") ?? Game1.MenuLevel;
+            // A level goes by its class name; after a group's last level comes the menu.
+            string next = LuaLevelFactory.FindNext("GameLevelSmile1") ?? Game1.MenuLevel.Replace(".elevel", "");
 
             PlayerTo(level.PhysicalComponentList.OfType<Door>().Single().Position);
 
@@ -117,15 +118,27 @@ namespace VeltaTix.Tests
         [Fact]
         public void AFloatingPlatformRidesItsRouteToTheEndAndBack()
         {
-            // Smile1's lift starts at y 409 on its route from y 24 to y 453, heading for 24 first.
-            GameLevel level = Open("GameLevelSmile1.elevel");
-            FloatPlateform lift = level.PhysicalComponentList.OfType<FloatPlateform>().Single();
+            // Scene7's first platform starts at x 455 on its route from x 331 to x 735, heading
+            // for 331 first.
+            GameLevel level = Open("GameLevelScene7.elevel");
+            FloatPlateform platform = level.PhysicalComponentList.OfType<FloatPlateform>().First();
 
-            _game.RunFrames((int)((409 - 24) / FloatPlateform.Speed * 60));
-            Assert.InRange(lift.Position.Y, 20, 32);
-            Assert.InRange(lift.Position.X, 350, 358);
-            _game.RunFrames(60);
-            Assert.InRange(lift.Position.Y, 24 + FloatPlateform.Speed - 8, 24 + FloatPlateform.Speed + 8);
+            float end = RunWhile(() => platform.Position.X > 332, () => platform.Position.X);
+            float back = RunWhile(() => platform.Position.X < 360, () => platform.Position.X);
+
+            Assert.InRange(end, 330, 332);
+            Assert.InRange(back, 360, 370);
+            Assert.InRange(platform.Position.Y, 441, 443);
+        }
+
+        /// <summary>
+        /// Runs frames (at most ten seconds' worth) while the condition holds; returns the value
+        /// read at the end.
+        /// </summary>
+        private float RunWhile(System.Func<bool> condition, System.Func<float> value)
+        {
+            for (int i = 0; i < 600 && condition(); i++) _game.RunFrames(1);
+            return value();
         }
 
         [Fact]
