@@ -18,6 +18,7 @@ namespace VeltaTix
         public void CalculateOutline(List<StaticWall> a0) {}
         public CameraManager.CameraAnimateDoneHandler CameraAnimateDoneEvent;
         public void FocusOnImmediately(Vector2 a0) {}
+        public void FocusOff() {}
         public Player FollowingPlayer;
         public Vector2 GhostPosition;
         public int LeftBound;

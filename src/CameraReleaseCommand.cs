@@ -8,8 +8,7 @@ namespace VeltaTix
         private Vector2 _point;
 
         /// <summary>
-        /// Line format is name,start; items[0] must be a known character and items[1] an integer,
-        /// or this throws.
+        /// Line format is name,start; items[1] must be an integer, or this throws.
         /// </summary>
         public static CameraReleaseCommand isMatch(String line, GameLevel level)
         {

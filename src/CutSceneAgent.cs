@@ -1,19 +1,27 @@
-using System;
 using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// The story cutscenes in the order they unlock, with the number of CDs collected so far.
+    /// </summary>
     public class CutSceneAgent
     {
-        public int CDCountForNextCutScene() { return default; }
-        public dynamic CutSceneList;
+        public List<CutSceneEntry> CutSceneList = new List<CutSceneEntry>();
+
+        public int GotCDCount;
+
+        /// <summary>
+        /// The CDs still to collect before the first locked cutscene unlocks; 0 when all are
+        /// unlocked.
+        /// </summary>
+        public int CDCountForNextCutScene()
+        {
+            foreach (CutSceneEntry entry in CutSceneList)
+            {
+                if (entry.Lock) return entry.UnlockCDNum - GotCDCount;
+            }
+            return 0;
+        }
     }
 }

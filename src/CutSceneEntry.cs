@@ -1,21 +1,33 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
-
 namespace VeltaTix
 {
+    /// <summary>
+    /// One story cutscene of the CD preview: the level it shows and whether the CDs collected so
+    /// far unlock it.
+    /// </summary>
     public class CutSceneEntry
     {
         public string CutSceneName;
-        public dynamic LevelFileName;
+
+        /// <summary>
+        /// The "ClassName.elevel" name of the level the cutscene plays in.
+        /// </summary>
+        public string LevelFileName;
+
+        /// <summary>
+        /// The texture shown for the cutscene once it is unlocked.
+        /// </summary>
+        public string Picture;
+
+        /// <summary>
+        /// How many CDs in all unlock the cutscene.
+        /// </summary>
+        public int UnlockCDNum;
+
         public bool Lock;
-        public dynamic newAnimate;
+
+        /// <summary>
+        /// Unlocked but its level not played yet.
+        /// </summary>
+        public bool newAnimate;
     }
 }

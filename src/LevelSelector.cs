@@ -1,25 +1,137 @@
-using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// A world map over the running level: a background picture with a spot for each level of a
+    /// group. The arrow keys move between the spots and Enter opens the chosen level, or a click
+    /// on a spot does; Esc closes the map. Subclasses place the spots in SpotListInitial.
+    /// </summary>
     public class LevelSelector
     {
-        public string _backGroundString;
-        public int _maxMenuLevel;
-        public dynamic _menuBackGround;
-        public int _minMenuLevel;
-        public dynamic _spotList;
-        public dynamic LevelChangeHandler;
-        public virtual void SpotListInitial() {}
-        public dynamic UIScene;
+        protected string _backGroundString;
+
+        /// <summary>
+        /// The numbers of the first and the last level the map shows.
+        /// </summary>
+        protected int _minMenuLevel;
+        protected int _maxMenuLevel;
+
+        protected Sprite _menuBackGround;
+        protected List<MenuSpot> _spotList = new List<MenuSpot>();
+        protected Scene UIScene;
+
+        private GameLevel _level;
+        private string _groupName;
+        private int _selected;
+        private KeyboardState _oldKeyboardState;
+        private MouseState _oldMouseState;
+
+        /// <summary>
+        /// Opens the map on the level's UI, for the levels of a group of levelManagement.dat; the
+        /// player's control is locked while it is open.
+        /// </summary>
+        public void Show(GameLevel level, string groupName)
+        {
+            _level = level;
+            _groupName = groupName;
+            UIScene = level.UIScene;
+            _menuBackGround = new Sprite(ResourceManager.IntelligentLoad(_backGroundString));
+            // The UI is laid out 720 high and scaled to the screen's height; the map sits in its
+            // middle.
+            _menuBackGround.Position = new Vector2(Configuration.ScreenWidth * 720f / Configuration.ScreenHeight / 2, 360);
+            UIScene.AttachChild(_menuBackGround);
+            SpotListInitial();
+            Select(0);
+
+            GameLevelKBControls.lockPlayerControl = true;
+            // The key or click that opened the map is already down, so it does not count here.
+            _oldKeyboardState = Keyboard.GetState();
+            _oldMouseState = Mouse.GetState();
+            level.UpdateEvent += Update;
+        }
+
+        public virtual void SpotListInitial()
+        {
+            _spotList.Clear();
+        }
+
+        public void Close()
+        {
+            UIScene.DettachChild(_menuBackGround);
+            _level.UpdateEvent -= Update;
+            GameLevelKBControls.lockPlayerControl = false;
+        }
+
+        /// <summary>
+        /// Opens the level of the group's entry of that name.
+        /// </summary>
+        protected void LevelChangeHandler(string levelName)
+        {
+            foreach (Dictionary<string, string> entry in (List<object>)LuaLevelFactory.getLevelGroup(_groupName)["levels"])
+            {
+                if (entry["name"] == levelName)
+                {
+                    Close();
+                    Game1.ChangeToGameLevel(entry["level"]);
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Marks a spot as chosen (drawn larger); the index wraps round the list.
+        /// </summary>
+        private void Select(int index)
+        {
+            _selected = (index + _spotList.Count) % _spotList.Count;
+            for (int i = 0; i < _spotList.Count; i++)
+            {
+                _spotList[i].SpotSprite.Scale = i == _selected ? 1.3f : 1f;
+            }
+        }
+
+        private void Update(GameTime gameTime)
+        {
+            KeyboardState keyboardState = Keyboard.GetState();
+            MouseState mouseState = Mouse.GetState();
+            if (Pressed(keyboardState, Keys.Escape))
+            {
+                Close();
+            }
+            else if (Pressed(keyboardState, Keys.Left) || Pressed(keyboardState, Keys.Up))
+            {
+                Select(_selected - 1);
+            }
+            else if (Pressed(keyboardState, Keys.Right) || Pressed(keyboardState, Keys.Down))
+            {
+                Select(_selected + 1);
+            }
+            else if (Pressed(keyboardState, Keys.Enter))
+            {
+                _spotList[_selected].Choose();
+            }
+            else if (mouseState.LeftButton == ButtonState.Pressed && _oldMouseState.LeftButton == ButtonState.Released)
+            {
+                for (int i = 0; i < _spotList.Count; i++)
+                {
+                    if (_spotList[i].Contains(mouseState.Position))
+                    {
+                        Select(i);
+                        _spotList[i].Choose();
+                        break;
+                    }
+                }
+            }
+            _oldKeyboardState = keyboardState;
+            _oldMouseState = mouseState;
+        }
+
+        private bool Pressed(KeyboardState keyboardState, Keys key)
+        {
+            return keyboardState.IsKeyDown(key) && _oldKeyboardState.IsKeyUp(key);
+        }
     }
 }

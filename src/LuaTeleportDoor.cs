@@ -1,23 +1,23 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
-
 namespace VeltaTix
 {
-    public class LuaTeleportDoor
+    /// <summary>
+    /// A teleport door that opens a Lua level: the first level of its group (the hub's "Door1").
+    /// An act can turn it off and on (TeleportDoorDisable/Enable); while off the action key does
+    /// nothing at it.
+    /// </summary>
+    public class LuaTeleportDoor : TeleportDoor
     {
-        public LuaTeleportDoor(GameLevel a0) { }
-        public bool Enabled;
-        public string LevelSelector;
-        public void LoadContent(object a0, object a1, object a2) {}
-        public Vector2 Position;
-        public float Rotate;
+        public bool Enabled = true;
+
+        public LuaTeleportDoor(GameLevel level)
+            : base(level)
+        {
+        }
+
+        public override void DoAction()
+        {
+            if (!Enabled) return;
+            Game1.ChangeToGameLevel(FirstLevel(LevelSelector));
+        }
     }
 }

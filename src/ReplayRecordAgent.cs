@@ -1,20 +1,81 @@
-using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// Records a level as it is played: a "Start" event when the level first updates, then the
+    /// player's position once a second. With Configuration.LogEnable the events are also appended
+    /// to the replay log through LogManager.
+    /// </summary>
     public class ReplayRecordAgent
     {
-        public ReplayRecordAgent(GameLevel a0) { }
-        public void Record() {}
-        public dynamic Update;
+        /// <summary>
+        /// Milliseconds between two recorded positions.
+        /// </summary>
+        public const float RecordInterval = 1000;
+
+        private GameLevel _level;
+        private bool _recording;
+        private bool _started;
+        private float _time;
+        private float _sinceLastRecord;
+        private LogManager _logManager = new LogManager();
+
+        public List<LogEvent> Events = new List<LogEvent>();
+
+        public ReplayRecordAgent(GameLevel level)
+        {
+            _level = level;
+        }
+
+        /// <summary>
+        /// Starts recording; the level's updates then drive it.
+        /// </summary>
+        public void Record()
+        {
+            _recording = true;
+            _started = false;
+            _time = 0;
+            _sinceLastRecord = 0;
+            Events.Clear();
+        }
+
+        public void Update(GameTime gameTime)
+        {
+            if (!_recording) return;
+            // The level's name is known only once the level switch has set it, after construction.
+            if (!_started)
+            {
+                _started = true;
+                RecordEvent("Start");
+                return;
+            }
+            float elapsed = (float)gameTime.ElapsedGameTime.TotalMilliseconds;
+            _time += elapsed;
+            _sinceLastRecord += elapsed;
+            if (_sinceLastRecord >= RecordInterval)
+            {
+                _sinceLastRecord -= RecordInterval;
+                RecordEvent("Position");
+            }
+        }
+
+        private void RecordEvent(string eventType)
+        {
+            LogEvent logEvent = new LogEvent();
+            logEvent._eventType = eventType;
+            logEvent._time = _time.ToString("0", CultureInfo.InvariantCulture);
+            logEvent._level = _level.LevelName;
+            logEvent._position = GameLevel._player != null ? GameLevel._player.Position : Vector2.Zero;
+            logEvent._direction = GameLevel.NowDirection.ToString();
+            logEvent._comment = _level.Status.ToString();
+            if (_level is LuaLevel) logEvent.opt = ((LuaLevel)_level).option;
+            Events.Add(logEvent);
+
+            _logManager.Enabled = Configuration.LogEnable;
+            _logManager.RegisterEvent(logEvent);
+        }
     }
 }

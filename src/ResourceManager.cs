@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using NLua;
@@ -36,6 +37,8 @@ namespace VeltaTix
         {
             path = path.Replace('\\', '/');
             Lua lua = new Lua();
+            // The data files are UTF-8 (the language table holds Chinese text).
+            lua.State.Encoding = Encoding.UTF8;
             lua.DoString(File.ReadAllText(path), path);
             lua.DoString(WholeNumbersToFloats);
             return lua;
@@ -53,12 +56,18 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// A level file name is "ClassName.elevel"; the level is a new instance of that class.
+        /// A level file name is "ClassName.elevel"; the level is a new instance of that class. A
+        /// class built from a Lua level file (GameLevelLua) gets the file of that name in
+        /// LuaLevel.LevelManagementDir.
         /// </summary>
         public static GameLevel LoadLevel(string fileName)
         {
             string className = fileName.EndsWith(".elevel") ? fileName.Substring(0, fileName.Length - ".elevel".Length) : fileName;
             Type levelType = typeof(GameLevel).Assembly.GetType("VeltaTix." + className, true);
+            if (levelType.GetConstructor(Type.EmptyTypes) == null)
+            {
+                return (GameLevel)Activator.CreateInstance(levelType, LuaLevel.LevelManagementDir + fileName);
+            }
             return (GameLevel)Activator.CreateInstance(levelType);
         }
 

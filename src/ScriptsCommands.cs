@@ -1,25 +1,43 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
-
 namespace VeltaTix
 {
+    /// <summary>
+    /// One command of a script line ("CommandName,start,..."): Play runs when the script's clock
+    /// reaches StartTime, EndPlay when it reaches EndTime (milliseconds from the script's start).
+    /// </summary>
     public class ScriptsCommands
     {
-        public ScriptsCommands(GameLevel a0) { }
-        public dynamic _level;
-        public static Player CharacterMapping(string a0) { return default; }
-        public virtual void EndPlay() {}
-        public float EndTime;
-        public dynamic GameLevelKBControls;
-        public virtual void Play() {}
+        protected GameLevel _level;
         public float StartTime;
+        public float EndTime;
+
+        public ScriptsCommands(GameLevel level)
+        {
+            _level = level;
+        }
+
+        public virtual void Play()
+        {
+        }
+
+        public virtual void EndPlay()
+        {
+        }
+
+        /// <summary>
+        /// The character a script line names: "Player" is the robot, "Girl" the girl of the
+        /// two-character levels; any other name gives null.
+        /// </summary>
+        public static Player CharacterMapping(string name)
+        {
+            switch (name)
+            {
+                case "Player":
+                    return GameLevel._player;
+                case "Girl":
+                    return GameLevel._girl;
+                default:
+                    return null;
+            }
+        }
     }
 }

@@ -1,19 +1,32 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
-
 namespace VeltaTix
 {
+    /// <summary>
+    /// The level being played and the one being opened, by their "ClassName.elevel" names.
+    /// </summary>
     public static class Session
     {
+        private static string _nowlevel;
+
+        /// <summary>
+        /// Set by the level switch before the level loads.
+        /// </summary>
         public static string NextLevel;
-        public static string Nowlevel;
+
+        /// <summary>
+        /// Set at the end of GameLevel.LoadContent; a level that is played counts as reached in the
+        /// save data.
+        /// </summary>
+        public static string Nowlevel
+        {
+            get { return _nowlevel; }
+            set
+            {
+                _nowlevel = value;
+                if (value != null && SaveManager.getTargetDouble(value + ".state") < SaveManager.LevelReached)
+                {
+                    SaveManager.setTargetDouble(value + ".state", SaveManager.LevelReached);
+                }
+            }
+        }
     }
 }

@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using VeltaTix;
+using Xunit;
+
+namespace VeltaTix.Tests
+{
+    [Collection("Game")]
+    public class FlowTests
+    {
+        private readonly GameFixture _game;
+
+        public FlowTests(GameFixture game)
+        {
+            _game = game;
+        }
+
+        private static List<string> GroupLevels(string group)
+        {
+            return ((List<object>)LuaLevelFactory.getLevelGroup(group)["levels"])
+                .Select(entry => ((Dictionary<string, string>)entry)["level"]).ToList();
+        }
+
+        [Fact]
+        public void FindNextStaysInsideEachGroupAndEndsAtItsLastLevel()
+        {
+            foreach (string group in new[] { "GravityFree", "GravityButton", "Formal", "ForDemo", "Dropbox", "Door1" })
+            {
+                List<string> levels = GroupLevels(group);
+                for (int i = 0; i + 1 < levels.Count; i++)
+                {
+                    Assert.Equal(levels[i + 1], LuaLevelFactory.FindNext(levels[i]));
+                }
+                Assert.Null(LuaLevelFactory.FindNext(levels[levels.Count - 1]));
+            }
+        }
+
+        /// <summary>
+        /// Door calls LevelFactory.ChangeToNextLevel when the player goes through it.
+        /// </summary>
+        [Fact]
+        public void AnExitOpensTheNextLevelOfTheGroupAndTheLastOneTheHub()
+        {
+            List<string> levels = GroupLevels("Door1");
+            _game.Open(levels[0]);
+            LevelFactory.ChangeToNextLevel();
+            _game.RunFrames(1);
+            Assert.Equal(levels[1], Session.Nowlevel);
+            Assert.Equal(SaveManager.LevelCleared, SaveManager.getTargetDouble(levels[0] + ".state"));
+
+            LevelFactory.ChangeToNextLevel();
+            _game.RunFrames(1);
+            Assert.IsType<GameLevelSelectionScene>(_game.Game.CurrnetGameLevel);
+        }
+
+        [Fact]
+        public void TheHubDoorsOpenTheirGroupsFirstLevelAndTheWorldMapOpensItsSpotsLevel()
+        {
+            GameLevel hub = _game.Open("BACK_TO_MENU");
+            TeleportDoor door = new TeleportDoor(hub) { LevelSelector = "Formal" };
+            door.LoadContent(hub.GameScene, hub.PhysicsGame, hub.ConnectManager);
+            door.DoAction();
+            _game.RunFrames(1);
+            Assert.Equal(GroupLevels("Formal")[0], Session.Nowlevel);
+
+            hub = _game.Open("BACK_TO_MENU");
+            LuaTeleportDoor luaDoor = new LuaTeleportDoor(hub) { LevelSelector = "Door1" };
+            luaDoor.LoadContent(hub.GameScene, hub.PhysicsGame, hub.ConnectManager);
+            luaDoor.DoAction();
+            _game.RunFrames(1);
+            Assert.IsAssignableFrom<LuaLevel>(_game.Game.CurrnetGameLevel);
+
+            hub = _game.Open("BACK_TO_MENU");
+            WorldMap map = new WorldMap();
+            map.Show(hub, "Dropbox");
+            Assert.True(GameLevelKBControls.lockPlayerControl);
+            map.Spots[2].Choose();
+            _game.RunFrames(1);
+            Assert.IsType<GameLevelSmile25>(_game.Game.CurrnetGameLevel);
+            Assert.False(GameLevelKBControls.lockPlayerControl);
+        }
+
+        private class WorldMap : LevelSelectorMenu2
+        {
+            public List<MenuSpot> Spots { get { return _spotList; } }
+        }
+
+        [Fact]
+        public void ScriptLinesLockAndUnlockThePlayersControl()
+        {
+            GameLevel hub = _game.Open("BACK_TO_MENU");
+            hub.scriptManager.LoadScript("lockPlayer");
+            hub.scriptManager.LoadScript("unlockPlayer");
+
+            GameLevel._player.WalkOrNot = true;
+            hub.scriptManager.PlayScript("lockPlayer");
+            _game.RunFrames(2);
+            Assert.False(GameLevel._player.WalkOrNot);
+            Assert.DoesNotContain((Delegate)GameLevelKBControls.updateHandler, hub.UpdateEvent.GetInvocationList());
+
+            hub.scriptManager.PlayScript("unlockPlayer");
+            _game.RunFrames(2);
+            Assert.Contains((Delegate)GameLevelKBControls.updateHandler, hub.UpdateEvent.GetInvocationList());
+        }
+
+        [Fact]
+        public void ALevelsReplayLogReadsBackWithItsFields()
+        {
+            const string logPath = "./lua/Defualt.log";
+            File.Delete(logPath);
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            // A culture with a decimal comma must not change how numbers are written.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            Configuration.LogEnable = true;
+            try
+            {
+                _game.Open("GameLevelSmile1.elevel");
+                _game.RunFrames(3);
+            }
+            finally
+            {
+                Configuration.LogEnable = false;
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            List<LogEvent> events = LogManager.LoadLogFile(logPath);
+            File.Delete(logPath);
+            LogEvent start = Assert.Single(events);
+            Assert.Equal("Start", start._eventType);
+            Assert.Equal("GameLevelSmile1.elevel", start._level);
+            Assert.Equal("0", start._time);
+            Assert.Equal(Direction.Down.ToString(), start._direction);
+            Assert.Equal((int)GameLevel._player.Position.X, (int)start._position.X);
+        }
+
+        [Fact]
+        public void FileIOSavesAndLoadsAListAndAMissingFileLoadsEmpty()
+        {
+            List<string> lines = new List<string> { "3", "cd_light_15-1", "" , "last" };
+            FileIO.Save(lines, FileIO.File_Name.gotBlueprint);
+            Assert.Equal(lines, FileIO.Load(FileIO.File_Name.gotBlueprint));
+
+            File.Delete("./save/slot" + Configuration.SaveSlot + "/gotBlueprint.txt");
+            Assert.Empty(FileIO.Load(FileIO.File_Name.gotBlueprint));
+        }
+
+        [Fact]
+        public void CollectedCDsUnlockTheCutScenesInOrder()
+        {
+            string gotCDFile = "./save/slot" + Configuration.SaveSlot + "/gotCD.txt";
+            File.Delete(gotCDFile);
+            CutSceneAgent agent = SaveManager.getCutSceneAgent();
+            Assert.False(agent.CutSceneList[0].Lock);
+            CutSceneEntry firstLocked = agent.CutSceneList.First(entry => entry.Lock);
+            Assert.Equal(firstLocked.UnlockCDNum, agent.CDCountForNextCutScene());
+
+            SaveManager.GotCD("FlowTests.elevel", "cd_a");
+            SaveManager.GotCD("FlowTests.elevel", "cd_a");
+            Assert.Equal(new List<string> { "cd_a" }, SaveManager.GotCDList);
+            Assert.True(SaveManager.IsCDGot("FlowTests.elevel", "cd_a"));
+            Assert.Equal(firstLocked.UnlockCDNum - 1, SaveManager.getCutSceneAgent().CDCountForNextCutScene());
+            File.Delete(gotCDFile);
+        }
+
+        [Fact]
+        public void LanguageKeysTranslateForTheSetLanguageAndOtherTextStaysAsItIs()
+        {
+            Configuration.LanguageType language = Configuration.SettingLanguageType;
+            try
+            {
+                Configuration.SettingLanguageType = Configuration.LanguageType.English;
+                Assert.Equal("Floating platforms over the pit.", LanguageManager.LanguageModify("&GameLevelScene7.elevel"));
+                Assert.Equal("&NoSuchLevel.elevel", LanguageManager.LanguageModify("&NoSuchLevel.elevel"));
+                Assert.Equal("GameLevelScene7.elevel", LanguageManager.LanguageModify("GameLevelScene7.elevel"));
+                Configuration.SettingLanguageType = Configuration.LanguageType.Traditional_Chinese;
+                Assert.Equal("深淵上的浮動平台。", LanguageManager.LanguageModify("&GameLevelScene7.elevel"));
+            }
+            finally
+            {
+                Configuration.SettingLanguageType = language;
+            }
+        }
+    }
+}
