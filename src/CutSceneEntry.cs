@@ -9,7 +9,7 @@ namespace VeltaTix
         public string CutSceneName;
 
         /// <summary>
-        /// The "ClassName.elevel" name of the level the cutscene plays in.
+        /// The file name ("ClassName.elevel") of the level the cutscene plays in.
         /// </summary>
         public string LevelFileName;
 

@@ -6,7 +6,7 @@ namespace VeltaTix
 {
     /// <summary>
     /// The player's progress in the save slot: values by key (a level's state is the key
-    /// "ClassName.elevel.state": 1 reached, 2 cleared), the CDs collected in each level, and the
+    /// "&lt;level name&gt;.state": 1 reached, 2 cleared), the CDs collected in each level, and the
     /// story cutscenes those CDs unlock (lua/cutScene.dat).
     /// </summary>
     public static class SaveManager
@@ -58,7 +58,7 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// Each CD collected is saved as a line "ClassName.elevel,cdName", in the order collected.
+        /// Each CD collected is saved as a line "levelName,cdName", in the order collected.
         /// </summary>
         public static bool IsCDGot(string levelName, string cdName)
         {
@@ -125,7 +125,7 @@ namespace VeltaTix
                     Picture = cutScene.Picture,
                     UnlockCDNum = cutScene.UnlockCDNum,
                     Lock = locked,
-                    newAnimate = !locked && getTargetDouble(cutScene.LevelFileName + ".state") < LevelReached
+                    newAnimate = !locked && getTargetDouble(cutScene.LevelFileName.Replace(".elevel", "") + ".state") < LevelReached
                 });
             }
             return agent;

@@ -1,7 +1,7 @@
 namespace VeltaTix
 {
     /// <summary>
-    /// The level being played and the one being opened, by their "ClassName.elevel" names.
+    /// The level being played and the one being opened, by their names (the level's class name).
     /// </summary>
     public static class Session
     {

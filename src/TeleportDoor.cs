@@ -41,7 +41,7 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// The "ClassName.elevel" name of a group's first level.
+        /// The name of a group's first level.
         /// </summary>
         public static string FirstLevel(string groupName)
         {

@@ -131,16 +131,22 @@ namespace VeltaTix.Tests
             File.Delete(logPath);
             LogEvent start = Assert.Single(events);
             Assert.Equal("Start", start._eventType);
-            Assert.Equal("GameLevelSmile1.elevel", start._level);
+            Assert.Equal("GameLevelSmile1", start._level);
             Assert.Equal("0", start._time);
             Assert.Equal(Direction.Down.ToString(), start._direction);
             Assert.Equal((int)GameLevel._player.Position.X, (int)start._position.X);
         }
+    }
 
+    /// <summary>
+    /// The save and text data, which need no running level.
+    /// </summary>
+    public class FlowDataTests
+    {
         [Fact]
         public void FileIOSavesAndLoadsAListAndAMissingFileLoadsEmpty()
         {
-            List<string> lines = new List<string> { "3", "cd_light_15-1", "" , "last" };
+            List<string> lines = new List<string> { "3", "cd_light_15-1", "", "last" };
             FileIO.Save(lines, FileIO.File_Name.gotBlueprint);
             Assert.Equal(lines, FileIO.Load(FileIO.File_Name.gotBlueprint));
 
@@ -151,19 +157,18 @@ namespace VeltaTix.Tests
         [Fact]
         public void CollectedCDsUnlockTheCutScenesInOrder()
         {
-            string gotCDFile = "./save/slot" + Configuration.SaveSlot + "/gotCD.txt";
-            File.Delete(gotCDFile);
+            FileIO.Save(new List<string>(), FileIO.File_Name.gotCD);
             CutSceneAgent agent = SaveManager.getCutSceneAgent();
             Assert.False(agent.CutSceneList[0].Lock);
             CutSceneEntry firstLocked = agent.CutSceneList.First(entry => entry.Lock);
             Assert.Equal(firstLocked.UnlockCDNum, agent.CDCountForNextCutScene());
 
-            SaveManager.GotCD("FlowTests.elevel", "cd_a");
-            SaveManager.GotCD("FlowTests.elevel", "cd_a");
+            SaveManager.GotCD("FlowTests", "cd_a");
+            SaveManager.GotCD("FlowTests", "cd_a");
             Assert.Equal(new List<string> { "cd_a" }, SaveManager.GotCDList);
-            Assert.True(SaveManager.IsCDGot("FlowTests.elevel", "cd_a"));
+            Assert.True(SaveManager.IsCDGot("FlowTests", "cd_a"));
             Assert.Equal(firstLocked.UnlockCDNum - 1, SaveManager.getCutSceneAgent().CDCountForNextCutScene());
-            File.Delete(gotCDFile);
+            FileIO.Save(new List<string>(), FileIO.File_Name.gotCD);
         }
 
         [Fact]
