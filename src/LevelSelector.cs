@@ -7,7 +7,8 @@ namespace VeltaTix
     /// <summary>
     /// A world map over the running level: a background picture with a spot for each level of a
     /// group. The arrow keys move between the spots and Enter opens the chosen level, or a click
-    /// on a spot does; Esc closes the map. Subclasses place the spots in SpotListInitial.
+    /// on a spot does; Esc closes the map. While it is open it takes the place of the player's
+    /// keys in the level's UpdateEvent. Subclasses place the spots in SpotListInitial.
     /// </summary>
     public class LevelSelector
     {
@@ -26,12 +27,10 @@ namespace VeltaTix
         private GameLevel _level;
         private string _groupName;
         private int _selected;
-        private KeyboardState _oldKeyboardState;
         private MouseState _oldMouseState;
 
         /// <summary>
-        /// Opens the map on the level's UI, for the levels of a group of levelManagement.dat; the
-        /// player's control is locked while it is open.
+        /// Opens the map on the level's UI, for the levels of a group of levelManagement.dat.
         /// </summary>
         public void Show(GameLevel level, string groupName)
         {
@@ -46,10 +45,9 @@ namespace VeltaTix
             SpotListInitial();
             Select(0);
 
-            GameLevelKBControls.lockPlayerControl = true;
-            // The key or click that opened the map is already down, so it does not count here.
-            _oldKeyboardState = Keyboard.GetState();
+            // A click that opened the map is already down, so it does not count here.
             _oldMouseState = Mouse.GetState();
+            level.UpdateEvent -= GameLevelKBControls.updateHandler;
             level.UpdateEvent += Update;
         }
 
@@ -62,7 +60,7 @@ namespace VeltaTix
         {
             UIScene.DettachChild(_menuBackGround);
             _level.UpdateEvent -= Update;
-            GameLevelKBControls.lockPlayerControl = false;
+            _level.UpdateEvent += GameLevelKBControls.updateHandler;
         }
 
         /// <summary>
@@ -95,21 +93,20 @@ namespace VeltaTix
 
         private void Update(GameTime gameTime)
         {
-            KeyboardState keyboardState = Keyboard.GetState();
-            MouseState mouseState = Mouse.GetState();
-            if (Pressed(keyboardState, Keys.Escape))
+            MouseState mouseState = MouseManager.mouseEvent;
+            if (KeyboardController.IsPressed(Keys.Escape))
             {
                 Close();
             }
-            else if (Pressed(keyboardState, Keys.Left) || Pressed(keyboardState, Keys.Up))
+            else if (KeyboardController.IsPressed(Keys.Left) || KeyboardController.IsPressed(Keys.Up))
             {
                 Select(_selected - 1);
             }
-            else if (Pressed(keyboardState, Keys.Right) || Pressed(keyboardState, Keys.Down))
+            else if (KeyboardController.IsPressed(Keys.Right) || KeyboardController.IsPressed(Keys.Down))
             {
                 Select(_selected + 1);
             }
-            else if (Pressed(keyboardState, Keys.Enter))
+            else if (KeyboardController.IsPressed(Keys.Enter))
             {
                 _spotList[_selected].Choose();
             }
@@ -125,13 +122,7 @@ namespace VeltaTix
                     }
                 }
             }
-            _oldKeyboardState = keyboardState;
             _oldMouseState = mouseState;
-        }
-
-        private bool Pressed(KeyboardState keyboardState, Keys key)
-        {
-            return keyboardState.IsKeyDown(key) && _oldKeyboardState.IsKeyUp(key);
         }
     }
 }

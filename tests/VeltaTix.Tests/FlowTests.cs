@@ -77,11 +77,11 @@ namespace VeltaTix.Tests
             hub = _game.Open("BACK_TO_MENU");
             WorldMap map = new WorldMap();
             map.Show(hub, "Dropbox");
-            Assert.True(GameLevelKBControls.lockPlayerControl);
+            Assert.DoesNotContain(GameLevelKBControls.updateHandler, hub.UpdateEvent.GetInvocationList());
             map.Spots[2].Choose();
+            Assert.Contains(GameLevelKBControls.updateHandler, hub.UpdateEvent.GetInvocationList());
             _game.RunFrames(1);
             Assert.IsType<GameLevelSmile25>(_game.Game.CurrnetGameLevel);
-            Assert.False(GameLevelKBControls.lockPlayerControl);
         }
 
         private class WorldMap : LevelSelectorMenu2
@@ -100,11 +100,11 @@ namespace VeltaTix.Tests
             hub.scriptManager.PlayScript("lockPlayer");
             _game.RunFrames(2);
             Assert.False(GameLevel._player.WalkOrNot);
-            Assert.DoesNotContain((Delegate)GameLevelKBControls.updateHandler, hub.UpdateEvent.GetInvocationList());
+            Assert.DoesNotContain(GameLevelKBControls.updateHandler, hub.UpdateEvent.GetInvocationList());
 
             hub.scriptManager.PlayScript("unlockPlayer");
             _game.RunFrames(2);
-            Assert.Contains((Delegate)GameLevelKBControls.updateHandler, hub.UpdateEvent.GetInvocationList());
+            Assert.Contains(GameLevelKBControls.updateHandler, hub.UpdateEvent.GetInvocationList());
         }
 
         [Fact]
