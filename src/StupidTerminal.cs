@@ -15,9 +15,9 @@ namespace VeltaTix
     {
         // Called by the acting loop of GameStupidTerminalScene (StupidTerminalEyeChangingTimeSection,
         // StupidTerminalSpeakTimeSection): the eyes take the named look ("Bored", "Determine"); the
-        // terminal speaks between StartSpeak and StopSpeak.
+        // terminal speaks between Speak and StopSpeaking.
         public void ChangeEye(string eyeName) {}
-        public void StartSpeak() {}
-        public void StopSpeak() {}
+        public void Speak() {}
+        public void StopSpeaking() {}
     }
 }

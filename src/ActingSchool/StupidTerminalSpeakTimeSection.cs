@@ -22,12 +22,12 @@ namespace VeltaTix.ActingSchool
 
         public override void play()
         {
-            terminal.StartSpeak();
+            terminal.Speak();
         }
 
         public override void End()
         {
-            terminal.StopSpeak();
+            terminal.StopSpeaking();
             base.End();
         }
     }
