@@ -1,18 +1,24 @@
 using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// Eases the heat distortion being drawn (HeatDistortionRenderer.currentSettings) back toward
+    /// the level's named setting when something has changed it; a level without it is left alone.
+    /// </summary>
     public class HeatDistortionBlender
     {
-        public void Update(GameTime a0) {}
+        /// <summary>
+        /// Seconds to close about two thirds of the gap.
+        /// </summary>
+        public float BlendTime = 0.5f;
+
+        public void Update(GameTime gameTime)
+        {
+            HeatDistortionSettings target = PostEffectManager.GetHeatDistortionSettings(PostEffectManager.currentLevelEffectName.heatDistort);
+            if (target == null) return;
+            HeatDistortionRenderer.currentSettings.BlendToward(target, 1 - (float)Math.Exp(-gameTime.ElapsedGameTime.TotalSeconds / BlendTime));
+        }
     }
 }

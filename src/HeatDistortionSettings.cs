@@ -1,17 +1,51 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// A named heat distortion: the picture's rows shift sideways by up to Amplitude pixels in a
+    /// wave WaveLength pixels tall that rises Speed waves a second.
+    /// </summary>
     public class HeatDistortionSettings
     {
+        public string Name;
+        public float Amplitude;
+        public float WaveLength;
+        public float Speed;
+
+        public HeatDistortionSettings(string name, float amplitude, float waveLength, float speed)
+        {
+            Name = name;
+            Amplitude = amplitude;
+            WaveLength = waveLength;
+            Speed = speed;
+        }
+
+        /// <summary>
+        /// The settings the renderers offer by name.
+        /// </summary>
+        public static readonly HeatDistortionSettings[] PresetSettings =
+        {
+            new HeatDistortionSettings("Haze", 1.5f, 90, 0.6f),
+            new HeatDistortionSettings("Heat", 3, 50, 1.2f),
+        };
+
+        public void Assign(HeatDistortionSettings other)
+        {
+            Name = other.Name;
+            Amplitude = other.Amplitude;
+            WaveLength = other.WaveLength;
+            Speed = other.Speed;
+        }
+
+        /// <summary>
+        /// Moves the numbers amount (0 to 1) of the way to the target's.
+        /// </summary>
+        public void BlendToward(HeatDistortionSettings target, float amount)
+        {
+            Amplitude = MathHelper.Lerp(Amplitude, target.Amplitude, amount);
+            WaveLength = MathHelper.Lerp(WaveLength, target.WaveLength, amount);
+            Speed = MathHelper.Lerp(Speed, target.Speed, amount);
+        }
     }
 }

@@ -1,21 +1,20 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
-
 namespace VeltaTix
 {
+    /// <summary>
+    /// The bloom, noise and heat-distortion setting names of one level; an empty name turns that
+    /// effect off.
+    /// </summary>
     public class LevelPostFxSetting
     {
-        public LevelPostFxSetting(string a0, string a1, string a2) { }
         public string BloomName;
-        public string HeatDistortionName;
         public string NoiseName;
+        public string HeatDistortionName;
+
+        public LevelPostFxSetting(string bloomName, string noiseName, string heatDistortionName)
+        {
+            BloomName = bloomName;
+            NoiseName = noiseName;
+            HeatDistortionName = heatDistortionName;
+        }
     }
 }

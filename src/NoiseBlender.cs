@@ -1,18 +1,24 @@
 using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
+    /// <summary>
+    /// Eases the noise being drawn (NoiseRenderer.currentSettings) back toward the level's named
+    /// setting when something has changed it; a level without noise is left alone.
+    /// </summary>
     public class NoiseBlender
     {
-        public void Update(GameTime a0) {}
+        /// <summary>
+        /// Seconds to close about two thirds of the gap.
+        /// </summary>
+        public float BlendTime = 0.5f;
+
+        public void Update(GameTime gameTime)
+        {
+            NoiseSettings target = PostEffectManager.GetNoiseSettings(PostEffectManager.currentLevelEffectName.noise);
+            if (target == null) return;
+            NoiseRenderer.currentSettings.BlendToward(target, 1 - (float)Math.Exp(-gameTime.ElapsedGameTime.TotalSeconds / BlendTime));
+        }
     }
 }

@@ -1,17 +1,11 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
-
 namespace VeltaTix
 {
-    public class ParticleInitializer
+    /// <summary>
+    /// Sets up a particle its system has just shot, after the system gave it its position, speed,
+    /// colour, size and life.
+    /// </summary>
+    public abstract class ParticleInitializer
     {
+        public abstract void Process(ParticleSystem system, ParticleSystem.Particle particle);
     }
 }

@@ -1,17 +1,11 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
-
 namespace VeltaTix
 {
-    public class ParticleModifier
+    /// <summary>
+    /// Changes a particle over its life; its system runs it when the particle is shot and every
+    /// frame after.
+    /// </summary>
+    public abstract class ParticleModifier
     {
+        public abstract void Process(ParticleSystem.Particle particle);
     }
 }

@@ -1,19 +1,18 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
-    public class ParticleSystemEffect_OpenL1 : Scene
+    /// <summary>
+    /// Steam from the terminal's left middle vent, blown to the left while shooting (Start,
+    /// StopShoot). The level places and attaches it.
+    /// </summary>
+    public class ParticleSystemEffect_OpenL1 : ParticleSystem
     {
-        public void Start() {}
-        public void StopShoot() {}
+        public ParticleSystemEffect_OpenL1(GameLevel level)
+            : base(MathHelper.Pi, 160, 0.9f, new Vector4(0.8f, 0.85f, 0.9f, 0.5f))
+        {
+            shouldShootPerSecond = 60;
+            InitialzerList.Add(new ParticleLinePositionInitializer(16));
+        }
     }
 }

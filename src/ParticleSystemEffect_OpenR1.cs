@@ -1,19 +1,18 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
-    public class ParticleSystemEffect_OpenR1 : Scene
+    /// <summary>
+    /// Steam from the terminal's right upper vent, blown up and to the right while shooting
+    /// (Start, StopShoot). The level places and attaches it.
+    /// </summary>
+    public class ParticleSystemEffect_OpenR1 : ParticleSystem
     {
-        public void Start() {}
-        public void StopShoot() {}
+        public ParticleSystemEffect_OpenR1(GameLevel level)
+            : base(-MathHelper.PiOver4, 150, 0.9f, new Vector4(0.8f, 0.85f, 0.9f, 0.5f))
+        {
+            shouldShootPerSecond = 50;
+            InitialzerList.Add(new ParticleLinePositionInitializer(12));
+        }
     }
 }

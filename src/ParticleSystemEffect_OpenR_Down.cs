@@ -1,19 +1,18 @@
-using System;
-using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
 
 namespace VeltaTix
 {
-    public class ParticleSystemEffect_OpenR_Down : Scene
+    /// <summary>
+    /// Steam from the terminal's right lower vent, blown down and to the right while shooting
+    /// (Start, StopShoot). The level places and attaches it.
+    /// </summary>
+    public class ParticleSystemEffect_OpenR_Down : ParticleSystem
     {
-        public void Start() {}
-        public void StopShoot() {}
+        public ParticleSystemEffect_OpenR_Down(GameLevel level)
+            : base(MathHelper.PiOver4, 140, 0.8f, new Vector4(0.8f, 0.85f, 0.9f, 0.5f))
+        {
+            shouldShootPerSecond = 50;
+            InitialzerList.Add(new ParticleLinePositionInitializer(12));
+        }
     }
 }
