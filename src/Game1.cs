@@ -127,6 +127,10 @@ namespace VeltaTix
             GraphicsDevice.SetRenderTarget(_sceneTarget);
             GraphicsDevice.Clear(Constants.BACKGROUND_COLOR);
             CurrnetGameLevel.recursiveCalculate();
+            // The player's screen position and the camera's zoom, for the post effects.
+            Player player = GameLevel._player;
+            if (player != null && player.ComponetSprite != null && PlayerDrawEventHandlerEvent != null)
+                PlayerDrawEventHandlerEvent(player.ComponetSprite.WorldPosition, CurrnetGameLevel.GameScene.WorldScale.Y, player.IsAlive);
             CurrnetGameLevel.Draw(gameTime);
             krypton.Draw(gameTime);
             PostEffectManager.Draw(gameTime, _sceneTarget, GraphicsDevice, _spriteBatch);
