@@ -179,7 +179,11 @@ namespace VeltaTix
 
         public static TeleportDoor CreateTeleportDoor(GameLevel level, float x, float y, float angle)
         {
-            return new TeleportDoor();
+            TeleportDoor door = new TeleportDoor(level);
+            door.LoadContent(level.GameScene, level.PhysicsGame, level.ConnectManager);
+            door.Position = new Vector2(x, y);
+            door.Rotate = angle;
+            return door;
         }
 
         public static RectangleTrigger CreateRectangleTrigger(GameLevel level, float x, float y, float width, float height, string name)
