@@ -17,7 +17,7 @@ namespace VeltaTix
     {
         public Sprite sprite;
         public PhysicalComponent physicalComponent;
-        public dynamic lightBlockWall;
+        public LightBlockWall lightBlockWall;
         public float Value;
         public float originValue;
         public bool initValueReaded;

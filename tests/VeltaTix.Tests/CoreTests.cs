@@ -82,25 +82,33 @@ namespace VeltaTix.Tests
         [Fact]
         public void TheCameraStaysInsideTheOutlineOfTheStaticWalls()
         {
-            GameLevel level = _game.Open("GameLevelSmile5.elevel");
+            GameLevel level = _game.Open("GameLevelRennetix1.elevel");
             CameraManager camera = level.CameraManager;
-            camera.CalculateOutline(new List<StaticWall>
-            {
-                new StaticWall { Bounds = new Rectangle(0, 0, 3000, 20) },
-                new StaticWall { Bounds = new Rectangle(-100, 1800, 2000, 20) }
-            });
-            Assert.Equal(new[] { -100, 3000, 0, 1820 }, new[] { camera.LeftBound, camera.RightBound, camera.TopBound, camera.BottomBound });
+            Rectangle outline = level.StaticWallList[0].Bounds;
+            foreach (StaticWall wall in level.StaticWallList) outline = Rectangle.Union(outline, wall.Bounds);
+            Assert.Equal(new[] { outline.Left, outline.Right, outline.Top, outline.Bottom }, new[] { camera.LeftBound, camera.RightBound, camera.TopBound, camera.BottomBound });
 
             float halfWidth = Game1._graphics.GraphicsDevice.Viewport.Width / 2f;
             float halfHeight = Game1._graphics.GraphicsDevice.Viewport.Height / 2f;
-            foreach (Vector2 point in new[] { new Vector2(-5000, -5000), new Vector2(9000, 9000), new Vector2(1000, 900) })
+            Vector2 inside = new Vector2(outline.Left + outline.Right, outline.Top + outline.Bottom) / 2;
+            // A view wider than the outline sits in its middle, a narrower one inside it.
+            Action assertInside = () =>
+            {
+                Vector2 center = new Vector2(level.ViewCenter.X, -level.ViewCenter.Y) * Constants.PHYISC_RATIO;
+                Assert.InRange(center.X, Math.Min(outline.Left + halfWidth, inside.X) - 0.01f, Math.Max(outline.Right - halfWidth, inside.X) + 0.01f);
+                Assert.InRange(center.Y, Math.Min(outline.Top + halfHeight, inside.Y) - 0.01f, Math.Max(outline.Bottom - halfHeight, inside.Y) + 0.01f);
+            };
+            foreach (Vector2 point in new[] { new Vector2(-50000, -50000), new Vector2(50000, 50000), inside })
             {
                 camera.FocusOnImmediately(point);
-                Vector2 center = new Vector2(level.ViewCenter.X, -level.ViewCenter.Y) * Constants.PHYISC_RATIO;
-                Assert.InRange(center.X, -100 + halfWidth - 0.01f, 3000 - halfWidth + 0.01f);
-                Assert.InRange(center.Y, halfHeight - 0.01f, 1820 - halfHeight + 0.01f);
+                assertInside();
             }
-            Assert.Equal(new Vector2(1000, 900), camera.GhostPosition);
+
+            // Released, the camera goes back to the player and keeps inside while following it.
+            camera.FocusOff();
+            _game.RunFrames(60);
+            assertInside();
+            Assert.True(Vector2.Distance(camera.GhostPosition, GameLevel._player.Position) < Vector2.Distance(inside, GameLevel._player.Position));
         }
 
         [Fact]
