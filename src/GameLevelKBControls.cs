@@ -57,26 +57,25 @@ namespace VeltaTix
                 SPlayer = SPlayer == GameLevel._girl ? GameLevel._player : GameLevel._girl;
                 _level.CameraManager.FollowingPlayer = SPlayer;
             }
-            // A player walks until WalkOrNot is cleared, so it is cleared whenever no walk key is
-            // held.
-            if (KeyboardController.IsDown(Keys.LeftShift) || KeyboardController.IsDown(Keys.RightShift))
+            bool shift = KeyboardController.IsDown(Keys.LeftShift) || KeyboardController.IsDown(Keys.RightShift);
+            if (shift)
             {
-                SPlayer.WalkOrNot = false;
                 if (KeyboardController.IsPressed(Keys.Up)) RotateGravity(Direction.Up);
                 if (KeyboardController.IsPressed(Keys.Down)) RotateGravity(Direction.Down);
                 if (KeyboardController.IsPressed(Keys.Left)) RotateGravity(Direction.Left);
                 if (KeyboardController.IsPressed(Keys.Right)) RotateGravity(Direction.Right);
             }
-            else if (KeyboardController.IsDown(Keys.Left))
+            if (!shift && KeyboardController.IsDown(Keys.Left))
             {
                 SPlayer.walkLeft();
             }
-            else if (KeyboardController.IsDown(Keys.Right))
+            else if (!shift && KeyboardController.IsDown(Keys.Right))
             {
                 SPlayer.walkRight();
             }
-            else
+            else if (KeyboardController.OldState.IsKeyDown(Keys.Left) || KeyboardController.OldState.IsKeyDown(Keys.Right))
             {
+                // A player walks until WalkOrNot is cleared: letting go of the walk key stops it.
                 SPlayer.WalkOrNot = false;
             }
             if (KeyboardController.IsPressed(Keys.Space)) SPlayer.Jump();
