@@ -5,9 +5,10 @@ using Microsoft.Xna.Framework;
 namespace VeltaTix
 {
     /// <summary>
-    /// Records a level as it is played: a "Start" event when the level first updates, then the
-    /// player's position once a second. With Configuration.LogEnable the events are also appended
-    /// to the replay log through LogManager.
+    /// Records a level as it is played: a "Start" event when the level first updates, the player's
+    /// position once a second, and a "CD" event for each disc that joins the level's CD list,
+    /// which also goes into the save data (SaveManager.GotCD). With Configuration.LogEnable the
+    /// events are also appended to the replay log through LogManager.
     /// </summary>
     public class ReplayRecordAgent
     {
@@ -21,6 +22,7 @@ namespace VeltaTix
         private bool _started;
         private float _time;
         private float _sinceLastRecord;
+        private int _recordedCDCount;
         private LogManager _logManager = new LogManager();
 
         public List<LogEvent> Events = new List<LogEvent>();
@@ -39,6 +41,7 @@ namespace VeltaTix
             _started = false;
             _time = 0;
             _sinceLastRecord = 0;
+            _recordedCDCount = 0;
             Events.Clear();
         }
 
@@ -49,8 +52,14 @@ namespace VeltaTix
             if (!_started)
             {
                 _started = true;
-                RecordEvent("Start");
+                RecordEvent("Start", _level.Status.ToString());
                 return;
+            }
+            while (_recordedCDCount < _level.LevelCDList.Count)
+            {
+                string cdName = _level.LevelCDList[_recordedCDCount++];
+                SaveManager.GotCD(_level.LevelName, cdName);
+                RecordEvent("CD", cdName);
             }
             float elapsed = (float)gameTime.ElapsedGameTime.TotalMilliseconds;
             _time += elapsed;
@@ -58,11 +67,11 @@ namespace VeltaTix
             if (_sinceLastRecord >= RecordInterval)
             {
                 _sinceLastRecord -= RecordInterval;
-                RecordEvent("Position");
+                RecordEvent("Position", _level.Status.ToString());
             }
         }
 
-        private void RecordEvent(string eventType)
+        private void RecordEvent(string eventType, string comment)
         {
             LogEvent logEvent = new LogEvent();
             logEvent._eventType = eventType;
@@ -70,7 +79,7 @@ namespace VeltaTix
             logEvent._level = _level.LevelName;
             logEvent._position = GameLevel._player != null ? GameLevel._player.Position : Vector2.Zero;
             logEvent._direction = GameLevel.NowDirection.ToString();
-            logEvent._comment = _level.Status.ToString();
+            logEvent._comment = comment;
             if (_level is LuaLevel) logEvent.opt = ((LuaLevel)_level).option;
             Events.Add(logEvent);
 

@@ -6,13 +6,12 @@ namespace VeltaTix
 {
     /// <summary>
     /// The player's progress in the save slot: values by key (a level's state is the key
-    /// "&lt;level name&gt;.state": 1 reached, 2 cleared), the CDs collected in each level, and the
-    /// story cutscenes those CDs unlock (lua/cutScene.dat).
+    /// "&lt;level name&gt;.state", 1 once the level has been played), the CDs collected in each
+    /// level, and the story cutscenes those CDs unlock (lua/cutScene.dat).
     /// </summary>
     public static class SaveManager
     {
         public const double LevelReached = 1;
-        public const double LevelCleared = 2;
 
         /// <summary>
         /// Values of the running game only, never saved; the credits clear them when the game

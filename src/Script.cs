@@ -61,7 +61,9 @@ namespace VeltaTix
         public bool Update(float elapsedMilliseconds)
         {
             _nowTime += elapsedMilliseconds;
-            for (int i = 0; i < _commands.Count && _nowTime <= nowMaximum; i++)
+            // A command due by now plays even when a long frame also takes the clock past the
+            // end; one that starts after the end (as a dialog puts it) never plays.
+            for (int i = 0; i < _commands.Count && _commands[i].StartTime <= nowMaximum; i++)
             {
                 if (!_played[i] && _nowTime >= _commands[i].StartTime)
                 {

@@ -40,21 +40,34 @@ namespace VeltaTix.Tests
         }
 
         /// <summary>
-        /// Door calls LevelFactory.ChangeToNextLevel when the player goes through it.
+        /// Puts the player on the level's first object of type T and lets the contact happen.
         /// </summary>
-        [Fact]
-        public void AnExitOpensTheNextLevelOfTheGroupAndTheLastOneTheHub()
+        private void TouchThe<T>(GameLevel level)
         {
-            List<string> levels = GroupLevels("Door1");
-            _game.Open(levels[0]);
-            LevelFactory.ChangeToNextLevel();
-            _game.RunFrames(1);
-            Assert.Equal(levels[1], Session.Nowlevel);
-            Assert.Equal(SaveManager.LevelCleared, SaveManager.getTargetDouble(levels[0] + ".state"));
+            PhysicalComponent target = level.PhysicalComponentList.First(component => component is T);
+            GameLevel._player.ComponetBody.Position = target.ComponetBody.Position;
+            _game.RunFrames(3);
+        }
 
-            LevelFactory.ChangeToNextLevel();
-            _game.RunFrames(1);
+        [Fact]
+        public void ADoorOpensTheNextLevelOfTheGroupAndTheLastOneTheHub()
+        {
+            List<string> levels = GroupLevels("GravityButton");
+            TouchThe<Door>(_game.Open(levels[levels.Count - 2]));
+            Assert.Equal(levels[levels.Count - 1], Session.Nowlevel);
+
+            TouchThe<Door>(_game.Game.CurrnetGameLevel);
             Assert.IsType<GameLevelSelectionScene>(_game.Game.CurrnetGameLevel);
+        }
+
+        [Fact]
+        public void APlayedLevelAndItsTakenDiscStayInTheSaveData()
+        {
+            FileIO.Save(new List<string>(), FileIO.File_Name.gotCD);
+            TouchThe<CD>(_game.Open("GameLevelSmile7.elevel"));
+            Assert.True(SaveManager.IsCDGot("GameLevelSmile7", "cd_smile_2"));
+            Assert.Equal(SaveManager.LevelReached, SaveManager.getTargetDouble("GameLevelSmile7.state"));
+            FileIO.Save(new List<string>(), FileIO.File_Name.gotCD);
         }
 
         [Fact]
@@ -82,6 +95,30 @@ namespace VeltaTix.Tests
             Assert.Contains(GameLevelKBControls.updateHandler, hub.UpdateEvent.GetInvocationList());
             _game.RunFrames(1);
             Assert.IsType<GameLevelSmile25>(_game.Game.CurrnetGameLevel);
+        }
+
+        /// <summary>
+        /// Walks the player one way until the running level is a T, for 15 seconds at most.
+        /// </summary>
+        private void WalkUntil<T>(bool left)
+        {
+            for (int i = 0; i < 900 && !(_game.Game.CurrnetGameLevel is T); i++)
+            {
+                if (left) GameLevel._player.walkLeft(); else GameLevel._player.walkRight();
+                _game.RunFrames(1);
+            }
+            Assert.IsType<T>(_game.Game.CurrnetGameLevel);
+        }
+
+        [Fact]
+        public void WalkingOffTheHubsLeftEdgeReachesTheTerminalRoomWhoseExitLeadsBack()
+        {
+            _game.Open("BACK_TO_MENU");
+            WalkUntil<GameStupidTerminalScene>(true);
+            _game.RunFrames(1);
+            // A player coming from the hub enters the terminal room beside its exit.
+            Assert.Equal(950, GameLevel._player.Position.X, 0);
+            WalkUntil<GameLevelSelectionScene>(false);
         }
 
         private class WorldMap : LevelSelectorMenu2
