@@ -86,8 +86,8 @@ namespace VeltaTix.Tests
             CameraManager camera = level.CameraManager;
             camera.CalculateOutline(new List<StaticWall>
             {
-                new StaticWall { Bounds = new Rectangle(0, 0, 3000, 20) },
-                new StaticWall { Bounds = new Rectangle(-100, 1800, 2000, 20) }
+                PhysicalFactory.CreateStaticWall(level, 0, 0, 3000, 20, 0),
+                PhysicalFactory.CreateStaticWall(level, -100, 1800, 2000, 20, 0)
             });
             Assert.Equal(new[] { -100, 3000, 0, 1820 }, new[] { camera.LeftBound, camera.RightBound, camera.TopBound, camera.BottomBound });
 
