@@ -41,7 +41,12 @@ namespace VeltaTix
         {
             Vector2 scale = WorldScale * new Vector2((float)_width / ResourceRectangle.Width, (float)_height / ResourceRectangle.Height);
             Vector2 origin = new Vector2(ResourceRectangle.Width / 2f, ResourceRectangle.Height / 2f);
-            spriteBatch.Draw(Texture, WorldPosition, ResourceRectangle, SpriteColor, WorldRotate, origin, scale, SpriteEffects.None, 0);
+            // A negative scale mirrors the sprite (a character facing left); the sprite batch culls
+            // a mirrored quad, so the mirror is drawn as a flip of the texture about its centre.
+            SpriteEffects effects = SpriteEffects.None;
+            if (scale.X < 0) { scale.X = -scale.X; effects |= SpriteEffects.FlipHorizontally; }
+            if (scale.Y < 0) { scale.Y = -scale.Y; effects |= SpriteEffects.FlipVertically; }
+            spriteBatch.Draw(Texture, WorldPosition, ResourceRectangle, SpriteColor, WorldRotate, origin, scale, effects, 0);
         }
     }
 }
