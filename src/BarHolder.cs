@@ -1,4 +1,5 @@
 using Microsoft.Xna.Framework;
+using Box2D.XNA;
 
 namespace VeltaTix
 {
@@ -19,6 +20,7 @@ namespace VeltaTix
         public BarHolder(GameLevel level, Vector2 leftTop, Vector2 size, float angle)
             : base(level, PhysicalFactory.Corners(leftTop.X, leftTop.Y, size.X, size.Y, angle), "BarHolder", false)
         {
+            _category = new FixtureDef().filter.categoryBits;
         }
     }
 }

@@ -5,8 +5,9 @@ using VeltaTix.Box2DFramework;
 namespace VeltaTix
 {
     /// <summary>
-    /// A stone slab that breaks: shortly after the player steps on it, or at once when something
-    /// falls on it hard. A broken stone leaves nothing behind to stand on.
+    /// A stone slab that gives way under the player: shortly after the player first touches it
+    /// (stands on it, or hits it), it breaks and leaves nothing behind to stand on. Other bodies
+    /// do not break it: Light14 rolls a ball down a zigzag of three tilted stones.
     /// </summary>
     public class BreakStone : StaticWall
     {
@@ -16,11 +17,6 @@ namespace VeltaTix
         /// Milliseconds the stone holds the player before it gives way.
         /// </summary>
         public const float BreakDelay = 500;
-
-        /// <summary>
-        /// Metres a second at which a body hitting the stone breaks it.
-        /// </summary>
-        public const float BreakSpeed = 5;
 
         private bool _breaking;
 
@@ -37,18 +33,11 @@ namespace VeltaTix
 
         private void Touched(Contact contact, Body crashWithBody, Vector2 normal)
         {
-            if (_breaking) return;
-            if (PhysicalFactory.PlayerOf(crashWithBody) != null)
-            {
-                _breaking = true;
-                _level.LevelEventManager.Register(new CounterEvent(BreakDelay, Break));
-            }
-            else if (crashWithBody.GetLinearVelocity().Length() >= BreakSpeed)
-            {
-                // The world cannot lose a body while it steps, so the stone breaks next frame.
-                _breaking = true;
-                _level.CommandEvent += Break;
-            }
+            if (_breaking || PhysicalFactory.PlayerOf(crashWithBody) == null) return;
+            _breaking = true;
+            // The counter fires on the level's update, outside the world's step, so the world
+            // can lose the stone's body then.
+            _level.LevelEventManager.Register(new CounterEvent(BreakDelay, Break));
         }
 
         private void Break()

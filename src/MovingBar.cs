@@ -8,7 +8,8 @@ namespace VeltaTix
     /// <summary>
     /// A bar hinged at one end that swings the way gravity pulls it. The level places the hinge
     /// and the direction the bar points from it; BarHolders beside it stop the swing, so turning
-    /// gravity flips the bar from one holder to the other (a flap, a bridge, a launcher).
+    /// gravity flips the bar from one holder to the other (a flap, a bridge, a launcher). Its hinge
+    /// often sits inside a wall, so the bar passes through walls and only holders stop it.
     /// </summary>
     public class MovingBar : LevelObject
     {
@@ -37,7 +38,9 @@ namespace VeltaTix
         {
             Vector2 along = new Vector2((float)Math.Cos(_angle), (float)Math.Sin(_angle));
             Vector2 middle = _centre + along * _size.X / 2;
-            ComponetBody = PhysicalFactory.CreateBox(attachedPhysicalWorld, BodyType.Dynamic, middle, _size, _angle, PhysicalFactory.Fixture(1, 0.5f, false), GetType().Name);
+            FixtureDef fixture = PhysicalFactory.Fixture(1, 0.5f, false);
+            fixture.filter.maskBits = 0xFFFF & ~StaticWall.WallCategory;
+            ComponetBody = PhysicalFactory.CreateBox(attachedPhysicalWorld, BodyType.Dynamic, middle, _size, _angle, fixture, GetType().Name);
 
             BodyDef hingeDef = new BodyDef();
             hingeDef.type = BodyType.Static;

@@ -18,6 +18,15 @@ namespace VeltaTix
         /// </summary>
         public Rectangle Bounds;
 
+        /// <summary>
+        /// The collision category of the room's fixed blocks. Swinging bars pass through it (their
+        /// hinges sit inside walls), so only BarHolders, which keep the default category, stop
+        /// them.
+        /// </summary>
+        public const ushort WallCategory = 0x0008;
+
+        protected ushort _category = WallCategory;
+
         private Vector2[] _points;
         private string _bodyName;
         private bool _outlined;
@@ -62,7 +71,9 @@ namespace VeltaTix
         {
             BodyDef bodyDef = new BodyDef();
             bodyDef.type = BodyType.Static;
-            ComponetBody = attachedPhysicalWorld.CreateStaticWallBodyByPointList(_points, bodyDef, PhysicalFactory.Fixture(0, 0.5f, false));
+            FixtureDef fixture = PhysicalFactory.Fixture(0, 0.5f, false);
+            fixture.filter.categoryBits = _category;
+            ComponetBody = attachedPhysicalWorld.CreateStaticWallBodyByPointList(_points, bodyDef, fixture);
             ComponetBody.BodyName = _bodyName;
 
             Vector2 min = _points[0], max = _points[0];

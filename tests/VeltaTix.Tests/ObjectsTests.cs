@@ -123,22 +123,51 @@ namespace VeltaTix.Tests
             GameLevel level = Open("GameLevelScene7.elevel");
             FloatPlateform platform = level.PhysicalComponentList.OfType<FloatPlateform>().First();
 
-            float end = RunWhile(() => platform.Position.X > 332, () => platform.Position.X);
-            float back = RunWhile(() => platform.Position.X < 360, () => platform.Position.X);
-
-            Assert.InRange(end, 330, 332);
-            Assert.InRange(back, 360, 370);
+            RunWhile(() => platform.Position.X > 332);
+            Assert.InRange(platform.Position.X, 330, 332);
+            RunWhile(() => platform.Position.X < 360);
+            Assert.InRange(platform.Position.X, 360, 370);
             Assert.InRange(platform.Position.Y, 441, 443);
         }
 
+        [Fact]
+        public void AMovingBarSwingsAboutItsHingeThroughTheWallOntoItsHolder()
+        {
+            // Scene16's second launching bar is hinged at (867, 447) inside a wall block and points
+            // right; with gravity down it swings through the block until the holder at (852, 554)
+            // stops it hanging straight down.
+            GameLevel level = Open("GameLevelScene16.elevel");
+            MovingBar bar = level.PhysicalComponentList.OfType<MovingBar>().ElementAt(1);
+
+            RunWhile(() => bar.ComponetBody.Rotation > -1.5f);
+            _game.RunFrames(30);
+
+            Assert.InRange(bar.ComponetBody.Rotation, -1.6f, -1.5f);
+            Assert.InRange(bar.Position.X, 860, 876);
+        }
+
+        [Fact]
+        public void ABreakStoneGivesWayUnderThePlayerButNotUnderABall()
+        {
+            // Light14 drops a ball onto the first of its three stones.
+            GameLevel level = Open("GameLevelLight14.elevel");
+            BreakStone stone = level.PhysicalComponentList.OfType<BreakStone>().First();
+            _game.RunFrames(30);
+            Assert.Contains(stone, level.PhysicalComponentList);
+
+            PlayerTo(new Vector2(stone.Bounds.Center.X, stone.Bounds.Top - 30), 1);
+            RunWhile(() => level.PhysicalComponentList.Contains(stone));
+
+            Assert.DoesNotContain(stone, level.PhysicalComponentList);
+            Assert.DoesNotContain(stone.ComponetSprite, level.GameScene._childern);
+        }
+
         /// <summary>
-        /// Runs frames (at most ten seconds' worth) while the condition holds; returns the value
-        /// read at the end.
+        /// Runs frames while the condition holds, six hundred at the most.
         /// </summary>
-        private float RunWhile(System.Func<bool> condition, System.Func<float> value)
+        private void RunWhile(System.Func<bool> condition)
         {
             for (int i = 0; i < 600 && condition(); i++) _game.RunFrames(1);
-            return value();
         }
 
         [Fact]
