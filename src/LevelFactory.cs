@@ -1,18 +1,14 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Input.Touch;
-using Box2D.XNA;
-using NLua;
-using VeltaTix.Box2DFramework;
-using VeltaTix.ActingSchool;
-
 namespace VeltaTix
 {
+    /// <summary>
+    /// What the level switch tells the level it opens.
+    /// </summary>
     public static class LevelFactory
     {
-        public static dynamic IsFirstIn;
+        /// <summary>
+        /// True when the level being opened is not the one already running (a restart keeps it
+        /// false): the level then starts in Navigating, so the camera intro plays.
+        /// </summary>
+        public static bool IsFirstIn = true;
     }
 }
