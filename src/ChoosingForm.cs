@@ -7,7 +7,8 @@ namespace VeltaTix
 {
     /// <summary>
     /// A panel with a list to choose from: Up/Down move the cursor, Enter chooses the entry under
-    /// it, Esc closes the panel. The player's control is locked while it is open.
+    /// it, Esc closes the panel. The form takes the place of the player's keys in the level's
+    /// UpdateEvent while it is open.
     /// </summary>
     public class ChoosingForm
     {
@@ -26,9 +27,6 @@ namespace VeltaTix
         protected int _nowSelected;
 
         private readonly GameLevel.UpdateEventHandler _updateHandler;
-        private KeyboardState _oldKeyboardState;
-        private GamePadState _oldGamePadState;
-        private bool _lockBefore;
         private bool _open;
 
         public ChoosingForm(Player player, GameLevel level)
@@ -64,12 +62,9 @@ namespace VeltaTix
                 _sprite.AttachChild(_cursor);
             }
 
-            _lockBefore = GameLevelKBControls.lockPlayerControl;
-            GameLevelKBControls.lockPlayerControl = true;
-            // The key that opened the panel is not a choice.
-            _oldKeyboardState = Keyboard.GetState();
-            _oldGamePadState = GamePad.GetState(PlayerIndex.One);
+            if (_player != null) _player.WalkOrNot = false;
             _open = true;
+            _level.UpdateEvent -= GameLevelKBControls.updateHandler;
             _level.UpdateEvent += _updateHandler;
         }
 
@@ -101,12 +96,12 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// Stops reading the keys and gives the player back the control.
+        /// Stops reading the keys and gives the player's keys back.
         /// </summary>
         protected void Finish()
         {
             _level.UpdateEvent -= _updateHandler;
-            GameLevelKBControls.lockPlayerControl = _lockBefore;
+            _level.UpdateEvent += GameLevelKBControls.updateHandler;
         }
 
         /// <summary>
@@ -119,15 +114,7 @@ namespace VeltaTix
 
         private void Update(GameTime time)
         {
-            KeyboardState keyboardState = Keyboard.GetState();
-            GamePadState gamePadState = GamePad.GetState(PlayerIndex.One);
-            bool up = Pressed(keyboardState, gamePadState, Keys.Up, Buttons.DPadUp);
-            bool down = Pressed(keyboardState, gamePadState, Keys.Down, Buttons.DPadDown);
-            bool enter = Pressed(keyboardState, gamePadState, Keys.Enter, Buttons.A);
-            bool esc = Pressed(keyboardState, gamePadState, Keys.Escape, Buttons.B);
-            _oldKeyboardState = keyboardState;
-            _oldGamePadState = gamePadState;
-
+            bool esc = KeyboardController.IsPressed(Keys.Escape);
             if (!_open)
             {
                 if (esc) Escape();
@@ -138,26 +125,20 @@ namespace VeltaTix
             {
                 Close(false);
             }
-            else if (enter && _choicePositions.Count > 0)
+            else if (KeyboardController.IsPressed(Keys.Enter) && _choicePositions.Count > 0)
             {
                 Choose(_nowSelected);
             }
-            else if (up && _nowSelected > 0)
+            else if (KeyboardController.IsPressed(Keys.Up) && _nowSelected > 0)
             {
                 _nowSelected--;
                 _cursor.Position = _choicePositions[_nowSelected];
             }
-            else if (down && _nowSelected < _choicePositions.Count - 1)
+            else if (KeyboardController.IsPressed(Keys.Down) && _nowSelected < _choicePositions.Count - 1)
             {
                 _nowSelected++;
                 _cursor.Position = _choicePositions[_nowSelected];
             }
-        }
-
-        private bool Pressed(KeyboardState keyboardState, GamePadState gamePadState, Keys key, Buttons button)
-        {
-            return (keyboardState.IsKeyDown(key) && _oldKeyboardState.IsKeyUp(key))
-                || (gamePadState.IsButtonDown(button) && _oldGamePadState.IsButtonUp(button));
         }
     }
 }

@@ -9,7 +9,7 @@ namespace VeltaTix
 {
     /// <summary>
     /// The dialogue box on the level's UI scene. It shows its lines one at a time; the player
-    /// reads a line with Enter (or the pad's A). When the last line is read DoneEventEvent is
+    /// reads a line with Enter. When the last line is read DoneEventEvent is
     /// raised, and the box closes unless the handler displayed a new text.
     /// </summary>
     public class TalkingForm
@@ -35,8 +35,6 @@ namespace VeltaTix
         private readonly Scene _textScene = new Scene();
         private Sprite _headSprite;
         private readonly GameLevel.UpdateEventHandler _updateHandler;
-        private KeyboardState _oldKeyboardState;
-        private GamePadState _oldGamePadState;
         private int _displayCount;
         private bool _killed;
 
@@ -100,9 +98,6 @@ namespace VeltaTix
             _sprite.AttachChild(_textScene);
             _level.UIScene.AttachChild(_sprite);
 
-            // The key that opened the box is not a read.
-            _oldKeyboardState = Keyboard.GetState();
-            _oldGamePadState = GamePad.GetState(PlayerIndex.One);
             _updateHandler = new GameLevel.UpdateEventHandler(Update);
             _level.UpdateEvent += _updateHandler;
 
@@ -137,17 +132,11 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// True when the line shown has been read: here, a new press of Enter or the pad's A.
+        /// True when the line shown has been read: here, a press of Enter.
         /// </summary>
         protected virtual bool LineRead(GameTime time)
         {
-            KeyboardState keyboardState = Keyboard.GetState();
-            GamePadState gamePadState = GamePad.GetState(PlayerIndex.One);
-            bool read = (keyboardState.IsKeyDown(Keys.Enter) && _oldKeyboardState.IsKeyUp(Keys.Enter))
-                || (gamePadState.IsButtonDown(Buttons.A) && _oldGamePadState.IsButtonUp(Buttons.A));
-            _oldKeyboardState = keyboardState;
-            _oldGamePadState = gamePadState;
-            return read;
+            return KeyboardController.IsPressed(Keys.Enter);
         }
 
         private void Update(GameTime time)

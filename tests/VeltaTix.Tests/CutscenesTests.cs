@@ -148,5 +148,35 @@ namespace VeltaTix.Tests
                 manager.SaveCountsInformation();
             }
         }
+        [Fact]
+        public void TheCDPreviewKeepsACutsceneLockedUntilEnoughCDs()
+        {
+            GameLevel level = _game.Open("GameLevelScene20.elevel");
+            List<string> saved = FileIO.Load(FileIO.File_Name.gotCD);
+            try
+            {
+                FileIO.Save(new List<string>(), FileIO.File_Name.gotCD);
+                int needed = SaveManager.getCutSceneAgent().CutSceneList[1].UnlockCDNum;
+                for (int i = 1; i < needed; i++) SaveManager.GotCD("GameLevelSmile1", "cd" + i);
+                CDPreviewForm form = OpenPreview(level);
+                Assert.True(((CDPreveiwButton)form._componentList[1]).Locked);
+                Assert.Equal("1", form.CDCountSprite2.Text);
+
+                SaveManager.GotCD("GameLevelSmile1", "cd" + needed);
+                form = OpenPreview(level);
+                Assert.False(((CDPreveiwButton)form._componentList[1]).Locked);
+            }
+            finally
+            {
+                FileIO.Save(saved, FileIO.File_Name.gotCD);
+            }
+        }
+
+        private static CDPreviewForm OpenPreview(GameLevel level)
+        {
+            CDPreviewForm form = new CDPreviewForm(level);
+            form.preLoading();
+            return form;
+        }
     }
 }
