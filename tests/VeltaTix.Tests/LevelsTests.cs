@@ -58,7 +58,7 @@ namespace VeltaTix.Tests
                     }
                 }
             }
-            Assert.Empty(failures);
+            Assert.True(failures.Count == 0, string.Join("\n", failures));
         }
     }
 }
