@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Input;
 using VeltaTix.ActingSchool;
 
 namespace VeltaTix
@@ -103,7 +102,7 @@ namespace VeltaTix
         /// </summary>
         private void updateTitle(GameTime gameTime)
         {
-            if (!_waitingForStart || Keyboard.GetState().GetPressedKeyCount() == 0)
+            if (!_waitingForStart || KeyboardController.NowState.GetPressedKeyCount() == 0)
             {
                 return;
             }
