@@ -57,8 +57,8 @@ namespace VeltaTix
                 SPlayer = SPlayer == GameLevel._girl ? GameLevel._player : GameLevel._girl;
                 _level.CameraManager.FollowingPlayer = SPlayer;
             }
-            // A player walks until WalkOrNot is cleared, so it is cleared whenever no walk key is
-            // held.
+            // A player walks until WalkOrNot is cleared, so it is cleared when the walk key is let
+            // go (a scripted walk, ActingSchool's WalkCommand, goes on while no key is held).
             if (KeyboardController.IsDown(Keys.LeftShift) || KeyboardController.IsDown(Keys.RightShift))
             {
                 SPlayer.WalkOrNot = false;
@@ -75,7 +75,7 @@ namespace VeltaTix
             {
                 SPlayer.walkRight();
             }
-            else
+            else if (KeyboardController.OldState.IsKeyDown(Keys.Left) || KeyboardController.OldState.IsKeyDown(Keys.Right))
             {
                 SPlayer.WalkOrNot = false;
             }

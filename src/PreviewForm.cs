@@ -8,8 +8,8 @@ namespace VeltaTix
     /// <summary>
     /// A full-screen form listing entries (PreviewElevatorButtons) with a picture of the selected
     /// one. preLoading builds it, LoadContent shows it and takes the keys from the level's
-    /// controls: Up/Down move the selection, Esc closes the form, gives the keys back and raises
-    /// resumeEvent.
+    /// controls: Up/Down move the selection, Esc closes the form, raises resumeEvent and gives the
+    /// keys back.
     /// </summary>
     public abstract class PreviewForm
     {
@@ -55,6 +55,7 @@ namespace VeltaTix
 
         private Scene _parentScene;
         private int _firstShown;
+        private bool _closed;
 
         public PreviewForm(GameLevel level)
         {
@@ -97,7 +98,17 @@ namespace VeltaTix
             SOldKeyboardState = keyboardState;
             SOldGamePadState = gamePadState;
 
-            if (esc)
+            if (_closed)
+            {
+                // The keys go back once Esc is up, so the level's controls do not take the Esc
+                // that closed the form for a new press (which opens the menu).
+                if (keyboardState.IsKeyUp(Keys.Escape))
+                {
+                    _level.UpdateEvent -= updateHandler;
+                    if (updateHandlerForPutBack != null) _level.UpdateEvent += updateHandlerForPutBack;
+                }
+            }
+            else if (esc)
             {
                 Close();
             }
@@ -163,12 +174,12 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// Removes the form, gives the keys back to the level's controls and raises resumeEvent.
+        /// Removes the form and raises resumeEvent; the keys go back to the level's controls when
+        /// Esc is up.
         /// </summary>
         protected void Close()
         {
-            _level.UpdateEvent -= updateHandler;
-            if (updateHandlerForPutBack != null) _level.UpdateEvent += updateHandlerForPutBack;
+            _closed = true;
             _parentScene.DettachChild(_sprite);
             if (resumeEvent != null) resumeEvent();
         }

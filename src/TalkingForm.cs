@@ -21,7 +21,7 @@ namespace VeltaTix
 
         public Action DoneEventEvent;
 
-        protected const float TextScale = 0.7f;
+        protected const float TextScale = 1.0f;
         protected const int BoxWidth = 1000;
         protected const int BoxHeight = 180;
 

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input;
 using VeltaTix;
 using VeltaTix.ActingSchool;
 using Xunit;
@@ -79,6 +80,27 @@ namespace VeltaTix.Tests
             _game.RunFrames(20);
             Assert.True(log.Count >= 4);
             Assert.Equal(new[] { "eyes play", "eyes end", "eyes play", "eyes end" }, log.Take(4));
+        }
+
+        [Fact]
+        public void AStopTimeDialoguePausesItsActUntilThePlayerReadsIt()
+        {
+            GameLevel level = _game.Open("GameLevelScene20.elevel");
+            List<string> log = new List<string>();
+            Acting act = MakeAct(level, 300, log, (100, 150, "after"));
+            ShowStopTimeDialogeCommand dialogue = new ShowStopTimeDialogeCommand(0, 50, new[] { "hello" }, null, act, level);
+            act.TimeLines[0].TimeSections.Add(dialogue);
+            act.play();
+            _game.RunFrames(30);
+            Assert.Empty(log);
+            Assert.Contains(dialogue.talkingForm._sprite, level.UIScene._childern);
+
+            // Enter goes down: the player has read the line.
+            KeyboardController.OldState = new KeyboardState();
+            KeyboardController.NowState = new KeyboardState(Keys.Enter);
+            _game.RunFrames(30);
+            Assert.DoesNotContain(dialogue.talkingForm._sprite, level.UIScene._childern);
+            Assert.Equal(new[] { "after play", "after end" }, log);
         }
 
         [Fact]
