@@ -137,6 +137,8 @@ namespace VeltaTix.Tests
             InformationManager manager = new InformationManager();
             Information single = InformationManager.SingleCDInfo[0];
             Information byCount = InformationManager.InfoBaseOnCDCount[0];
+            List<string> savedSingle = FileIO.Load(FileIO.File_Name.gotSingleInformation);
+            List<string> savedCounts = FileIO.Load(FileIO.File_Name.gotCountsInformation);
             InformationManager.GotSingleCDInfo.Clear();
             InformationManager.GotInfoBaseOnCDCount.Clear();
             try
@@ -164,10 +166,11 @@ namespace VeltaTix.Tests
             }
             finally
             {
+                FileIO.Save(savedSingle, FileIO.File_Name.gotSingleInformation);
+                FileIO.Save(savedCounts, FileIO.File_Name.gotCountsInformation);
                 InformationManager.GotSingleCDInfo.Clear();
                 InformationManager.GotInfoBaseOnCDCount.Clear();
-                manager.SaveSingleInformation();
-                manager.SaveCountsInformation();
+                InformationManager.GotInformationLoad();
             }
         }
         [Fact]
@@ -191,6 +194,45 @@ namespace VeltaTix.Tests
             finally
             {
                 FileIO.Save(saved, FileIO.File_Name.gotCD);
+            }
+        }
+
+        [Fact]
+        public void ABlueprintPickedUpIsSaved()
+        {
+            List<string> saved = FileIO.Load(FileIO.File_Name.gotBlueprint);
+            try
+            {
+                BlueprintManager._GotList.Clear();
+                Assert.Equal(1, BlueprintManager.RemainBlueprint("Level_Scene_1"));
+                BlueprintManager.AddToGotList("print1");
+                Assert.Equal(0, BlueprintManager.RemainBlueprint("Level_Scene_1"));
+                Assert.Equal(new[] { "print1" }, FileIO.Load(FileIO.File_Name.gotBlueprint));
+            }
+            finally
+            {
+                BlueprintManager._GotList.Clear();
+                FileIO.Save(saved, FileIO.File_Name.gotBlueprint);
+            }
+        }
+
+        [Fact]
+        public void TheCreditsScrollToTheirEndAndReturnToTheStartScene()
+        {
+            try
+            {
+                GameLevel level = _game.Open("Credit.elevel");
+                Assert.IsType<Credit>(level);
+                // The scroll takes 30 ms a pixel of the credits; then 5 s pass before the return.
+                level.Update(new GameTime(System.TimeSpan.Zero, System.TimeSpan.FromSeconds(200)));
+                level.Update(new GameTime(System.TimeSpan.Zero, System.TimeSpan.FromSeconds(6)));
+                _game.RunFrames(1);
+                Assert.IsType<GameLevelStartScene>(_game.Game.CurrnetGameLevel);
+            }
+            finally
+            {
+                // The credits lock the player's control; the tests after this one need it.
+                GameLevelKBControls.lockPlayerControl = false;
             }
         }
 
