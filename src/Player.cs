@@ -131,7 +131,7 @@ namespace VeltaTix
         /// <summary>
         /// The body's centre in scene pixels.
         /// </summary>
-        public Vector2 Position
+        public override Vector2 Position
         {
             get
             {
