@@ -27,7 +27,7 @@ namespace VeltaTix
         public static readonly NoiseSettings[] PresetSettings =
         {
             new NoiseSettings("Film", 0.08f, 2, 24),
-            new NoiseSettings("Glitch", 0.18f, 3, 12),
+            new NoiseSettings("Glitch", 0.12f, 3, 12),
         };
 
         public void Assign(NoiseSettings other)

@@ -176,7 +176,7 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// A white dot, opaque in the middle and clear at its rim, made once.
+        /// A white dot whose alpha fades from the middle to nothing at its rim, made once.
         /// </summary>
         private static Texture2D GetDot(GraphicsDevice device)
         {
@@ -189,7 +189,7 @@ namespace VeltaTix
                 {
                     Vector2 offset = new Vector2(x + 0.5f - half, y + 0.5f - half);
                     float value = MathHelper.Clamp(1 - offset.Length() / half, 0, 1);
-                    pixels[y * DotSize + x] = new Color(value, value, value, value);
+                    pixels[y * DotSize + x] = new Color(1, 1, 1, value);
                 }
             }
             _dot = new Texture2D(device, DotSize, DotSize);

@@ -12,6 +12,7 @@ namespace VeltaTix
             : base(MathHelper.Pi, 160, 0.9f, new Vector4(0.8f, 0.85f, 0.9f, 0.5f))
         {
             shouldShootPerSecond = 60;
+            Size = 14;
             InitialzerList.Add(new ParticleLinePositionInitializer(16));
         }
     }

@@ -231,7 +231,7 @@ namespace VeltaTix
         public static LightSourceScene CreateLightSourceScene(GameLevel level, float x, float y, float width, float height, float angle, string name,
             float red, float green, float blue, float intensity, float fovType, float style)
         {
-            return default;
+            return new LightSourceScene(level, x, y, width, height, angle, name, (byte)red, (byte)green, (byte)blue, intensity, (int)fovType, (int)style);
         }
 
         public static LightSourceScene CreateLightSourceScene(GameLevel level, float x, float y, float width, float height, float angle, string name,
@@ -239,7 +239,8 @@ namespace VeltaTix
             ModifierType rangeModifier, float rangeCenter, float rangeAmplitude, float rangePeriod,
             ModifierType intensityModifier, float intensityCenter, float intensityAmplitude, float intensityPeriod)
         {
-            return default;
+            return new LightSourceScene(level, x, y, width, height, angle, name, (byte)red, (byte)green, (byte)blue, intensity, (int)fovType, (int)style,
+                rangeModifier, rangeCenter, rangeAmplitude, rangePeriod, intensityModifier, intensityCenter, intensityAmplitude, intensityPeriod);
         }
 
         #endregion

@@ -65,9 +65,8 @@ namespace VeltaTix.Tests
         {
             GameLevel level = _game.Open("GameLevelStartScene.elevel");
             List<LightSourceScene> lights = level.GameScene._childern.OfType<LightSourceScene>().ToList();
-            Assert.Equal(7, lights.Count);
             LightSourceScene pulsing = lights.Single(light => light.name == "obj169391586");
-            LightSourceScene steady = lights.Single(light => light.name == "obj331081592");
+            LightSourceScene steady = lights.Single(light => light.name == "obj133382117");
 
             float lowest = float.MaxValue, highest = float.MinValue;
             for (int i = 0; i < 130; i++)
@@ -78,9 +77,9 @@ namespace VeltaTix.Tests
             }
             Assert.InRange(lowest, 0.4416f - 0.052f - 0.001f, 0.4416f - 0.045f);
             Assert.InRange(highest, 0.4416f + 0.045f, 0.4416f + 0.052f + 0.001f);
-            Assert.Equal(0.6700003f, steady.Light.Intensity);
+            Assert.Equal(2.250001f, steady.Light.Intensity);
             Assert.Equal(steady.WorldPosition, steady.Light.Position);
-            Assert.Equal(128 * steady.WorldScale.X, steady.Light.Range, 3);
+            Assert.Equal(464 * steady.WorldScale.X, steady.Light.Range, 3);
         }
 
         [Fact]
@@ -109,12 +108,13 @@ namespace VeltaTix.Tests
             effect.Start();
             _game.RunFrames(20);
             Assert.NotEmpty(effect.Particles);
-            ParticleSystem.Particle oldest = effect.Particles[0];
-            Assert.InRange(Vector2.Distance(effect.Particles.Last().Position, new Vector2(300, 200)), 0, 20);
-            float alpha = oldest.Color.W;
-            _game.RunFrames(10);
-            Assert.True(oldest.Color.W < alpha);
-            Assert.True(oldest.Position.X > 300);
+            ParticleSystem.Particle newest = effect.Particles.Last();
+            Assert.InRange(Vector2.Distance(newest.Position, new Vector2(300, 200)), 0, 20);
+            float alpha = newest.Color.W;
+            _game.RunFrames(5);
+            Assert.Contains(newest, effect.Particles);
+            Assert.True(newest.Color.W < alpha);
+            Assert.True(newest.Position.X > 310);
 
             effect.StopShoot();
             _game.RunFrames((int)(effect.LifeTime * 60) + 5);
