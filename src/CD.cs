@@ -41,7 +41,10 @@ namespace VeltaTix
             _level.CDEating = true;
             _level.GameScene.DettachChild(ComponetSprite);
             if (!_level.LevelCDList.Contains(CDName)) _level.LevelCDList.Add(CDName);
-            new InformationManager().CheckUpdate(_level.LevelCDList, _level.UIScene);
+            // Information unlocks by the CD just collected (the last of the list) and by the count
+            // of all the CDs collected in the game, so the CD is saved first.
+            SaveManager.GotCD(_level.LevelName, CDName);
+            new InformationManager().CheckUpdate(SaveManager.GotCDList, _level.UIScene);
         }
     }
 }
