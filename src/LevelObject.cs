@@ -20,15 +20,6 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// Where the object is now, in scene pixels.
-        /// </summary>
-        public Vector2 Position
-        {
-            get { return PhysicalFactory.ToScene(ComponetBody.Position); }
-            set { ComponetBody.Position = PhysicalFactory.ToPhysics(value); }
-        }
-
-        /// <summary>
         /// A BeginContact handler for the dangers: the player touching the body dies
         /// (and the level starts again).
         /// </summary>

@@ -177,6 +177,9 @@ namespace VeltaTix
             return Load(level, new CD(level, new Vector2(x, y), angle, discName), name);
         }
 
+        /// <summary>
+        /// The hub's door; the caller names the level group it leads to (LevelSelector).
+        /// </summary>
         public static TeleportDoor CreateTeleportDoor(GameLevel level, float x, float y, float angle)
         {
             TeleportDoor door = new TeleportDoor(level);
@@ -231,7 +234,8 @@ namespace VeltaTix
         public static LightSourceScene CreateLightSourceScene(GameLevel level, float x, float y, float width, float height, float angle, string name,
             float red, float green, float blue, float intensity, float fovType, float style)
         {
-            return default;
+            return CreateLightSourceScene(level, x, y, width, height, angle, name, red, green, blue, intensity, fovType, style,
+                ModifierType.None, 0, 0, 0, ModifierType.None, 0, 0, 0);
         }
 
         public static LightSourceScene CreateLightSourceScene(GameLevel level, float x, float y, float width, float height, float angle, string name,
@@ -239,7 +243,10 @@ namespace VeltaTix
             ModifierType rangeModifier, float rangeCenter, float rangeAmplitude, float rangePeriod,
             ModifierType intensityModifier, float intensityCenter, float intensityAmplitude, float intensityPeriod)
         {
-            return default;
+            LightSourceScene light = new LightSourceScene(level, x, y, width, height, angle, name, (byte)red, (byte)green, (byte)blue, intensity, (int)fovType, (int)style,
+                rangeModifier, rangeCenter, rangeAmplitude, rangePeriod, intensityModifier, intensityCenter, intensityAmplitude, intensityPeriod);
+            Register(level, name, light);
+            return light;
         }
 
         #endregion
