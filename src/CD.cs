@@ -41,7 +41,9 @@ namespace VeltaTix
             _level.CDEating = true;
             _level.GameScene.DettachChild(ComponetSprite);
             if (!_level.LevelCDList.Contains(CDName)) _level.LevelCDList.Add(CDName);
-            new InformationManager().CheckUpdate(_level.LevelCDList, _level.UIScene);
+            // Information unlocks count every CD collected in the game, not only this level's.
+            SaveManager.GotCD(_level.LevelName, CDName);
+            new InformationManager().CheckUpdate(SaveManager.GotCDList, _level.UIScene);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input;
 using VeltaTix;
 using VeltaTix.ActingSchool;
 using Xunit;
@@ -82,6 +83,27 @@ namespace VeltaTix.Tests
         }
 
         [Fact]
+        public void AStopTimeDialoguePausesItsActUntilThePlayerReadsIt()
+        {
+            GameLevel level = _game.Open("GameLevelScene20.elevel");
+            List<string> log = new List<string>();
+            Acting act = MakeAct(level, 300, log, (100, 150, "after"));
+            ShowStopTimeDialogeCommand dialogue = new ShowStopTimeDialogeCommand(0, 50, new[] { "hello" }, null, act, level);
+            act.TimeLines[0].TimeSections.Add(dialogue);
+            act.play();
+            _game.RunFrames(30);
+            Assert.Empty(log);
+            Assert.Contains(dialogue.talkingForm._sprite, level.UIScene._childern);
+
+            // Enter goes down: the player has read the line.
+            KeyboardController.OldState = new KeyboardState();
+            KeyboardController.NowState = new KeyboardState(Keys.Enter);
+            _game.RunFrames(30);
+            Assert.DoesNotContain(dialogue.talkingForm._sprite, level.UIScene._childern);
+            Assert.Equal(new[] { "after play", "after end" }, log);
+        }
+
+        [Fact]
         public void ADialogueSplitsItsColourTagsIntoColouredRuns()
         {
             GameLevel level = _game.Open("GameLevelScene20.elevel");
@@ -115,6 +137,8 @@ namespace VeltaTix.Tests
             InformationManager manager = new InformationManager();
             Information single = InformationManager.SingleCDInfo[0];
             Information byCount = InformationManager.InfoBaseOnCDCount[0];
+            List<string> savedSingle = FileIO.Load(FileIO.File_Name.gotSingleInformation);
+            List<string> savedCounts = FileIO.Load(FileIO.File_Name.gotCountsInformation);
             InformationManager.GotSingleCDInfo.Clear();
             InformationManager.GotInfoBaseOnCDCount.Clear();
             try
@@ -142,10 +166,11 @@ namespace VeltaTix.Tests
             }
             finally
             {
+                FileIO.Save(savedSingle, FileIO.File_Name.gotSingleInformation);
+                FileIO.Save(savedCounts, FileIO.File_Name.gotCountsInformation);
                 InformationManager.GotSingleCDInfo.Clear();
                 InformationManager.GotInfoBaseOnCDCount.Clear();
-                manager.SaveSingleInformation();
-                manager.SaveCountsInformation();
+                InformationManager.GotInformationLoad();
             }
         }
         [Fact]
@@ -169,6 +194,45 @@ namespace VeltaTix.Tests
             finally
             {
                 FileIO.Save(saved, FileIO.File_Name.gotCD);
+            }
+        }
+
+        [Fact]
+        public void ABlueprintPickedUpIsSaved()
+        {
+            List<string> saved = FileIO.Load(FileIO.File_Name.gotBlueprint);
+            try
+            {
+                BlueprintManager._GotList.Clear();
+                Assert.Equal(1, BlueprintManager.RemainBlueprint("Level_Scene_1"));
+                BlueprintManager.AddToGotList("print1");
+                Assert.Equal(0, BlueprintManager.RemainBlueprint("Level_Scene_1"));
+                Assert.Equal(new[] { "print1" }, FileIO.Load(FileIO.File_Name.gotBlueprint));
+            }
+            finally
+            {
+                BlueprintManager._GotList.Clear();
+                FileIO.Save(saved, FileIO.File_Name.gotBlueprint);
+            }
+        }
+
+        [Fact]
+        public void TheCreditsScrollToTheirEndAndReturnToTheStartScene()
+        {
+            try
+            {
+                GameLevel level = _game.Open("Credit.elevel");
+                Assert.IsType<Credit>(level);
+                // The scroll takes 30 ms a pixel of the credits; then 5 s pass before the return.
+                level.Update(new GameTime(System.TimeSpan.Zero, System.TimeSpan.FromSeconds(200)));
+                level.Update(new GameTime(System.TimeSpan.Zero, System.TimeSpan.FromSeconds(6)));
+                _game.RunFrames(1);
+                Assert.IsType<GameLevelStartScene>(_game.Game.CurrnetGameLevel);
+            }
+            finally
+            {
+                // The credits lock the player's control; the tests after this one need it.
+                GameLevelKBControls.lockPlayerControl = false;
             }
         }
 
