@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input;
 using VeltaTix;
 using Xunit;
 
@@ -21,6 +23,37 @@ namespace VeltaTix.Tests
             _game = game;
         }
 
+        /// <summary>
+        /// Runs frames until the condition holds (at most 600).
+        /// </summary>
+        private void RunUntil(Func<bool> condition)
+        {
+            for (int i = 0; i < 600 && !condition(); i++)
+            {
+                _game.RunFrames(1);
+            }
+        }
+
+        /// <summary>
+        /// The key goes down, as the game's keyboard reads it at the next frame.
+        /// </summary>
+        private static void Press(Keys key)
+        {
+            KeyboardController.OldState = new KeyboardState();
+            KeyboardController.NowState = new KeyboardState(key);
+        }
+
+        [Fact]
+        public void TheStartSceneHoldsThePlayerUnderTheTitleUntilAKeyIsPressed()
+        {
+            _game.Open(Game1.FirstLevel);
+            _game.RunFrames(30);
+            Assert.True(GameLevelKBControls.lockPlayerControl);
+            Press(Keys.A);
+            _game.RunFrames(2);
+            Assert.False(GameLevelKBControls.lockPlayerControl);
+        }
+
         [Fact]
         public void TheStartSceneLeavesForTheHubWhenThePlayerWalksOutThroughItsTrigger()
         {
@@ -30,10 +63,36 @@ namespace VeltaTix.Tests
             GameLevel._player.Position = new Vector2(750, 815);
             _game.RunFrames(10);
             GameLevel._player.walkRight();
-            for (int i = 0; i < 600 && !(_game.Game.CurrnetGameLevel is GameLevelSelectionScene); i++)
-            {
-                _game.RunFrames(1);
-            }
+            RunUntil(() => _game.Game.CurrnetGameLevel is GameLevelSelectionScene);
+            Assert.IsType<GameLevelSelectionScene>(_game.Game.CurrnetGameLevel);
+        }
+
+        [Fact]
+        public void EnterAtTheBigTerminalBootsItWithItsVentsSteamingUntilTheLastGlitch()
+        {
+            GameLevel level = _game.Open("GameLevelTerminal");
+            Func<bool> steaming = () => level.GameScene._childern.OfType<ParticleSystem>().Any(vent => vent.IsShooting);
+            GameLevel._player.Position = new Vector2(654, 620);
+            _game.RunFrames(10);
+            Assert.False(steaming());
+            Press(Keys.Enter);
+            _game.RunFrames(2);
+            Assert.True(steaming());
+            RunUntil(() => !steaming());
+            Assert.False(steaming());
+        }
+
+        [Fact]
+        public void TheTerminalRoomPlacesThePlayerByTheWayItCameAndItsExitLeadsToTheHub()
+        {
+            _game.Open("GameLevelSmile1");
+            _game.Open("BACK_TO_TERMINAL");
+            Assert.Equal(195, GameLevel._player.Position.X, 1);
+            _game.Open("BACK_TO_MENU");
+            _game.Open("BACK_TO_TERMINAL");
+            Assert.Equal(950, GameLevel._player.Position.X, 1);
+            GameLevel._player.walkRight();
+            RunUntil(() => _game.Game.CurrnetGameLevel is GameLevelSelectionScene);
             Assert.IsType<GameLevelSelectionScene>(_game.Game.CurrnetGameLevel);
         }
 
