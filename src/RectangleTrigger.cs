@@ -23,13 +23,16 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// The player's centre must lie inside; the left and top edges count as inside.
+        /// The player's body must overlap the area: its box of Player.BODY_WIDTH by BODY_HEIGHT
+        /// around its centre, turned on its side while gravity points left or right.
         /// </summary>
         public override bool IsTouched(Player player)
         {
             if (!IsActive || player == null) return false;
+            bool sideways = GameLevel.NowDirection == Direction.Left || GameLevel.NowDirection == Direction.Right;
+            Vector2 half = sideways ? new Vector2(Player.BODY_HEIGHT, Player.BODY_WIDTH) / 2 : new Vector2(Player.BODY_WIDTH, Player.BODY_HEIGHT) / 2;
             Vector2 position = player.Position;
-            return position.X >= Area.Left && position.X < Area.Right && position.Y >= Area.Top && position.Y < Area.Bottom;
+            return position.X + half.X > Area.Left && position.X - half.X < Area.Right && position.Y + half.Y > Area.Top && position.Y - half.Y < Area.Bottom;
         }
 
         public override void DoAction()

@@ -111,10 +111,11 @@ namespace VeltaTix.Tests
             ParticleSystem.Particle newest = effect.Particles.Last();
             Assert.InRange(Vector2.Distance(newest.Position, new Vector2(300, 200)), 0, 20);
             float alpha = newest.Color.W;
+            float x = newest.Position.X;
             _game.RunFrames(5);
             Assert.Contains(newest, effect.Particles);
             Assert.True(newest.Color.W < alpha);
-            Assert.True(newest.Position.X > 310);
+            Assert.True(newest.Position.X > x);
 
             effect.StopShoot();
             _game.RunFrames((int)(effect.LifeTime * 60) + 5);
