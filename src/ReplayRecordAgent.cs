@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Globalization;
 using Microsoft.Xna.Framework;
 
@@ -6,9 +5,8 @@ namespace VeltaTix
 {
     /// <summary>
     /// Records a level as it is played: a "Start" event when the level first updates, the player's
-    /// position once a second, and a "CD" event for each disc that joins the level's CD list,
-    /// which also goes into the save data (SaveManager.GotCD). With Configuration.LogEnable the
-    /// events are also appended to the replay log through LogManager.
+    /// position once a second, and a "CD" event for each disc that joins the level's CD list. With
+    /// Configuration.LogEnable the events are appended to the replay log through LogManager.
     /// </summary>
     public class ReplayRecordAgent
     {
@@ -25,8 +23,6 @@ namespace VeltaTix
         private int _recordedCDCount;
         private LogManager _logManager = new LogManager();
 
-        public List<LogEvent> Events = new List<LogEvent>();
-
         public ReplayRecordAgent(GameLevel level)
         {
             _level = level;
@@ -42,7 +38,6 @@ namespace VeltaTix
             _time = 0;
             _sinceLastRecord = 0;
             _recordedCDCount = 0;
-            Events.Clear();
         }
 
         public void Update(GameTime gameTime)
@@ -57,9 +52,7 @@ namespace VeltaTix
             }
             while (_recordedCDCount < _level.LevelCDList.Count)
             {
-                string cdName = _level.LevelCDList[_recordedCDCount++];
-                SaveManager.GotCD(_level.LevelName, cdName);
-                RecordEvent("CD", cdName);
+                RecordEvent("CD", _level.LevelCDList[_recordedCDCount++]);
             }
             float elapsed = (float)gameTime.ElapsedGameTime.TotalMilliseconds;
             _time += elapsed;
@@ -81,7 +74,6 @@ namespace VeltaTix
             logEvent._direction = GameLevel.NowDirection.ToString();
             logEvent._comment = comment;
             if (_level is LuaLevel) logEvent.opt = ((LuaLevel)_level).option;
-            Events.Add(logEvent);
 
             _logManager.Enabled = Configuration.LogEnable;
             _logManager.RegisterEvent(logEvent);
