@@ -13,12 +13,6 @@ namespace VeltaTix.ActingSchool
         public float EndTime;
         public GameLevel _level;
 
-        /// <summary>
-        /// The actor of the TimeLine this section belongs to: a Player, the StupidTerminal or a
-        /// LuaTeleportDoor, as the command expects.
-        /// </summary>
-        public Object Actor;
-
         public TimeSection(float startTime, float endTime, GameLevel level)
         {
             StartTime = startTime;
@@ -26,9 +20,12 @@ namespace VeltaTix.ActingSchool
             _level = level;
         }
 
+        /// <summary>
+        /// Gives the section the actor of its TimeLine: a Player, the StupidTerminal or a
+        /// LuaTeleportDoor, which the command keeps as the type it expects.
+        /// </summary>
         public virtual void AttachTo(Object actor)
         {
-            Actor = actor;
         }
 
         public virtual void play()
