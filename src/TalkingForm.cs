@@ -21,7 +21,6 @@ namespace VeltaTix
 
         public Action DoneEventEvent;
 
-        protected const float TextScale = 1.0f;
         protected const int BoxWidth = 1000;
         protected const int BoxHeight = 180;
 
@@ -183,7 +182,7 @@ namespace VeltaTix
             List<TextSprite.TextColor> colors = null;
             if (_colorsList != null && _nowLine < _colorsList.Count) colors = _colorsList[_nowLine];
 
-            float lineHeight = _font.LineSpacing * TextScale;
+            float lineHeight = _font.LineSpacing;
             float x = 0;
             float y = 0;
             int i = 0;
@@ -201,9 +200,8 @@ namespace VeltaTix
                 while (j < text.Length && text[j] != '\n' && ColorAt(colors, j) == color) j++;
 
                 string run = text.Substring(i, j - i);
-                float width = _font.MeasureString(run).X * TextScale;
+                float width = _font.MeasureString(run).X;
                 TextSprite runSprite = new TextSprite(_font, run);
-                runSprite.Scale = TextScale;
                 runSprite.SpriteColor = color;
                 // Text is drawn centred on its position.
                 runSprite.Position = new Vector2(x + width / 2, y + lineHeight / 2);
