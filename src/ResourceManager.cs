@@ -96,11 +96,9 @@ namespace VeltaTix
             device.Clear(Constants.BACKGROUND_COLOR);
             CameraManager camera = level.CameraManager;
             camera.FocusOnImmediately(new Vector2((camera.LeftBound + camera.RightBound) / 2f, (camera.TopBound + camera.BottomBound) / 2f));
-            level.UpdateCamera();
             level.recursiveCalculate();
             level.Draw(new GameTime());
-            if (targetsBefore.Length == 0) device.SetRenderTarget(null);
-            else device.SetRenderTargets(targetsBefore);
+            device.SetRenderTargets(targetsBefore);
 
             level.previewTarget = target;
             return new Sprite(new IntelligentTexture() { Texture2D = target, ResourceRectangle = target.Bounds });
