@@ -49,15 +49,6 @@ namespace VeltaTix
 
         public Light2D Light = new Light2D();
 
-        /// <summary>
-        /// The editor's height of the light object; the glow is round, so only the width (the
-        /// range) shapes it.
-        /// </summary>
-        public float Height;
-        /// <summary>
-        /// The editor's style number of the light, kept as it was given.
-        /// </summary>
-        public int Style;
         public Pulse RangePulse;
         public Pulse IntensityPulse;
 
@@ -73,9 +64,9 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// width is the light's range in scene pixels. fovType opens the light as a cone of a full
-        /// turn halved fovType times (0 a point light, 1 a half circle facing the rotation, 2 a
-        /// quarter, ...).
+        /// width is the light's range in scene pixels; the glow is round, so the editor's height
+        /// and style number are not used. fovType opens the light as a cone of a full turn halved
+        /// fovType times (0 a point light, 1 a half circle facing the rotation, 2 a quarter, ...).
         /// </summary>
         public LightSourceScene(GameLevel level, float x, float y, float width, float height, float rotation, string name,
             byte red, byte green, byte blue, float intensity, int fovType, int style,
@@ -85,8 +76,6 @@ namespace VeltaTix
             Position = new Vector2(x, y);
             Rotate = rotation;
             this.name = name;
-            Height = height;
-            Style = style;
             _range = width;
             _intensity = intensity;
             RangePulse = new Pulse(rangeModifier, rangeCenter, rangeAmplitude, rangePeriod);
