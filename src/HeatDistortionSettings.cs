@@ -27,7 +27,6 @@ namespace VeltaTix
         public static readonly HeatDistortionSettings[] PresetSettings =
         {
             new HeatDistortionSettings("Haze", 1.5f, 90, 0.6f),
-            new HeatDistortionSettings("Heat", 3, 50, 1.2f),
         };
 
         public void Assign(HeatDistortionSettings other)
