@@ -1,20 +1,18 @@
 namespace VeltaTix
 {
     /// <summary>
-    /// The picture a PreviewForm shows for its selected entry (PreviewCount), in its preview
-    /// scene.
+    /// The picture a PreviewForm shows for its selected entry, in its preview scene. The form
+    /// files the pictures by entry (levelSpriteList), so the entry number it passes is not kept.
     /// </summary>
     public class NowPreviewSprite
     {
         public Sprite sprite;
-        public int PreviewCount;
         private readonly Scene _previewScene;
 
         public NowPreviewSprite(Scene previewScene, Sprite sprite, int previewCount)
         {
             _previewScene = previewScene;
             this.sprite = sprite;
-            PreviewCount = previewCount;
         }
 
         /// <summary>
