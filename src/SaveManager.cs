@@ -57,15 +57,8 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// Each CD collected is saved as a line "levelName,cdName", in the order collected.
-        /// </summary>
-        public static bool IsCDGot(string levelName, string cdName)
-        {
-            return FileIO.Load(FileIO.File_Name.gotCD).Contains(levelName + "," + cdName);
-        }
-
-        /// <summary>
-        /// Records a collected CD of a level; a CD already collected is not counted twice.
+        /// Records a collected CD of a level, as a line "levelName,cdName" in the order collected;
+        /// a CD already collected is not counted twice.
         /// </summary>
         public static void GotCD(string levelName, string cdName)
         {

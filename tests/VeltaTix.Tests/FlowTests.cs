@@ -65,7 +65,7 @@ namespace VeltaTix.Tests
         {
             FileIO.Save(new List<string>(), FileIO.File_Name.gotCD);
             TouchThe<CD>(_game.Open("GameLevelSmile7.elevel"));
-            Assert.True(SaveManager.IsCDGot("GameLevelSmile7", "cd_smile_2"));
+            Assert.Contains("GameLevelSmile7,cd_smile_2", FileIO.Load(FileIO.File_Name.gotCD));
             Assert.Equal(SaveManager.LevelReached, SaveManager.getTargetDouble("GameLevelSmile7.state"));
             FileIO.Save(new List<string>(), FileIO.File_Name.gotCD);
         }
@@ -203,7 +203,7 @@ namespace VeltaTix.Tests
             SaveManager.GotCD("FlowTests", "cd_a");
             SaveManager.GotCD("FlowTests", "cd_a");
             Assert.Equal(new List<string> { "cd_a" }, SaveManager.GotCDList);
-            Assert.True(SaveManager.IsCDGot("FlowTests", "cd_a"));
+            Assert.Contains("FlowTests,cd_a", FileIO.Load(FileIO.File_Name.gotCD));
             Assert.Equal(firstLocked.UnlockCDNum - 1, SaveManager.getCutSceneAgent().CDCountForNextCutScene());
             FileIO.Save(new List<string>(), FileIO.File_Name.gotCD);
         }
