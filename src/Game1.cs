@@ -105,6 +105,7 @@ namespace VeltaTix
             level.LevelName = levelName;
             level.Initialize();
             level.LoadContent();
+            GameLevelKBControls.Attach(level);
             CurrnetGameLevel = level;
             if (LevelChangeEvent != null) LevelChangeEvent(levelName);
         }

@@ -5,26 +5,17 @@ namespace VeltaTix
 {
     /// <summary>
     /// The keyboard of this frame and the one before, so a press can be told from a held key.
-    /// GameLevel.Update calls Update at the end of every frame; on the first frame of a level it
-    /// also hands the level its keyboard control (GameLevelKBControls.Attach).
+    /// GameLevel.Update calls Update at the end of every frame.
     /// </summary>
     public static class KeyboardController
     {
         public static KeyboardState NowState;
         public static KeyboardState OldState;
 
-        private static GameLevel _level;
-
         public static void Update(GameTime gameTime)
         {
             OldState = NowState;
             NowState = Keyboard.GetState();
-            GameLevel level = Game1.Game1Instance.CurrnetGameLevel;
-            if (level != _level)
-            {
-                _level = level;
-                GameLevelKBControls.Attach(level);
-            }
         }
 
         public static bool IsDown(Keys key)
