@@ -82,8 +82,7 @@ namespace VeltaTix
                 return;
             }
             Configuration.SaveConfiguration();
-            _settings = false;
-            ShowEntries("Resume", "Settings", "Back to Menu");
+            Opened();
             Select(1);
         }
 
