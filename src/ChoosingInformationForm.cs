@@ -34,7 +34,7 @@ namespace VeltaTix
             foreach (Scene child in rows._childern)
             {
                 TextSprite row = (TextSprite)child;
-                float width = row.Font.MeasureString(row.Text).X * row.ScaleX;
+                float width = row.Width * row.ScaleX;
                 _choicePositions.Add(rows.Position + new Vector2(row.Position.X - width / 2 - 24, row.Position.Y));
             }
         }
