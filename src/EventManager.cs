@@ -19,11 +19,12 @@ namespace VeltaTix
 
         public void Update(GameTime gameTime)
         {
+            if (_events.Count == 0) return;
             float elapsed = (float)gameTime.ElapsedGameTime.TotalMilliseconds;
-            // Handlers may register new events; those start waiting from the next frame.
-            int count = _events.Count;
+            // The due handlers run after the walk, so events they register start waiting from the
+            // next frame.
             List<CounterEvent> due = new List<CounterEvent>();
-            for (int i = count - 1; i >= 0; i--)
+            for (int i = _events.Count - 1; i >= 0; i--)
             {
                 _waited[i] += elapsed;
                 if (_waited[i] >= _events[i].Time)
