@@ -16,8 +16,7 @@ namespace VeltaTix
 
         public override void DoAction()
         {
-            if (!Enabled) return;
-            Game1.ChangeToGameLevel(FirstLevel(LevelSelector));
+            if (Enabled) base.DoAction();
         }
     }
 }
