@@ -7,12 +7,11 @@ namespace VeltaTix
 {
     /// <summary>
     /// A list of scenes shown one at a time as the frames of an animation: setTile shows one,
-    /// Start plays them in order, frameTime milliseconds each (again from the first when
-    /// LoopAnimate is set, otherwise stopping on the last and raising AnimateDoneEvent).
+    /// Start plays them in order, frameTime milliseconds each, stopping on the last and raising
+    /// AnimateDoneEvent.
     /// </summary>
     public class AnimateScene : Scene
     {
-        public bool LoopAnimate;
         public Action<AnimateScene> AnimateDoneEvent;
 
         private List<Scene> _frames;
@@ -42,11 +41,6 @@ namespace VeltaTix
             setTile(0);
         }
 
-        public void Stop()
-        {
-            _playing = false;
-        }
-
         public override void UpdateScene(GameTime gameTime)
         {
             if (_playing)
@@ -56,7 +50,6 @@ namespace VeltaTix
                 {
                     _time -= _frameTime;
                     if (_frame < _frames.Count - 1) setTile(_frame + 1);
-                    else if (LoopAnimate) setTile(0);
                     else
                     {
                         _playing = false;
