@@ -88,7 +88,6 @@ namespace VeltaTix
         public void SkipAnimate()
         {
             _animated = true;
-            _animateTime = AnimateTime;
             if (_focused) GhostPosition = _focusPoint;
             else if (FollowingPlayer != null) GhostPosition = FollowingPlayer.Position;
             Apply();
