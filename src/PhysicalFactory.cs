@@ -16,17 +16,7 @@ namespace VeltaTix
 
         public static Sprite SetSpriteOnGameScene(GameLevel level, float x, float y, float angle, string textureName)
         {
-            return SetSpriteOnGameScene(level, x, y, angle, textureName, Color.White, false, false);
-        }
-
-        public static Sprite SetSpriteOnGameScene(GameLevel level, float x, float y, float angle, string textureName, Color color)
-        {
-            return SetSpriteOnGameScene(level, x, y, angle, textureName, color, false, false);
-        }
-
-        public static Sprite SetSpriteOnGameScene(GameLevel level, float x, float y, float angle, string textureName, Color color, bool flip)
-        {
-            return SetSpriteOnGameScene(level, x, y, angle, textureName, color, flip, false);
+            return SetSpriteOnGameScene(level, x, y, angle, textureName, Color.White);
         }
 
         /// <summary>
@@ -34,17 +24,12 @@ namespace VeltaTix
         /// sprite drawn late (delayDraw) is one the level changes or that must lie over the rest
         /// (lamps, letterbox bars, overlays): it stays a live child of the GameScene instead.
         /// </summary>
-        public static Sprite SetSpriteOnGameScene(GameLevel level, float x, float y, float angle, string textureName, Color color, bool flip, bool delayDraw)
+        public static Sprite SetSpriteOnGameScene(GameLevel level, float x, float y, float angle, string textureName, Color color, bool flip = false, bool delayDraw = false)
         {
             return SetSpriteOnScene(delayDraw ? level.GameScene : level.BackGroundScene, level, x, y, angle, textureName, color, flip, delayDraw);
         }
 
-        public static Sprite SetSpriteOnScene(Scene scene, GameLevel level, float x, float y, float angle, string textureName)
-        {
-            return SetSpriteOnScene(scene, level, x, y, angle, textureName, Color.White, false, false);
-        }
-
-        public static Sprite SetSpriteOnScene(Scene scene, GameLevel level, float x, float y, float angle, string textureName, bool flip)
+        public static Sprite SetSpriteOnScene(Scene scene, GameLevel level, float x, float y, float angle, string textureName, bool flip = false)
         {
             return SetSpriteOnScene(scene, level, x, y, angle, textureName, Color.White, flip, false);
         }
@@ -68,55 +53,27 @@ namespace VeltaTix
 
         #region walls
 
-        public static StaticWall CreateStaticWall(GameLevel level, float x, float y, float width, float height)
-        {
-            return CreateStaticWall(level, x, y, width, height, 0, null);
-        }
-
-        public static StaticWall CreateStaticWall(GameLevel level, float x, float y, float width, float height, float angle)
-        {
-            return CreateStaticWall(level, x, y, width, height, angle, null);
-        }
-
         /// <summary>
         /// (x, y) is the wall's top-left corner before it is turned; it turns about its centre.
         /// </summary>
-        public static StaticWall CreateStaticWall(GameLevel level, float x, float y, float width, float height, float angle, string name)
+        public static StaticWall CreateStaticWall(GameLevel level, float x, float y, float width, float height, float angle = 0, string name = null)
         {
             return Load(level, new StaticWall(level, Corners(x, y, width, height, angle)), name);
         }
 
-        public static BoundingWall CreateBoundingWall(GameLevel level, float x, float y, float width, float height, float angle)
-        {
-            return CreateBoundingWall(level, x, y, width, height, angle, null);
-        }
-
-        public static BoundingWall CreateBoundingWall(GameLevel level, float x, float y, float width, float height, float angle, string name)
+        public static BoundingWall CreateBoundingWall(GameLevel level, float x, float y, float width, float height, float angle, string name = null)
         {
             return Load(level, new BoundingWall(level, new Vector2(x, y), new Vector2(width, height), angle), name);
         }
 
-        public static BarHolder CreateBarHolder(GameLevel level, float x, float y)
-        {
-            return CreateBarHolder(level, x, y, BarHolder.DefaultSize, BarHolder.DefaultSize, 0, null);
-        }
-
-        public static BarHolder CreateBarHolder(GameLevel level, float x, float y, float width, float height, float angle)
-        {
-            return CreateBarHolder(level, x, y, width, height, angle, null);
-        }
-
-        public static BarHolder CreateBarHolder(GameLevel level, float x, float y, float width, float height, float angle, string name)
+        public static BarHolder CreateBarHolder(GameLevel level, float x, float y, float width = BarHolder.DefaultSize, float height = BarHolder.DefaultSize, float angle = 0, string name = null)
         {
             return Load(level, new BarHolder(level, new Vector2(x, y), new Vector2(width, height), angle), name);
         }
 
         public static LightBlockWall CreateLightBlockWall(GameLevel level, float x, float y, float width, float height, float angle, string name)
         {
-            LightBlockWall wall = new LightBlockWall(level, new Vector2(x, y), new Vector2(width, height), angle);
-            wall.LoadContent(level.GameScene, level.PhysicsGame, level.ConnectManager);
-            Register(level, name, wall);
-            return wall;
+            return Load(level, new LightBlockWall(level, new Vector2(x, y), new Vector2(width, height), angle), name);
         }
 
         public static SafeWall CreateSafeWall(GameLevel level, float x, float y, float angle, string name)
@@ -129,12 +86,7 @@ namespace VeltaTix
             return Load(level, new SafeWallCell(level, new Vector2(x, y), angle), name);
         }
 
-        public static SafeWallRegion CreateSafeWallRegion(GameLevel level, float x, float y, float width, float height, float angle)
-        {
-            return CreateSafeWallRegion(level, x, y, width, height, angle, null);
-        }
-
-        public static SafeWallRegion CreateSafeWallRegion(GameLevel level, float x, float y, float width, float height, float angle, string name)
+        public static SafeWallRegion CreateSafeWallRegion(GameLevel level, float x, float y, float width, float height, float angle, string name = null)
         {
             return Load(level, new SafeWallRegion(level, new Vector2(x, y), new Vector2(width, height), angle), name);
         }
@@ -148,17 +100,7 @@ namespace VeltaTix
 
         #region level flow
 
-        public static Door CreateDoor(GameLevel level, float x, float y)
-        {
-            return CreateDoor(level, x, y, 0, null);
-        }
-
-        public static Door CreateDoor(GameLevel level, float x, float y, float angle)
-        {
-            return CreateDoor(level, x, y, angle, null);
-        }
-
-        public static Door CreateDoor(GameLevel level, float x, float y, float angle, string name)
+        public static Door CreateDoor(GameLevel level, float x, float y, float angle = 0, string name = null)
         {
             return Load(level, new Door(level, new Vector2(x, y), angle), name);
         }
@@ -166,12 +108,7 @@ namespace VeltaTix
         /// <summary>
         /// cdName names the disc in the level's CD list; "autoCD" leaves that to its object name.
         /// </summary>
-        public static CD CreateCD(GameLevel level, float x, float y, float angle, string cdName)
-        {
-            return CreateCD(level, x, y, angle, cdName, null);
-        }
-
-        public static CD CreateCD(GameLevel level, float x, float y, float angle, string cdName, string name)
+        public static CD CreateCD(GameLevel level, float x, float y, float angle, string cdName, string name = null)
         {
             string discName = cdName == CD.AutoName && name != null ? name : cdName;
             return Load(level, new CD(level, new Vector2(x, y), angle, discName), name);
@@ -182,8 +119,7 @@ namespace VeltaTix
         /// </summary>
         public static TeleportDoor CreateTeleportDoor(GameLevel level, float x, float y, float angle)
         {
-            TeleportDoor door = new TeleportDoor(level);
-            door.LoadContent(level.GameScene, level.PhysicsGame, level.ConnectManager);
+            TeleportDoor door = Load(level, new TeleportDoor(level), null);
             door.Position = new Vector2(x, y);
             door.Rotate = angle;
             return door;
@@ -191,36 +127,24 @@ namespace VeltaTix
 
         public static RectangleTrigger CreateRectangleTrigger(GameLevel level, float x, float y, float width, float height, string name)
         {
-            RectangleTrigger trigger = new RectangleTrigger(level, new Rectangle((int)x, (int)y, (int)width, (int)height));
-            trigger.LoadContent(level.GameScene, level.PhysicsGame, level.ConnectManager);
-            Register(level, name, trigger);
-            return trigger;
-        }
-
-        public static GravitySwitchButton CreateGravitySwitch(GameLevel level, float x, float y, float angle, Direction goalDirection)
-        {
-            return CreateGravitySwitch(level, x, y, angle, goalDirection, null);
+            return Load(level, new RectangleTrigger(level, new Rectangle((int)x, (int)y, (int)width, (int)height)), name);
         }
 
         /// <summary>
         /// The direction the button turns gravity to is its own argument, apart from how the button
         /// is turned on the wall.
         /// </summary>
-        public static GravitySwitchButton CreateGravitySwitch(GameLevel level, float x, float y, float angle, Direction goalDirection, string name)
+        public static GravitySwitchButton CreateGravitySwitch(GameLevel level, float x, float y, float angle, Direction goalDirection, string name = null)
         {
-            GravitySwitchButton button = new GravitySwitchButton(goalDirection, level);
-            button.LoadContent(level.GameScene, level.PhysicsGame, level.ConnectManager);
+            GravitySwitchButton button = Load(level, new GravitySwitchButton(goalDirection, level), name);
             button.Position = new Vector2(x, y);
             button.Rotate = angle;
-            Register(level, name, button);
             return button;
         }
 
         public static StupidTerminal CreateStupidTerminal(GameLevel level, float x, float y, float angle)
         {
-            StupidTerminal terminal = new StupidTerminal(level, new Vector2(x, y), angle);
-            terminal.LoadContent(level.GameScene, level.PhysicsGame, level.ConnectManager);
-            return terminal;
+            return Load(level, new StupidTerminal(level, new Vector2(x, y), angle), null);
         }
 
         #endregion
@@ -254,42 +178,17 @@ namespace VeltaTix
 
         #region movable things
 
-        public static MidBox CreateMidBox(GameLevel level, float x, float y)
-        {
-            return CreateMidBox(level, x, y, 0, null);
-        }
-
-        public static MidBox CreateMidBox(GameLevel level, float x, float y, float angle)
-        {
-            return CreateMidBox(level, x, y, angle, null);
-        }
-
-        public static MidBox CreateMidBox(GameLevel level, float x, float y, float angle, string name)
+        public static MidBox CreateMidBox(GameLevel level, float x, float y, float angle = 0, string name = null)
         {
             return Load(level, new MidBox(level, new Vector2(x, y), angle), name);
         }
 
-        public static BigBox CreateBigBox(GameLevel level, float x, float y)
-        {
-            return CreateBigBox(level, x, y, 0, null);
-        }
-
-        public static BigBox CreateBigBox(GameLevel level, float x, float y, float angle)
-        {
-            return CreateBigBox(level, x, y, angle, null);
-        }
-
-        public static BigBox CreateBigBox(GameLevel level, float x, float y, float angle, string name)
+        public static BigBox CreateBigBox(GameLevel level, float x, float y, float angle = 0, string name = null)
         {
             return Load(level, new BigBox(level, new Vector2(x, y), angle), name);
         }
 
-        public static MidBall CreateMidBall(GameLevel level, float x, float y, float angle)
-        {
-            return CreateMidBall(level, x, y, angle, null);
-        }
-
-        public static MidBall CreateMidBall(GameLevel level, float x, float y, float angle, string name)
+        public static MidBall CreateMidBall(GameLevel level, float x, float y, float angle, string name = null)
         {
             return Load(level, new MidBall(level, new Vector2(x, y), angle), name);
         }
@@ -299,30 +198,15 @@ namespace VeltaTix
             return Load(level, new BigBall(level, new Vector2(x, y), angle), name);
         }
 
-        public static MovingBar CreateMovingBar(GameLevel level, float x, float y)
-        {
-            return CreateMovingBar(level, x, y, 0, null);
-        }
-
-        public static MovingBar CreateMovingBar(GameLevel level, float x, float y, float angle)
-        {
-            return CreateMovingBar(level, x, y, angle, null);
-        }
-
         /// <summary>
         /// (x, y) is the bar's hinge; the bar points from it along angle.
         /// </summary>
-        public static MovingBar CreateMovingBar(GameLevel level, float x, float y, float angle, string name)
+        public static MovingBar CreateMovingBar(GameLevel level, float x, float y, float angle = 0, string name = null)
         {
             return Load(level, new MovingBar(level, new Vector2(x, y), angle), name);
         }
 
-        public static BigMovingBar CreateBigMovingBar(GameLevel level, float x, float y, float angle)
-        {
-            return CreateBigMovingBar(level, x, y, angle, null);
-        }
-
-        public static BigMovingBar CreateBigMovingBar(GameLevel level, float x, float y, float angle, string name)
+        public static BigMovingBar CreateBigMovingBar(GameLevel level, float x, float y, float angle, string name = null)
         {
             return Load(level, new BigMovingBar(level, new Vector2(x, y), angle), name);
         }
@@ -335,12 +219,7 @@ namespace VeltaTix
         /// <summary>
         /// The platform keeps still until PathBuilder.CreateGoBackPath gives it its route.
         /// </summary>
-        public static FloatPlateform CreateFloatPlateform(GameLevel level, float x, float y, float angle)
-        {
-            return CreateFloatPlateform(level, x, y, angle, null);
-        }
-
-        public static FloatPlateform CreateFloatPlateform(GameLevel level, float x, float y, float angle, string name)
+        public static FloatPlateform CreateFloatPlateform(GameLevel level, float x, float y, float angle, string name = null)
         {
             return Load(level, new FloatPlateform(level, new Vector2(x, y), angle), name);
         }
@@ -372,12 +251,7 @@ namespace VeltaTix
         /// The monster waits until the level starts the route PathBuilder.CreateBufferGoBackPath
         /// gives it.
         /// </summary>
-        public static MonsterBlackHole CreateMonsterBlackHole(GameLevel level, float x, float y)
-        {
-            return CreateMonsterBlackHole(level, x, y, 0, null);
-        }
-
-        public static MonsterBlackHole CreateMonsterBlackHole(GameLevel level, float x, float y, float angle, string name)
+        public static MonsterBlackHole CreateMonsterBlackHole(GameLevel level, float x, float y, float angle = 0, string name = null)
         {
             return Load(level, new MonsterBlackHole(level, new Vector2(x, y), angle), name);
         }
@@ -386,7 +260,7 @@ namespace VeltaTix
 
         #region shared by the objects
 
-        private static T Load<T>(GameLevel level, T component, string name) where T : PhysicalComponent
+        private static T Load<T>(GameLevel level, T component, string name) where T : IRootComponent
         {
             component.LoadContent(level.GameScene, level.PhysicsGame, level.ConnectManager);
             Register(level, name, component);
