@@ -61,8 +61,7 @@ namespace VeltaTix
             // any drift is made up at once.
             Vector2 wanted = WhereAt(_time + elapsed);
             Vector2 now = PhysicalFactory.ToScene(_component.ComponetBody.Position);
-            Vector2 velocity = (wanted - now) / elapsed / Constants.PHYISC_RATIO;
-            _component.ComponetBody.SetLinearVelocity(new Vector2(velocity.X, -velocity.Y));
+            _component.ComponetBody.SetLinearVelocity(PhysicalFactory.ToPhysics((wanted - now) / elapsed));
         }
 
         private Vector2 WhereAt(float time)

@@ -1,4 +1,3 @@
-using Microsoft.Xna.Framework;
 using Box2D.XNA;
 
 namespace VeltaTix
@@ -20,7 +19,7 @@ namespace VeltaTix
 
         public void Update()
         {
-            Sprite.Position = new Vector2(Body.Position.X * Constants.PHYISC_RATIO, -Body.Position.Y * Constants.PHYISC_RATIO);
+            Sprite.Position = PhysicalFactory.ToScene(Body.Position);
             Sprite.Rotate = -Body.Rotation;
         }
     }

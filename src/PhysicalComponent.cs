@@ -30,7 +30,7 @@ namespace VeltaTix
             set
             {
                 ComponetSprite.Position = value;
-                ComponetBody.Position = new Vector2(value.X / Constants.PHYISC_RATIO, -value.Y / Constants.PHYISC_RATIO);
+                ComponetBody.Position = PhysicalFactory.ToPhysics(value);
             }
         }
 

@@ -139,7 +139,7 @@ namespace VeltaTix
                 {
                     return _initialPosition;
                 }
-                return new Vector2(ComponetBody.Position.X * Constants.PHYISC_RATIO, -ComponetBody.Position.Y * Constants.PHYISC_RATIO);
+                return PhysicalFactory.ToScene(ComponetBody.Position);
             }
             set
             {
@@ -148,7 +148,7 @@ namespace VeltaTix
                     _initialPosition = value;
                     return;
                 }
-                ComponetBody.Position = new Vector2(value.X / Constants.PHYISC_RATIO, -value.Y / Constants.PHYISC_RATIO);
+                ComponetBody.Position = PhysicalFactory.ToPhysics(value);
             }
         }
 
@@ -201,7 +201,7 @@ namespace VeltaTix
             bd.type = BodyType.Dynamic;
             bd.fixedRotation = true;
             bd.allowSleep = false;
-            bd.position = new Vector2(_initialPosition.X / Constants.PHYISC_RATIO, -_initialPosition.Y / Constants.PHYISC_RATIO);
+            bd.position = PhysicalFactory.ToPhysics(_initialPosition);
             ComponetBody = attachedPhysicalWorld.PhysicWorld.CreateBody(bd);
 
             // An octagon a little cut at the corners, counter-clockwise from the left of the
