@@ -92,17 +92,13 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// A physics point (metres, y up) in screen pixels: scene pixels of the game scene, carried
-        /// up through each parent's position, rotation and scale.
+        /// A physics point (metres, y up) in screen pixels: scene pixels of the game scene, placed
+        /// by the scene's world transform as its sprites are.
         /// </summary>
         private static Vector2 ToScreen(Scene scene, Vector2 physicalPoint)
         {
-            Vector2 point = new Vector2(physicalPoint.X * Constants.PHYISC_RATIO, -physicalPoint.Y * Constants.PHYISC_RATIO);
-            for (Scene s = scene; s != null; s = s._parent)
-            {
-                point = Vector2.Transform(point * new Vector2(s.ScaleX, s.ScaleY), Matrix.CreateRotationZ(s.Rotate)) + s.Position;
-            }
-            return point;
+            Vector2 point = PhysicalFactory.ToScene(physicalPoint) * scene.WorldScale;
+            return Vector2.Transform(point, Matrix.CreateRotationZ(scene.WorldRotate)) + scene.WorldPosition;
         }
 
         public override void DrawSegment(Vector2 p1, Vector2 p2, Color color)
