@@ -550,12 +550,12 @@ namespace VeltaTix
 
         private List<Contact> FloorContacts(Direction gravity)
         {
-            return new List<Contact>[] { _isInAirD, _isInAirL, _isInAirR, _isInAirU }[(int)gravity];
+            return gravity switch { Direction.Up => _isInAirU, Direction.Left => _isInAirL, Direction.Right => _isInAirR, _ => _isInAirD };
         }
 
         private int[] FloorHistory(Direction gravity)
         {
-            return new int[][] { _preAirD, _preAirL, _preAirR, _preAirU }[(int)gravity];
+            return gravity switch { Direction.Up => _preAirU, Direction.Left => _preAirL, Direction.Right => _preAirR, _ => _preAirD };
         }
 
         private static void Shift(int[] history, int count)
@@ -567,7 +567,7 @@ namespace VeltaTix
         /// <summary>
         /// A screen direction as a physics unit vector (y up).
         /// </summary>
-        public static Vector2 DirectionVector(Direction direction)
+        private static Vector2 DirectionVector(Direction direction)
         {
             switch (direction)
             {
@@ -582,7 +582,7 @@ namespace VeltaTix
         /// The screen direction of the character's right (or left) when gravity points the given
         /// way: the view turns with gravity, so right on the screen stays the character's right.
         /// </summary>
-        public static Direction LocalToScreen(bool right, Direction gravity)
+        private static Direction LocalToScreen(bool right, Direction gravity)
         {
             switch (gravity)
             {
