@@ -6,25 +6,19 @@ namespace VeltaTix
     /// <summary>
     /// A box that blocks the level's light (a shadow hull): levels set two or three around each
     /// light source to shape the light. It has no body, so nothing collides with it; a Lua level's
-    /// PathXModifier can move it.
+    /// PathXModifier can move it. The Krypton stand-in casts no shadows, so only the box's centre
+    /// is kept.
     /// </summary>
     public class LightBlockWall : IRootComponent
     {
-        public GameLevel _level;
-        public Vector2 Size;
-        public float Rotate;
-
         private Vector2 _centre;
 
         /// <summary>
-        /// leftTop is the corner before the box is turned by angle about its centre.
+        /// leftTop is the corner before the box is turned about its centre.
         /// </summary>
-        public LightBlockWall(GameLevel level, Vector2 leftTop, Vector2 size, float angle)
+        public LightBlockWall(Vector2 leftTop, Vector2 size)
         {
-            _level = level;
             _centre = leftTop + size / 2;
-            Size = size;
-            Rotate = angle;
         }
 
         /// <summary>

@@ -73,7 +73,7 @@ namespace VeltaTix
 
         public static LightBlockWall CreateLightBlockWall(GameLevel level, float x, float y, float width, float height, float angle, string name)
         {
-            return Load(level, new LightBlockWall(level, new Vector2(x, y), new Vector2(width, height), angle), name);
+            return Load(level, new LightBlockWall(new Vector2(x, y), new Vector2(width, height)), name);
         }
 
         public static SafeWall CreateSafeWall(GameLevel level, float x, float y, float angle, string name)
