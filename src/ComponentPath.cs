@@ -13,8 +13,7 @@ namespace VeltaTix
     /// </summary>
     public class ComponentPath
     {
-        public List<Vector2> Points;
-
+        private List<Vector2> _points;
         private PhysicalComponent _component;
         private bool _buffered;
         private float _speed;
@@ -30,7 +29,7 @@ namespace VeltaTix
         public ComponentPath(PhysicalComponent component, List<Vector2> points, bool buffered, float speed)
         {
             _component = component;
-            Points = points;
+            _points = points;
             _buffered = buffered;
             _speed = speed;
         }
@@ -40,7 +39,7 @@ namespace VeltaTix
             _from = PhysicalFactory.ToScene(_component.ComponetBody.Position);
             _target = 0;
             _time = 0;
-            _duration = Vector2.Distance(_from, Points[0]) / _speed;
+            _duration = Vector2.Distance(_from, _points[0]) / _speed;
             _component._level.UpdateEvent += Update;
         }
 
@@ -49,13 +48,13 @@ namespace VeltaTix
             float elapsed = (float)gameTime.ElapsedGameTime.TotalSeconds;
             if (elapsed <= 0) return;
             _time += elapsed;
-            while (_time >= _duration && Points.Count > 1)
+            while (_time >= _duration && _points.Count > 1)
             {
                 _time -= _duration;
-                _from = Points[_target];
-                if (_target + _step < 0 || _target + _step >= Points.Count) _step = -_step;
+                _from = _points[_target];
+                if (_target + _step < 0 || _target + _step >= _points.Count) _step = -_step;
                 _target += _step;
-                _duration = Vector2.Distance(_from, Points[_target]) / _speed;
+                _duration = Vector2.Distance(_from, _points[_target]) / _speed;
             }
             // The velocity takes the body to where the route is at the end of the next step, so
             // any drift is made up at once.
@@ -68,7 +67,7 @@ namespace VeltaTix
         {
             float part = _duration > 0 ? Math.Min(time / _duration, 1) : 1;
             if (_buffered) part = (1 - (float)Math.Cos(part * Math.PI)) / 2;
-            return Vector2.Lerp(_from, Points[_target], part);
+            return Vector2.Lerp(_from, _points[_target], part);
         }
     }
 }
