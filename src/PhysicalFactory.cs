@@ -144,7 +144,7 @@ namespace VeltaTix
 
         public static StupidTerminal CreateStupidTerminal(GameLevel level, float x, float y, float angle)
         {
-            return Load(level, new StupidTerminal(level, new Vector2(x, y), angle), null);
+            return Load(level, new StupidTerminal(new Vector2(x, y), angle), null);
         }
 
         #endregion

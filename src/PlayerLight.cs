@@ -18,7 +18,7 @@ namespace VeltaTix
 
         private readonly Player _player;
         private readonly GameLevel _level;
-        public Body LightBody;
+        private Body _lightBody;
 
         public PlayerLight(Player player, GameLevel level)
         {
@@ -32,7 +32,7 @@ namespace VeltaTix
             bd.type = BodyType.Dynamic;
             bd.allowSleep = false;
             bd.position = _player.ComponetBody.Position;
-            LightBody = attachedPhysicalWorld.PhysicWorld.CreateBody(bd);
+            _lightBody = attachedPhysicalWorld.PhysicWorld.CreateBody(bd);
             CircleShape shape = new CircleShape();
             shape._radius = RADIUS / Constants.PHYISC_RATIO;
             FixtureDef fd = new FixtureDef();
@@ -41,15 +41,15 @@ namespace VeltaTix
             fd.isSensor = true;
             fd.filter.categoryBits = Constants.CATEGORYBIT_PLAYER;
             fd.filter.maskBits = Constants.MASKBIT_PLAYER;
-            LightBody.CreateFixture(fd);
-            LightBody.BodyName = "Light";
+            _lightBody.CreateFixture(fd);
+            _lightBody.BodyName = "Light";
             _level.UpdateEvent += new GameLevel.UpdateEventHandler(Update);
         }
 
         private void Update(GameTime gameTime)
         {
-            LightBody.Position = _player.ComponetBody.Position;
-            LightBody.SetLinearVelocity(_player.ComponetBody.GetLinearVelocity());
+            _lightBody.Position = _player.ComponetBody.Position;
+            _lightBody.SetLinearVelocity(_player.ComponetBody.GetLinearVelocity());
         }
     }
 }

@@ -16,23 +16,14 @@ namespace VeltaTix
         private static readonly Vector2 EyeSize = new Vector2(96, 32), EyePosition = new Vector2(0, -100);
         private static readonly Vector2 SpeechSize = new Vector2(64, 48), SpeechPosition = new Vector2(100, -190);
 
-        public GameLevel _level;
-
         private Scene _scene = new Scene();
         private Sprite _eye, _speech;
         private bool _speaking;
 
-        public StupidTerminal(GameLevel level, Vector2 position, float angle)
+        public StupidTerminal(Vector2 position, float angle)
         {
-            _level = level;
             _scene.Position = position;
             _scene.Rotate = angle;
-        }
-
-        public Vector2 Position
-        {
-            get { return _scene.Position; }
-            set { _scene.Position = value; }
         }
 
         public void Initialize()
