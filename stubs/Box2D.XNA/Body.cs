@@ -20,21 +20,15 @@ namespace Box2D.XNA
     {
         public BodyType type = BodyType.Static;
         public Vector2 position;
-        public float angle;
-        public Vector2 linearVelocity;
-        public float angularVelocity;
-        public float linearDamping;
-        public float angularDamping;
+        /// <summary>Bodies never fall asleep here, so the flag changes nothing.</summary>
         public bool allowSleep = true;
-        public bool awake = true;
         public bool fixedRotation;
-        public bool bullet;
         public bool active = true;
-        public object userData;
     }
 
     /// <summary>
     /// A rigid body in metres (y up) and radians. Velocities are those of the centre of mass.
+    /// Bodies never sleep.
     /// </summary>
     public class Body
     {
@@ -42,14 +36,13 @@ namespace Box2D.XNA
 
         public delegate void BeginContactEventHandler(Contact contact, Body crashWithBody, Vector2 normal);
         public delegate void EndContactEventHandler(Contact contact, Body crashWithBody, Vector2 normal);
-        public delegate void ImpulseEventHandler(Contact contact, Body crashWithBody, Vector2 normalImpulse, Vector2 normal);
         public event BeginContactEventHandler BeginContactEvent;
         public event EndContactEventHandler EndContactEvent;
-        public event ImpulseEventHandler ImpulseEvent;
 
         public void BeginContact(Contact contact, Body crashWithBody, Vector2 normal) { if (BeginContactEvent != null) BeginContactEvent(contact, crashWithBody, normal); }
         public void EndContact(Contact contact, Body crashWithBody, Vector2 normal) { if (EndContactEvent != null) EndContactEvent(contact, crashWithBody, normal); }
-        public void Impulse(Contact contact, Body crashWithBody, Vector2 normalImpulse, Vector2 normal) { if (ImpulseEvent != null) ImpulseEvent(contact, crashWithBody, normalImpulse, normal); }
+        /// <summary>PhysicalWorld passes each contact's impulses here; nothing in the game listens for them.</summary>
+        public void Impulse(Contact contact, Body crashWithBody, Vector2 normalImpulse, Vector2 normal) { }
 
         internal World _world;
         internal BodyType _type;
@@ -59,11 +52,8 @@ namespace Box2D.XNA
         internal float _angle;
         internal Vector2 _linearVelocity;
         internal float _angularVelocity;
-        internal Vector2 _force;
-        internal float _torque;
-        internal float _mass, _invMass, _inertia, _invInertia;
-        internal float _linearDamping, _angularDamping;
-        internal bool _awake, _active, _fixedRotation;
+        internal float _invMass, _invInertia;
+        internal bool _active, _fixedRotation;
         internal object _userData;
         internal Fixture _fixtureList;
         internal List<Joint> _joints = new List<Joint>();
@@ -74,17 +64,10 @@ namespace Box2D.XNA
         {
             _world = world;
             _type = def.type;
-            _xf = new Transform(def.position, def.angle);
+            _xf = new Transform(def.position, 0);
             _center = def.position;
-            _angle = def.angle;
-            _linearVelocity = def.linearVelocity;
-            _angularVelocity = def.angularVelocity;
-            _linearDamping = def.linearDamping;
-            _angularDamping = def.angularDamping;
-            _awake = def.awake;
             _active = def.active;
             _fixedRotation = def.fixedRotation;
-            _userData = def.userData;
             ResetMassData();
             SynchronizeFixtures();
         }
@@ -114,43 +97,7 @@ namespace Box2D.XNA
             return fixture;
         }
 
-        public Fixture CreateFixture(Shape shape, float density)
-        {
-            FixtureDef def = new FixtureDef();
-            def.shape = shape;
-            def.density = density;
-            return CreateFixture(def);
-        }
-
-        /// <summary>Removes the fixture; its contacts end at the next step (GetBody still answers).</summary>
-        public void DestroyFixture(Fixture fixture)
-        {
-            if (fixture._body != this || fixture._removed)
-                return;
-            if (_fixtureList == fixture)
-            {
-                _fixtureList = fixture._next;
-            }
-            else
-            {
-                Fixture f = _fixtureList;
-                while (f._next != fixture)
-                    f = f._next;
-                f._next = fixture._next;
-            }
-            fixture._removed = true;
-            fixture._next = null;
-            ResetMassData();
-            SynchronizeBounds();
-        }
-
-        public Fixture GetFixtureList() { return _fixtureList; }
-        public World GetWorld() { return _world; }
-
-        public Vector2 GetPosition() { return _xf.Position; }
-        public float GetAngle() { return _angle; }
-
-        public void SetTransform(Vector2 position, float angle)
+        void SetTransform(Vector2 position, float angle)
         {
             _xf = new Transform(position, angle);
             _angle = angle;
@@ -158,50 +105,22 @@ namespace Box2D.XNA
             SynchronizeFixtures();
         }
 
-        public Vector2 GetWorldCenter() { return _center; }
         public Vector2 GetLinearVelocity() { return _linearVelocity; }
 
         public void SetLinearVelocity(Vector2 v)
         {
-            if (_type == BodyType.Static)
-                return;
-            if (v.LengthSquared() > 0)
-                SetAwake(true);
-            _linearVelocity = v;
+            if (_type != BodyType.Static)
+                _linearVelocity = v;
         }
 
         public float GetAngularVelocity() { return _angularVelocity; }
 
         public void SetAngularVelocity(float w)
         {
-            if (_type == BodyType.Static)
-                return;
-            if (w != 0)
-                SetAwake(true);
-            _angularVelocity = w;
+            if (_type != BodyType.Static)
+                _angularVelocity = w;
         }
 
-        /// <summary>A force in newtons at a world point, applied during the next step.</summary>
-        public void ApplyForce(Vector2 force, Vector2 point)
-        {
-            if (_type != BodyType.Dynamic)
-                return;
-            SetAwake(true);
-            _force += force;
-            _torque += Collision.Cross(point - _center, force);
-        }
-
-        /// <summary>An impulse in newton-seconds at a world point: changes the velocity at once.</summary>
-        public void ApplyLinearImpulse(Vector2 impulse, Vector2 point)
-        {
-            if (_type != BodyType.Dynamic)
-                return;
-            SetAwake(true);
-            _linearVelocity += _invMass * impulse;
-            _angularVelocity += _invInertia * Collision.Cross(point - _center, impulse);
-        }
-
-        public float GetMass() { return _mass; }
         public new BodyType GetType() { return _type; }
 
         /// <summary>
@@ -219,9 +138,6 @@ namespace Box2D.XNA
                 _linearVelocity = Vector2.Zero;
                 _angularVelocity = 0;
             }
-            _force = Vector2.Zero;
-            _torque = 0;
-            _awake = true;
             SynchronizeFixtures();
         }
 
@@ -240,44 +156,11 @@ namespace Box2D.XNA
 
         public bool IsActive() { return _active; }
 
-        /// <summary>
-        /// A sleeping body does not move until it is woken: by SetAwake(true), a velocity, force or
-        /// impulse, or a touching body that moves. Bodies do not fall asleep on their own.
-        /// </summary>
-        public void SetAwake(bool flag)
-        {
-            _awake = flag;
-            if (!flag)
-            {
-                _linearVelocity = Vector2.Zero;
-                _angularVelocity = 0;
-                _force = Vector2.Zero;
-                _torque = 0;
-            }
-        }
+        /// <summary>Bodies never sleep here, so there is nothing to wake.</summary>
+        public void SetAwake(bool flag) { }
 
-        public bool IsAwake() { return _awake; }
-
-        public void SetFixedRotation(bool flag)
-        {
-            _fixedRotation = flag;
-            _angularVelocity = 0;
-            ResetMassData();
-        }
-
-        /// <summary>Bullets are stepped like every other body, so the flag changes nothing.</summary>
-        public void SetBullet(bool flag) { }
         public object GetUserData() { return _userData; }
         public void SetUserData(object data) { _userData = data; }
-
-        /// <summary>The next body in the world's list, or null.</summary>
-        public Body GetNext()
-        {
-            if (_world == null)
-                return null;
-            int i = _world._bodies.IndexOf(this) + 1;
-            return i < _world._bodies.Count ? _world._bodies[i] : null;
-        }
 
         internal Vector2 GetLocalPoint(Vector2 worldPoint)
         {
@@ -290,11 +173,12 @@ namespace Box2D.XNA
         /// </summary>
         internal void ResetMassData()
         {
-            _mass = _invMass = _inertia = _invInertia = 0;
+            _invMass = _invInertia = 0;
             Vector2 oldCenter = _center;
             _localCenter = Vector2.Zero;
             if (_type == BodyType.Dynamic)
             {
+                float mass = 0;
                 Vector2 center = Vector2.Zero;
                 float inertia = 0;
                 for (Fixture f = _fixtureList; f != null; f = f._next)
@@ -302,24 +186,23 @@ namespace Box2D.XNA
                     if (f._density == 0)
                         continue;
                     f._shape.ComputeMass(f._density, out float m, out Vector2 c, out float i);
-                    _mass += m;
+                    mass += m;
                     center += m * c;
                     inertia += i;
                 }
-                if (_mass > 0)
+                if (mass > 0)
                 {
-                    center /= _mass;
+                    center /= mass;
                 }
                 else
                 {
-                    _mass = 1;
+                    mass = 1;
                 }
-                _invMass = 1 / _mass;
+                _invMass = 1 / mass;
                 // The inertia was summed about the origin; take it about the centre of mass.
-                inertia -= _mass * center.LengthSquared();
+                inertia -= mass * center.LengthSquared();
                 if (inertia > 0 && !_fixedRotation)
                 {
-                    _inertia = inertia;
                     _invInertia = 1 / inertia;
                 }
                 _localCenter = center;

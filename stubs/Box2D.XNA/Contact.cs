@@ -130,16 +130,6 @@ namespace Box2D.XNA
             }
             _touching = touching;
 
-            if (touching && !sensor)
-            {
-                // A moving body wakes a sleeping one it touches.
-                Body a = _fixtureA._body, b = _fixtureB._body;
-                if (a._awake && a._type != BodyType.Static && !b._awake && b._type == BodyType.Dynamic)
-                    b.SetAwake(true);
-                if (b._awake && b._type != BodyType.Static && !a._awake && a._type == BodyType.Dynamic)
-                    a.SetAwake(true);
-            }
-
             if (listener == null)
                 return;
             if (!wasTouching && touching)

@@ -106,8 +106,6 @@ namespace Box2D.XNA
 
         public void EnableMotor(bool flag)
         {
-            _bodyA.SetAwake(true);
-            _bodyB.SetAwake(true);
             _enableMotor = flag;
         }
 

@@ -189,15 +189,11 @@ namespace Box2D.XNA
 
         void Solve(float dt, int velocityIterations, int positionIterations)
         {
-            // Gravity, forces and damping change the velocities of awake dynamic bodies.
+            // Gravity speeds up the dynamic bodies.
             foreach (Body b in _bodies)
             {
-                if (!b._active || !b._awake || b._type != BodyType.Dynamic)
-                    continue;
-                b._linearVelocity += dt * (Gravity + b._invMass * b._force);
-                b._angularVelocity += dt * b._invInertia * b._torque;
-                b._linearVelocity *= 1.0f / (1.0f + dt * b._linearDamping);
-                b._angularVelocity *= 1.0f / (1.0f + dt * b._angularDamping);
+                if (b._active && b._type == BodyType.Dynamic)
+                    b._linearVelocity += dt * Gravity;
             }
 
             _solverContacts.Clear();
@@ -205,23 +201,14 @@ namespace Box2D.XNA
             {
                 if (!c._touching || !c._enabled || c.IsSensor() || !IsLive(c))
                     continue;
-                Body a = c._fixtureA._body, b = c._fixtureB._body;
-                bool aMoves = a._type == BodyType.Dynamic && a._awake;
-                bool bMoves = b._type == BodyType.Dynamic && b._awake;
-                if (aMoves || bMoves)
+                if (c._fixtureA._body._type == BodyType.Dynamic || c._fixtureB._body._type == BodyType.Dynamic)
                     _solverContacts.Add(c);
             }
             _solverJoints.Clear();
             foreach (Joint j in _joints)
             {
                 if (j._bodyA._active && j._bodyB._active)
-                {
-                    if (j._bodyA._awake || j._bodyB._awake)
-                    {
-                        j._bodyA._awake = j._bodyB._awake = true;
-                        _solverJoints.Add(j);
-                    }
-                }
+                    _solverJoints.Add(j);
             }
 
             foreach (Contact c in _solverContacts)
@@ -239,7 +226,7 @@ namespace Box2D.XNA
             // Move the bodies (kinematic ones by their own velocity).
             foreach (Body b in _bodies)
             {
-                if (!b._active || !b._awake || b._type == BodyType.Static)
+                if (!b._active || b._type == BodyType.Static)
                     continue;
                 Vector2 translation = dt * b._linearVelocity;
                 if (translation.LengthSquared() > Settings.MaxTranslation * Settings.MaxTranslation)
@@ -268,8 +255,6 @@ namespace Box2D.XNA
             {
                 if (b._type != BodyType.Static)
                     b.SynchronizeFixtures();
-                b._force = Vector2.Zero;
-                b._torque = 0;
             }
 
             foreach (Contact c in _solverContacts)
@@ -321,7 +306,6 @@ namespace Box2D.XNA
                 Color color = !b._active ? new Color(0.5f, 0.5f, 0.3f)
                     : b._type == BodyType.Static ? new Color(0.5f, 0.9f, 0.5f)
                     : b._type == BodyType.Kinematic ? new Color(0.5f, 0.5f, 0.9f)
-                    : !b._awake ? new Color(0.6f, 0.6f, 0.6f)
                     : new Color(0.9f, 0.7f, 0.7f);
                 for (Fixture f = b._fixtureList; f != null; f = f._next)
                 {
