@@ -62,12 +62,10 @@ namespace Box2D.XNA
     {
         /// <summary>Penetration allowed before the position solver pushes bodies apart (metres).</summary>
         public const float LinearSlop = 0.005f;
-        public const float AngularSlop = 2.0f / 180.0f * (float)Math.PI;
         /// <summary>Thin rounded skin around every polygon, so resting contacts keep touching.</summary>
         public const float PolygonSkin = 2.0f * LinearSlop;
         public const float Baumgarte = 0.2f;
         public const float MaxLinearCorrection = 0.2f;
-        public const float MaxAngularCorrection = 8.0f / 180.0f * (float)Math.PI;
         /// <summary>Closing speeds below this do not bounce, so resting bodies stay at rest.</summary>
         public const float VelocityThreshold = 1.0f;
         /// <summary>Largest move of a body in one step, which keeps fast bodies from exploding.</summary>

@@ -26,9 +26,6 @@ namespace Box2D.XNA
             _collideConnected = def.collideConnected;
         }
 
-        public Body GetBodyA() { return _bodyA; }
-        public Body GetBodyB() { return _bodyB; }
-
         internal abstract void InitVelocityConstraints(float dt);
         internal abstract void SolveVelocityConstraints(float dt);
         /// <summary>Corrects the bodies' positions; true when the joint's error is small.</summary>
@@ -40,25 +37,17 @@ namespace Box2D.XNA
         /// <summary>The anchor in each body's frame.</summary>
         public Vector2 localAnchorA;
         public Vector2 localAnchorB;
-        /// <summary>Angle of B minus angle of A at which the joint angle is 0.</summary>
-        public float referenceAngle;
-        public bool enableLimit;
-        public float lowerAngle;
-        public float upperAngle;
         public bool enableMotor;
-        /// <summary>Target angular speed of B relative to A (rad/s).</summary>
-        public float motorSpeed;
         /// <summary>The most torque (N·m) the motor may use to reach its speed.</summary>
         public float maxMotorTorque;
 
-        /// <summary>Joins the bodies at a world anchor point, at their current angles.</summary>
+        /// <summary>Joins the bodies at a world anchor point.</summary>
         public void Initialize(Body bodyA, Body bodyB, Vector2 anchor)
         {
             this.bodyA = bodyA;
             this.bodyB = bodyB;
             localAnchorA = bodyA.GetLocalPoint(anchor);
             localAnchorB = bodyB.GetLocalPoint(anchor);
-            referenceAngle = bodyB._angle - bodyA._angle;
         }
 
         internal override Joint Create()
@@ -69,38 +58,27 @@ namespace Box2D.XNA
 
     /// <summary>
     /// Pins a point of B to a point of A, leaving B free to turn. The motor drives B's angular
-    /// velocity relative to A toward _motorSpeed with at most _maxMotorTorque; the limit keeps the
-    /// joint angle between lower and upper.
+    /// velocity relative to A toward _motorSpeed with at most _maxMotorTorque.
     /// </summary>
     public class RevoluteJoint : Joint
     {
+        /// <summary>Target angular speed of B relative to A (rad/s).</summary>
         public float _motorSpeed;
         public float _maxMotorTorque;
-        public bool _enableMotor;
+        internal bool _enableMotor;
         internal Vector2 _localAnchorA, _localAnchorB;
-        internal float _referenceAngle;
-        internal bool _enableLimit;
-        internal float _lowerAngle, _upperAngle;
-
-        enum LimitState { Inactive, AtLower, AtUpper, Equal }
 
         Vector2 _impulse;
-        float _motorImpulse, _limitImpulse;
+        float _motorImpulse;
         Vector2 _rA, _rB;
         float _k11, _k12, _k22, _motorMass;
-        LimitState _limitState;
 
         internal RevoluteJoint(RevoluteJointDef def)
             : base(def)
         {
             _localAnchorA = def.localAnchorA;
             _localAnchorB = def.localAnchorB;
-            _referenceAngle = def.referenceAngle;
-            _enableLimit = def.enableLimit;
-            _lowerAngle = def.lowerAngle;
-            _upperAngle = def.upperAngle;
             _enableMotor = def.enableMotor;
-            _motorSpeed = def.motorSpeed;
             _maxMotorTorque = def.maxMotorTorque;
         }
 
@@ -138,27 +116,11 @@ namespace Box2D.XNA
             if (!_enableMotor)
                 _motorImpulse = 0;
 
-            LimitState state = LimitState.Inactive;
-            if (_enableLimit && iSum > 0)
-            {
-                float angle = b._angle - a._angle - _referenceAngle;
-                if (Math.Abs(_upperAngle - _lowerAngle) < 2 * Settings.AngularSlop)
-                    state = LimitState.Equal;
-                else if (angle <= _lowerAngle)
-                    state = LimitState.AtLower;
-                else if (angle >= _upperAngle)
-                    state = LimitState.AtUpper;
-            }
-            if (state != _limitState || state == LimitState.Inactive)
-                _limitImpulse = 0;
-            _limitState = state;
-
             // Warm start with last step's impulses.
-            float angular = _motorImpulse + _limitImpulse;
             a._linearVelocity -= a._invMass * _impulse;
-            a._angularVelocity -= a._invInertia * (Collision.Cross(_rA, _impulse) + angular);
+            a._angularVelocity -= a._invInertia * (Collision.Cross(_rA, _impulse) + _motorImpulse);
             b._linearVelocity += b._invMass * _impulse;
-            b._angularVelocity += b._invInertia * (Collision.Cross(_rB, _impulse) + angular);
+            b._angularVelocity += b._invInertia * (Collision.Cross(_rB, _impulse) + _motorImpulse);
         }
 
         internal override void SolveVelocityConstraints(float dt)
@@ -166,28 +128,13 @@ namespace Box2D.XNA
             Body a = _bodyA, b = _bodyB;
             float iA = a._invInertia, iB = b._invInertia;
 
-            if (_enableMotor && _limitState != LimitState.Equal && _motorMass > 0)
+            if (_enableMotor && _motorMass > 0)
             {
                 float cdot = b._angularVelocity - a._angularVelocity - _motorSpeed;
                 float old = _motorImpulse;
                 float maxImpulse = dt * _maxMotorTorque;
                 _motorImpulse = MathHelper.Clamp(old - _motorMass * cdot, -maxImpulse, maxImpulse);
                 float impulse = _motorImpulse - old;
-                a._angularVelocity -= iA * impulse;
-                b._angularVelocity += iB * impulse;
-            }
-
-            if (_limitState != LimitState.Inactive)
-            {
-                float cdot = b._angularVelocity - a._angularVelocity;
-                float old = _limitImpulse;
-                float total = old - _motorMass * cdot;
-                if (_limitState == LimitState.AtLower)
-                    total = Math.Max(total, 0);
-                else if (_limitState == LimitState.AtUpper)
-                    total = Math.Min(total, 0);
-                _limitImpulse = total;
-                float impulse = total - old;
                 a._angularVelocity -= iA * impulse;
                 b._angularVelocity += iB * impulse;
             }
@@ -207,24 +154,6 @@ namespace Box2D.XNA
         {
             Body a = _bodyA, b = _bodyB;
             float iA = a._invInertia, iB = b._invInertia;
-
-            float angularError = 0;
-            if (_enableLimit && iA + iB > 0)
-            {
-                float angle = b._angle - a._angle - _referenceAngle;
-                float C = 0;
-                if (angle < _lowerAngle)
-                    C = MathHelper.Clamp(angle - _lowerAngle + Settings.AngularSlop, -Settings.MaxAngularCorrection, 0);
-                else if (angle > _upperAngle)
-                    C = MathHelper.Clamp(angle - _upperAngle - Settings.AngularSlop, 0, Settings.MaxAngularCorrection);
-                float impulse = -C / (iA + iB);
-                a._angle -= iA * impulse;
-                b._angle += iB * impulse;
-                angularError = Math.Abs(C);
-                a.SynchronizeTransform();
-                b.SynchronizeTransform();
-            }
-
             Vector2 rA = a._xf.Rotate(_localAnchorA - a._localCenter);
             Vector2 rB = b._xf.Rotate(_localAnchorB - b._localCenter);
             Vector2 separation = b._center + rB - a._center - rA;
@@ -236,7 +165,7 @@ namespace Box2D.XNA
             b._angle += iB * Collision.Cross(rB, p);
             a.SynchronizeTransform();
             b.SynchronizeTransform();
-            return separation.Length() <= Settings.LinearSlop && angularError <= Settings.AngularSlop;
+            return separation.Length() <= Settings.LinearSlop;
         }
     }
 }
