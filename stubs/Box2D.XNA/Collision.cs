@@ -110,13 +110,12 @@ namespace Box2D.XNA
         static void CollideCircles(CircleShape a, ref Transform xfA, CircleShape b, ref Transform xfB, out Manifold manifold)
         {
             manifold = new Manifold();
-            Vector2 d = xfB.Apply(b._p) - xfA.Apply(a._p);
+            Vector2 d = xfB.Position - xfA.Position;
             float radius = a._radius + b._radius;
             if (d.LengthSquared() > radius * radius)
                 return;
+            // Both circles sit on their body origins, so the local points stay zero.
             manifold._type = ManifoldType.Circles;
-            manifold._localPoint = a._p;
-            manifold._points[0] = new ManifoldPoint { LocalPoint = b._p, Id = 0 };
             manifold._pointCount = 1;
         }
 
@@ -124,7 +123,7 @@ namespace Box2D.XNA
         {
             manifold = new Manifold();
             // The circle's centre in the polygon's frame.
-            Vector2 c = xfA.ApplyInverse(xfB.Apply(circle._p));
+            Vector2 c = xfA.ApplyInverse(xfB.Position);
             float radius = polygon._radius + circle._radius;
             int count = polygon._vertexCount;
             Vector2[] v = polygon._vertices, n = polygon._normals;
@@ -177,7 +176,7 @@ namespace Box2D.XNA
             manifold._type = ManifoldType.FaceA;
             manifold._localNormal = normal;
             manifold._localPoint = planePoint;
-            manifold._points[0] = new ManifoldPoint { LocalPoint = circle._p, Id = 0 };
+            // The point is the circle's centre, its body origin: the local point stays zero.
             manifold._pointCount = 1;
         }
 

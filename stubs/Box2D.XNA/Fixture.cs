@@ -5,24 +5,18 @@ using Microsoft.Xna.Framework;
 namespace Box2D.XNA
 {
     /// <summary>
-    /// Two fixtures collide when each one's category is in the other's mask. A shared non-zero
-    /// group overrides that: a positive group always collides, a negative one never does.
+    /// Two fixtures collide when each one's category is in the other's mask.
     /// </summary>
     public struct Filter
     {
         public ushort categoryBits;
         public ushort maskBits;
-        public short groupIndex;
 
         internal static bool ShouldCollide(ref Filter a, ref Filter b)
         {
-            if (a.groupIndex == b.groupIndex && a.groupIndex != 0)
-                return a.groupIndex > 0;
             return (a.categoryBits & b.maskBits) != 0 && (b.categoryBits & a.maskBits) != 0;
         }
     }
-
-    public enum ShapeType { Circle, Polygon }
 
     /// <summary>
     /// A convex shape in its body's frame (metres). _radius is a circle's radius, or a polygon's
@@ -30,7 +24,6 @@ namespace Box2D.XNA
     /// </summary>
     public abstract class Shape
     {
-        public ShapeType ShapeType;
         public float _radius;
 
         internal abstract Shape Clone();
@@ -47,28 +40,24 @@ namespace Box2D.XNA
         internal abstract bool RayCast(Vector2 p1, Vector2 p2, float maxFraction, ref Transform xf, out float fraction, out Vector2 normal);
     }
 
+    /// <summary>A circle centred on the body origin.</summary>
     public class CircleShape : Shape
     {
-        /// <summary>The centre in the body's frame.</summary>
-        public Vector2 _p;
-
-        public CircleShape() { ShapeType = ShapeType.Circle; }
-
         internal override Shape Clone()
         {
-            return new CircleShape { _p = _p, _radius = _radius };
+            return new CircleShape { _radius = _radius };
         }
 
         internal override void ComputeMass(float density, out float mass, out Vector2 center, out float inertia)
         {
             mass = density * (float)Math.PI * _radius * _radius;
-            center = _p;
-            inertia = mass * (0.5f * _radius * _radius + _p.LengthSquared());
+            center = Vector2.Zero;
+            inertia = mass * (0.5f * _radius * _radius);
         }
 
         internal override void ComputeAABB(ref Transform xf, out Vector2 lower, out Vector2 upper)
         {
-            Vector2 c = xf.Apply(_p);
+            Vector2 c = xf.Position;
             lower = new Vector2(c.X - _radius, c.Y - _radius);
             upper = new Vector2(c.X + _radius, c.Y + _radius);
         }
@@ -78,7 +67,7 @@ namespace Box2D.XNA
             fraction = 0;
             normal = Vector2.Zero;
             // Solve |p1 + t d - c| = r for the smaller t.
-            Vector2 s = p1 - xf.Apply(_p);
+            Vector2 s = p1 - xf.Position;
             float b = s.LengthSquared() - _radius * _radius;
             Vector2 d = p2 - p1;
             float c = Vector2.Dot(s, d);
@@ -101,14 +90,13 @@ namespace Box2D.XNA
     /// </summary>
     public class PolygonShape : Shape
     {
-        public Vector2[] _vertices = new Vector2[0];
-        public int _vertexCount;
+        internal Vector2[] _vertices = new Vector2[0];
+        internal int _vertexCount;
         /// <summary>Outward unit normal of the edge from vertex i to vertex i + 1.</summary>
         internal Vector2[] _normals = new Vector2[0];
 
         public PolygonShape()
         {
-            ShapeType = ShapeType.Polygon;
             _radius = Settings.PolygonSkin;
         }
 
@@ -141,18 +129,7 @@ namespace Box2D.XNA
         /// <summary>A box of half-width hx and half-height hy centred on the body origin.</summary>
         public void SetAsBox(float hx, float hy)
         {
-            SetAsBox(hx, hy, Vector2.Zero, 0);
-        }
-
-        /// <summary>A box of half-width hx and half-height hy centred at center and turned by angle.</summary>
-        public void SetAsBox(float hx, float hy, Vector2 center, float angle)
-        {
-            Transform xf = new Transform(center, angle);
-            Set(new Vector2[]
-            {
-                xf.Apply(new Vector2(-hx, -hy)), xf.Apply(new Vector2(hx, -hy)),
-                xf.Apply(new Vector2(hx, hy)), xf.Apply(new Vector2(-hx, hy))
-            }, 4);
+            Set(new Vector2[] { new Vector2(-hx, -hy), new Vector2(hx, -hy), new Vector2(hx, hy), new Vector2(-hx, hy) }, 4);
         }
 
         internal override void ComputeMass(float density, out float mass, out Vector2 center, out float inertia)
@@ -238,7 +215,6 @@ namespace Box2D.XNA
     public class FixtureDef
     {
         public Shape shape;
-        public object userData;
         public float friction = 0.2f;
         public float restitution;
         public float density;
@@ -257,9 +233,7 @@ namespace Box2D.XNA
         internal Fixture _next;
         internal float _density, _friction, _restitution;
         internal bool _isSensor;
-        internal bool _removed;
         internal Filter _filter;
-        internal object _userData;
         internal int _id;
         internal Vector2 _lower, _upper;
 
@@ -272,7 +246,6 @@ namespace Box2D.XNA
             _restitution = def.restitution;
             _isSensor = def.isSensor;
             _filter = def.filter;
-            _userData = def.userData;
             _id = id;
         }
 
@@ -288,15 +261,6 @@ namespace Box2D.XNA
         }
 
         public Body GetBody() { return _body; }
-        public Shape GetShape() { return _shape; }
         public bool IsSensor() { return _isSensor; }
-        public void SetSensor(bool sensor) { _isSensor = sensor; }
-        public void GetFilterData(out Filter filter) { filter = _filter; }
-        public void SetFilterData(ref Filter filter) { _filter = filter; }
-        public float GetFriction() { return _friction; }
-        public void SetFriction(float friction) { _friction = friction; }
-        public object GetUserData() { return _userData; }
-        public void SetUserData(object data) { _userData = data; }
-        public Fixture GetNext() { return _next; }
     }
 }

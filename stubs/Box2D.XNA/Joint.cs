@@ -1,5 +1,4 @@
 // Stand-in for Box2D.XNA (see World.cs): joints (the revolute joint with its motor).
-using System;
 using Microsoft.Xna.Framework;
 
 namespace Box2D.XNA

@@ -172,7 +172,7 @@ namespace Box2D.XNA
         bool IsLive(Contact c)
         {
             Body a = c._fixtureA._body, b = c._fixtureB._body;
-            return !c._fixtureA._removed && !c._fixtureB._removed && a._world == this && b._world == this && a._active && b._active;
+            return a._world == this && b._world == this && a._active && b._active;
         }
 
         void DestroyContact(Contact c)
@@ -356,7 +356,7 @@ namespace Box2D.XNA
         {
             if (fixture._shape is CircleShape circle)
             {
-                DebugDraw.DrawSolidCircle(xf.Apply(circle._p), circle._radius, xf.Rotate(Vector2.UnitX), color);
+                DebugDraw.DrawSolidCircle(xf.Position, circle._radius, xf.Rotate(Vector2.UnitX), color);
                 return;
             }
             PolygonShape polygon = (PolygonShape)fixture._shape;
