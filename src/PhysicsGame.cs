@@ -73,8 +73,6 @@ namespace VeltaTix
 
         public virtual void EndContact(Contact contact) { }
 
-        public virtual void PreSolve(Contact contact, ref Manifold oldManifold) { }
-
         public virtual void PostSolve(Contact contact, ref ContactImpulse impulse) { }
     }
 }

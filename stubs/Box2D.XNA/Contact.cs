@@ -19,27 +19,25 @@ namespace Box2D.XNA
     /// The contact points of two touching shapes, kept in the bodies' own frames so they can be
     /// re-evaluated as the bodies move. _localNormal is the reference face's normal.
     /// </summary>
-    public struct Manifold
+    internal struct Manifold
     {
-        public Vector2 _localNormal;
-        public int _pointCount;
+        internal Vector2 _localNormal;
+        internal int _pointCount;
         internal ManifoldType _type;
         internal Vector2 _localPoint;
         internal FixedArray2<ManifoldPoint> _points;
     }
 
-    /// <summary>The manifold in world space: the normal from A to B and up to two points.</summary>
+    /// <summary>The manifold's normal in world space, from A to B.</summary>
     public struct WorldManifold
     {
         public Vector2 _normal;
-        public FixedArray2<Vector2> _points;
     }
 
-    /// <summary>The normal and friction impulses (N·s) the solver applied at each contact point.</summary>
+    /// <summary>The normal impulses (N·s) the solver applied at each contact point.</summary>
     public struct ContactImpulse
     {
         public FixedArray2<float> normalImpulses;
-        public FixedArray2<float> tangentImpulses;
     }
 
     /// <summary>
@@ -52,7 +50,7 @@ namespace Box2D.XNA
         internal Manifold _manifold;
         /// <summary>Whether _manifold holds a normal (it keeps the last one after the shapes part).</summary>
         internal bool _hasNormal;
-        internal bool _touching, _enabled = true, _destroyed;
+        internal bool _touching, _destroyed;
         internal int _stamp;
         internal long _key;
 
@@ -79,8 +77,8 @@ namespace Box2D.XNA
         public Fixture GetFixtureB() { return _fixtureB; }
 
         /// <summary>
-        /// The normal points from A to B. When the shapes no longer touch (EndContact) there are no
-        /// points, and the normal is the one they last touched along.
+        /// The normal points from A to B. When the shapes no longer touch (EndContact) it is the
+        /// one they last touched along.
         /// </summary>
         public void GetWorldManifold(out WorldManifold worldManifold)
         {
@@ -89,15 +87,7 @@ namespace Box2D.XNA
                 return;
             worldManifold._normal = Collision.WorldPoints(ref _manifold, ref _fixtureA._body._xf, _fixtureA._shape._radius,
                 ref _fixtureB._body._xf, _fixtureB._shape._radius, _points, _separations);
-            for (int i = 0; i < _manifold._pointCount; i++)
-                worldManifold._points[i] = _points[i];
         }
-
-        public bool IsTouching() { return _touching; }
-
-        /// <summary>Called in PreSolve: false skips this contact's response for the current step.</summary>
-        public void SetEnabled(bool flag) { _enabled = flag; }
-        public bool IsEnabled() { return _enabled; }
 
         internal bool IsSensor()
         {
@@ -105,13 +95,11 @@ namespace Box2D.XNA
         }
 
         /// <summary>
-        /// Recomputes the manifold and raises BeginContact, EndContact and PreSolve through the
-        /// listener.
+        /// Recomputes the manifold and raises BeginContact and EndContact through the listener.
         /// </summary>
         internal void Update(IContactListener listener)
         {
             Manifold oldManifold = _manifold;
-            _enabled = true;
             bool wasTouching = _touching;
             bool sensor = IsSensor();
 
@@ -136,8 +124,6 @@ namespace Box2D.XNA
                 listener.BeginContact(this);
             if (wasTouching && !touching)
                 listener.EndContact(this);
-            if (touching && !sensor)
-                listener.PreSolve(this, ref oldManifold);
         }
 
         /// <summary>
@@ -325,7 +311,6 @@ namespace Box2D.XNA
                 point.TangentImpulse = _tangentImpulse[i];
                 _manifold._points[i] = point;
                 impulse.normalImpulses[i] = _normalImpulse[i];
-                impulse.tangentImpulses[i] = _tangentImpulse[i];
             }
         }
 

@@ -16,14 +16,13 @@ namespace Box2D.XNA
     /// <summary>
     /// Contact events, raised during World.Step: BeginContact when two fixtures start touching
     /// (sensors included), EndContact when they stop (or when a body is destroyed, deactivated or
-    /// no longer collides with the other), PreSolve before a touching non-sensor contact is solved
-    /// (SetEnabled(false) skips it for this step), PostSolve with the impulses it received.
+    /// no longer collides with the other), PostSolve with the impulses a touching non-sensor
+    /// contact received.
     /// </summary>
     public interface IContactListener
     {
         void BeginContact(Contact contact);
         void EndContact(Contact contact);
-        void PreSolve(Contact contact, ref Manifold oldManifold);
         void PostSolve(Contact contact, ref ContactImpulse impulse);
     }
 
@@ -199,7 +198,7 @@ namespace Box2D.XNA
             _solverContacts.Clear();
             foreach (Contact c in _contacts)
             {
-                if (!c._touching || !c._enabled || c.IsSensor() || !IsLive(c))
+                if (!c._touching || c.IsSensor() || !IsLive(c))
                     continue;
                 if (c._fixtureA._body._type == BodyType.Dynamic || c._fixtureB._body._type == BodyType.Dynamic)
                     _solverContacts.Add(c);
