@@ -112,7 +112,10 @@ namespace VeltaTix
             _colors.Add(color);
         }
 
-        public override void DrawPolygon(ref FixedArray8<Vector2> vertices, int count, Color color)
+        /// <summary>
+        /// Shapes are drawn as outlines.
+        /// </summary>
+        public override void DrawSolidPolygon(ref FixedArray8<Vector2> vertices, int count, Color color)
         {
             for (int i = 0; i < count; i++)
             {
@@ -120,12 +123,7 @@ namespace VeltaTix
             }
         }
 
-        public override void DrawSolidPolygon(ref FixedArray8<Vector2> vertices, int count, Color color)
-        {
-            DrawPolygon(ref vertices, count, color);
-        }
-
-        public override void DrawCircle(Vector2 center, float radius, Color color)
+        public override void DrawSolidCircle(Vector2 center, float radius, Vector2 axis, Color color)
         {
             const int segments = 16;
             for (int i = 0; i < segments; i++)
@@ -134,11 +132,6 @@ namespace VeltaTix
                 float b = MathHelper.TwoPi * (i + 1) / segments;
                 DrawSegment(center + radius * new Vector2((float)Math.Cos(a), (float)Math.Sin(a)), center + radius * new Vector2((float)Math.Cos(b), (float)Math.Sin(b)), color);
             }
-        }
-
-        public override void DrawSolidCircle(Vector2 center, float radius, Vector2 axis, Color color)
-        {
-            DrawCircle(center, radius, color);
             DrawSegment(center, center + radius * axis, color);
         }
     }

@@ -6,7 +6,7 @@ namespace Box2D.XNA
 {
     /// <summary>What World.DrawDebugData draws.</summary>
     [Flags]
-    public enum DebugDrawFlags { Shape = 1, Joint = 2, AABB = 4, Pair = 8, CenterOfMass = 16 }
+    public enum DebugDrawFlags { Shape = 1, Joint = 2 }
 
     /// <summary>
     /// The game implements these to draw the world (World.DebugDraw, World.DrawDebugData). All
@@ -15,9 +15,7 @@ namespace Box2D.XNA
     public abstract class DebugDraw
     {
         public DebugDrawFlags Flags;
-        public abstract void DrawPolygon(ref FixedArray8<Vector2> vertices, int count, Color color);
         public abstract void DrawSolidPolygon(ref FixedArray8<Vector2> vertices, int count, Color color);
-        public abstract void DrawCircle(Vector2 center, float radius, Color color);
         public abstract void DrawSolidCircle(Vector2 center, float radius, Vector2 axis, Color color);
         public abstract void DrawSegment(Vector2 p1, Vector2 p2, Color color);
     }

@@ -300,30 +300,16 @@ namespace Box2D.XNA
             if (DebugDraw == null)
                 return;
             DebugDrawFlags flags = DebugDraw.Flags;
-            foreach (Body b in _bodies)
+            if ((flags & DebugDrawFlags.Shape) != 0)
             {
-                Color color = !b._active ? new Color(0.5f, 0.5f, 0.3f)
-                    : b._type == BodyType.Static ? new Color(0.5f, 0.9f, 0.5f)
-                    : b._type == BodyType.Kinematic ? new Color(0.5f, 0.5f, 0.9f)
-                    : new Color(0.9f, 0.7f, 0.7f);
-                for (Fixture f = b._fixtureList; f != null; f = f._next)
+                foreach (Body b in _bodies)
                 {
-                    if ((flags & DebugDrawFlags.Shape) != 0)
+                    Color color = !b._active ? new Color(0.5f, 0.5f, 0.3f)
+                        : b._type == BodyType.Static ? new Color(0.5f, 0.9f, 0.5f)
+                        : b._type == BodyType.Kinematic ? new Color(0.5f, 0.5f, 0.9f)
+                        : new Color(0.9f, 0.7f, 0.7f);
+                    for (Fixture f = b._fixtureList; f != null; f = f._next)
                         DrawShape(f, ref b._xf, color);
-                    if ((flags & DebugDrawFlags.AABB) != 0 && b._active)
-                    {
-                        FixedArray8<Vector2> box = new FixedArray8<Vector2>();
-                        box[0] = f._lower;
-                        box[1] = new Vector2(f._upper.X, f._lower.Y);
-                        box[2] = f._upper;
-                        box[3] = new Vector2(f._lower.X, f._upper.Y);
-                        DebugDraw.DrawPolygon(ref box, 4, new Color(0.9f, 0.3f, 0.9f));
-                    }
-                }
-                if ((flags & DebugDrawFlags.CenterOfMass) != 0)
-                {
-                    DebugDraw.DrawSegment(b._center, b._center + 0.4f * b._xf.Rotate(Vector2.UnitX), Color.Red);
-                    DebugDraw.DrawSegment(b._center, b._center + 0.4f * b._xf.Rotate(Vector2.UnitY), Color.Green);
                 }
             }
             if ((flags & DebugDrawFlags.Joint) != 0)
@@ -339,14 +325,6 @@ namespace Box2D.XNA
                         DebugDraw.DrawSegment(anchorA, anchorB, color);
                         DebugDraw.DrawSegment(b._xf.Position, anchorB, color);
                     }
-                }
-            }
-            if ((flags & DebugDrawFlags.Pair) != 0)
-            {
-                foreach (Contact c in _contacts)
-                {
-                    DebugDraw.DrawSegment(0.5f * (c._fixtureA._lower + c._fixtureA._upper),
-                        0.5f * (c._fixtureB._lower + c._fixtureB._upper), new Color(0.3f, 0.9f, 0.9f));
                 }
             }
         }
