@@ -154,8 +154,6 @@ namespace Box2D.XNA
                 SynchronizeFixtures();
         }
 
-        public bool IsActive() { return _active; }
-
         /// <summary>Bodies never sleep here, so there is nothing to wake.</summary>
         public void SetAwake(bool flag) { }
 

@@ -77,7 +77,7 @@ namespace Box2D.XNA
             return joint;
         }
 
-        public void DestroyJoint(Joint joint)
+        void DestroyJoint(Joint joint)
         {
             _joints.Remove(joint);
             joint._bodyA._joints.Remove(joint);
