@@ -1,6 +1,5 @@
 // Stand-in for Box2D.XNA (see World.cs): bodies, with the members this game added to them
 // (BodyName, BeginContactEvent, EndContactEvent, Impulse).
-using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 
@@ -13,7 +12,7 @@ namespace Box2D.XNA
     public enum BodyType
     {
         Static = 0, Kinematic = 1, Dynamic = 2,
-        b2_staticBody = Static, b2_kinematicBody = Kinematic, b2_dynamicBody = Dynamic
+        b2_kinematicBody = Kinematic, b2_dynamicBody = Dynamic
     }
 
     public class BodyDef
