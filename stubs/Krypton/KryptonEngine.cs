@@ -80,7 +80,7 @@ namespace Krypton
             _spriteBatch.Begin(SpriteSortMode.Deferred, BlendState.Additive);
             foreach (Light2D light in Lights)
             {
-                if (light.IsOn && light.Range > 0 && light.Intensity > 0) DrawGlow(light);
+                if (light.Range > 0 && light.Intensity > 0) DrawGlow(light);
             }
             _spriteBatch.End();
             Lights.Clear();

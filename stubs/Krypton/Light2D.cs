@@ -28,6 +28,5 @@ namespace Krypton.Lights
         /// Brightness multiplier; above 1 the glow is added more than once.
         /// </summary>
         public float Intensity = 1;
-        public bool IsOn = true;
     }
 }
