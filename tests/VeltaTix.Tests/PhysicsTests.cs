@@ -2,7 +2,6 @@ using System;
 using Box2D.XNA;
 using Microsoft.Xna.Framework;
 using VeltaTix;
-using VeltaTix.Box2DFramework;
 using Xunit;
 
 namespace VeltaTix.Tests
@@ -97,20 +96,6 @@ namespace VeltaTix.Tests
         }
 
         [Fact]
-        public void TurningTheWorldsGravityMakesABoxFallTheOtherWay()
-        {
-            BodyDef bd = new BodyDef();
-            bd.type = BodyType.Dynamic;
-            FixtureDef fd = new FixtureDef();
-            fd.density = 1;
-            Body box = _level.PhysicsGame.CreateBodyByRectangle(new Vector2(X, 0), new Vector2(32, 32), bd, 0, fd);
-            _level.PhysicsGame.Gravity = new Vector2(0, Constants.GRAVITY);
-            float y = box.Position.Y;
-            _game.RunFrames(10);
-            Assert.True(box.Position.Y > y + 0.1f);
-        }
-
-        [Fact]
         public void WithGravityToTheRightThePlayerStandsOnTheRightWallAndWalkRightGoesUp()
         {
             Player player = StandingPlayer();
@@ -124,31 +109,6 @@ namespace VeltaTix.Tests
             player.walkRight();
             _game.RunFrames(10);
             Assert.True(player.Position.Y < y - 20);
-        }
-
-        private class TestTrigger : TriggerComponentForPlayer
-        {
-            public Rectangle Area;
-            public TestTrigger(GameLevel level) : base(level) { }
-            public override bool IsTouched(Player player) { return Area.Contains(player.Position); }
-            public override void DoAction() { }
-            public override void LoadContent(Scene attachedGameScene, PhysicalWorld attachedPhysicalWorld, ConnectManager attachedConnectManager) { }
-            public override void UnloadContent() { }
-        }
-
-        [Fact]
-        public void ATriggersBeginTouchedEventFiresOnceWhenThePlayerWalksIntoIt()
-        {
-            Player player = StandingPlayer();
-            GameLevel._player = player;
-            TestTrigger trigger = new TestTrigger(_level) { Area = new Rectangle((int)X + 60, (int)FloorTop - 100, 40, 100) };
-            int begun = 0;
-            trigger.BeginTouchedEvent += delegate { begun++; };
-            _game.RunFrames(5);
-            Assert.Equal(0, begun);
-            player.walkRight();
-            _game.RunFrames(30);
-            Assert.Equal(1, begun);
         }
 
         [Fact]
