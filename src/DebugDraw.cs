@@ -28,8 +28,7 @@ namespace VeltaTix
         /// Segments in metres, gathered from the world's callbacks and the ray casts until the
         /// next Draw.
         /// </summary>
-        private readonly List<Vector2> _points = new List<Vector2>();
-        private readonly List<Color> _colors = new List<Color>();
+        private readonly List<(Vector2 From, Vector2 To, Color Color)> _segments = new List<(Vector2, Vector2, Color)>();
 
         public DebugDraw(World world)
         {
@@ -75,20 +74,18 @@ namespace VeltaTix
             }
             Scene gameScene = Game1.Game1Instance.CurrnetGameLevel.GameScene;
             spriteBatch.Begin();
-            for (int i = 0; i < _colors.Count; i++)
+            foreach (var segment in _segments)
             {
-                Vector2 from = ToScreen(gameScene, _points[2 * i]);
-                Vector2 to = ToScreen(gameScene, _points[2 * i + 1]);
-                Vector2 line = to - from;
-                spriteBatch.Draw(_pixel, from, null, _colors[i], (float)Math.Atan2(line.Y, line.X), Vector2.Zero, new Vector2(line.Length(), 1), SpriteEffects.None, 0);
+                Vector2 from = ToScreen(gameScene, segment.From);
+                Vector2 line = ToScreen(gameScene, segment.To) - from;
+                spriteBatch.Draw(_pixel, from, null, segment.Color, (float)Math.Atan2(line.Y, line.X), Vector2.Zero, new Vector2(line.Length(), 1), SpriteEffects.None, 0);
             }
             if (Game1.font != null)
             {
                 spriteBatch.DrawString(Game1.font, _debugString + "FPS " + _framesPerSecond.ToString("0"), new Vector2(10, 10), Color.Yellow);
             }
             spriteBatch.End();
-            _points.Clear();
-            _colors.Clear();
+            _segments.Clear();
         }
 
         /// <summary>
@@ -107,9 +104,7 @@ namespace VeltaTix
             {
                 return;
             }
-            _points.Add(p1);
-            _points.Add(p2);
-            _colors.Add(color);
+            _segments.Add((p1, p2, color));
         }
 
         /// <summary>
