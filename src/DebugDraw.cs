@@ -28,8 +28,7 @@ namespace VeltaTix
         /// Segments in metres, gathered from the world's callbacks and the ray casts until the
         /// next Draw.
         /// </summary>
-        private readonly List<Vector2> _points = new List<Vector2>();
-        private readonly List<Color> _colors = new List<Color>();
+        private readonly List<(Vector2 From, Vector2 To, Color Color)> _segments = new List<(Vector2, Vector2, Color)>();
 
         public DebugDraw(World world)
         {
@@ -75,34 +74,28 @@ namespace VeltaTix
             }
             Scene gameScene = Game1.Game1Instance.CurrnetGameLevel.GameScene;
             spriteBatch.Begin();
-            for (int i = 0; i < _colors.Count; i++)
+            foreach (var segment in _segments)
             {
-                Vector2 from = ToScreen(gameScene, _points[2 * i]);
-                Vector2 to = ToScreen(gameScene, _points[2 * i + 1]);
-                Vector2 line = to - from;
-                spriteBatch.Draw(_pixel, from, null, _colors[i], (float)Math.Atan2(line.Y, line.X), Vector2.Zero, new Vector2(line.Length(), 1), SpriteEffects.None, 0);
+                Vector2 from = ToScreen(gameScene, segment.From);
+                Vector2 line = ToScreen(gameScene, segment.To) - from;
+                spriteBatch.Draw(_pixel, from, null, segment.Color, (float)Math.Atan2(line.Y, line.X), Vector2.Zero, new Vector2(line.Length(), 1), SpriteEffects.None, 0);
             }
             if (Game1.font != null)
             {
                 spriteBatch.DrawString(Game1.font, _debugString + "FPS " + _framesPerSecond.ToString("0"), new Vector2(10, 10), Color.Yellow);
             }
             spriteBatch.End();
-            _points.Clear();
-            _colors.Clear();
+            _segments.Clear();
         }
 
         /// <summary>
-        /// A physics point (metres, y up) in screen pixels: scene pixels of the game scene, carried
-        /// up through each parent's position, rotation and scale.
+        /// A physics point (metres, y up) in screen pixels: scene pixels of the game scene, placed
+        /// by the scene's world transform as its sprites are.
         /// </summary>
         private static Vector2 ToScreen(Scene scene, Vector2 physicalPoint)
         {
-            Vector2 point = new Vector2(physicalPoint.X * Constants.PHYISC_RATIO, -physicalPoint.Y * Constants.PHYISC_RATIO);
-            for (Scene s = scene; s != null; s = s._parent)
-            {
-                point = Vector2.Transform(point * new Vector2(s.ScaleX, s.ScaleY), Matrix.CreateRotationZ(s.Rotate)) + s.Position;
-            }
-            return point;
+            Vector2 point = PhysicalFactory.ToScene(physicalPoint) * scene.WorldScale;
+            return Vector2.Transform(point, Matrix.CreateRotationZ(scene.WorldRotate)) + scene.WorldPosition;
         }
 
         public override void DrawSegment(Vector2 p1, Vector2 p2, Color color)
@@ -111,12 +104,13 @@ namespace VeltaTix
             {
                 return;
             }
-            _points.Add(p1);
-            _points.Add(p2);
-            _colors.Add(color);
+            _segments.Add((p1, p2, color));
         }
 
-        public override void DrawPolygon(ref FixedArray8<Vector2> vertices, int count, Color color)
+        /// <summary>
+        /// Shapes are drawn as outlines.
+        /// </summary>
+        public override void DrawSolidPolygon(ref FixedArray8<Vector2> vertices, int count, Color color)
         {
             for (int i = 0; i < count; i++)
             {
@@ -124,12 +118,7 @@ namespace VeltaTix
             }
         }
 
-        public override void DrawSolidPolygon(ref FixedArray8<Vector2> vertices, int count, Color color)
-        {
-            DrawPolygon(ref vertices, count, color);
-        }
-
-        public override void DrawCircle(Vector2 center, float radius, Color color)
+        public override void DrawSolidCircle(Vector2 center, float radius, Vector2 axis, Color color)
         {
             const int segments = 16;
             for (int i = 0; i < segments; i++)
@@ -138,11 +127,6 @@ namespace VeltaTix
                 float b = MathHelper.TwoPi * (i + 1) / segments;
                 DrawSegment(center + radius * new Vector2((float)Math.Cos(a), (float)Math.Sin(a)), center + radius * new Vector2((float)Math.Cos(b), (float)Math.Sin(b)), color);
             }
-        }
-
-        public override void DrawSolidCircle(Vector2 center, float radius, Vector2 axis, Color color)
-        {
-            DrawCircle(center, radius, color);
             DrawSegment(center, center + radius * axis, color);
         }
     }

@@ -139,7 +139,7 @@ namespace VeltaTix
                 {
                     return _initialPosition;
                 }
-                return new Vector2(ComponetBody.Position.X * Constants.PHYISC_RATIO, -ComponetBody.Position.Y * Constants.PHYISC_RATIO);
+                return PhysicalFactory.ToScene(ComponetBody.Position);
             }
             set
             {
@@ -148,7 +148,7 @@ namespace VeltaTix
                     _initialPosition = value;
                     return;
                 }
-                ComponetBody.Position = new Vector2(value.X / Constants.PHYISC_RATIO, -value.Y / Constants.PHYISC_RATIO);
+                ComponetBody.Position = PhysicalFactory.ToPhysics(value);
             }
         }
 
@@ -201,7 +201,7 @@ namespace VeltaTix
             bd.type = BodyType.Dynamic;
             bd.fixedRotation = true;
             bd.allowSleep = false;
-            bd.position = new Vector2(_initialPosition.X / Constants.PHYISC_RATIO, -_initialPosition.Y / Constants.PHYISC_RATIO);
+            bd.position = PhysicalFactory.ToPhysics(_initialPosition);
             ComponetBody = attachedPhysicalWorld.PhysicWorld.CreateBody(bd);
 
             // An octagon a little cut at the corners, counter-clockwise from the left of the
@@ -550,12 +550,12 @@ namespace VeltaTix
 
         private List<Contact> FloorContacts(Direction gravity)
         {
-            return new List<Contact>[] { _isInAirD, _isInAirL, _isInAirR, _isInAirU }[(int)gravity];
+            return gravity switch { Direction.Up => _isInAirU, Direction.Left => _isInAirL, Direction.Right => _isInAirR, _ => _isInAirD };
         }
 
         private int[] FloorHistory(Direction gravity)
         {
-            return new int[][] { _preAirD, _preAirL, _preAirR, _preAirU }[(int)gravity];
+            return gravity switch { Direction.Up => _preAirU, Direction.Left => _preAirL, Direction.Right => _preAirR, _ => _preAirD };
         }
 
         private static void Shift(int[] history, int count)
@@ -567,7 +567,7 @@ namespace VeltaTix
         /// <summary>
         /// A screen direction as a physics unit vector (y up).
         /// </summary>
-        public static Vector2 DirectionVector(Direction direction)
+        private static Vector2 DirectionVector(Direction direction)
         {
             switch (direction)
             {
@@ -582,7 +582,7 @@ namespace VeltaTix
         /// The screen direction of the character's right (or left) when gravity points the given
         /// way: the view turns with gravity, so right on the screen stays the character's right.
         /// </summary>
-        public static Direction LocalToScreen(bool right, Direction gravity)
+        private static Direction LocalToScreen(bool right, Direction gravity)
         {
             switch (gravity)
             {

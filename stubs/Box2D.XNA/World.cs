@@ -16,14 +16,13 @@ namespace Box2D.XNA
     /// <summary>
     /// Contact events, raised during World.Step: BeginContact when two fixtures start touching
     /// (sensors included), EndContact when they stop (or when a body is destroyed, deactivated or
-    /// no longer collides with the other), PreSolve before a touching non-sensor contact is solved
-    /// (SetEnabled(false) skips it for this step), PostSolve with the impulses it received.
+    /// no longer collides with the other), PostSolve with the impulses a touching non-sensor
+    /// contact received.
     /// </summary>
     public interface IContactListener
     {
         void BeginContact(Contact contact);
         void EndContact(Contact contact);
-        void PreSolve(Contact contact, ref Manifold oldManifold);
         void PostSolve(Contact contact, ref ContactImpulse impulse);
     }
 
@@ -78,7 +77,7 @@ namespace Box2D.XNA
             return joint;
         }
 
-        public void DestroyJoint(Joint joint)
+        void DestroyJoint(Joint joint)
         {
             _joints.Remove(joint);
             joint._bodyA._joints.Remove(joint);
@@ -172,7 +171,7 @@ namespace Box2D.XNA
         bool IsLive(Contact c)
         {
             Body a = c._fixtureA._body, b = c._fixtureB._body;
-            return !c._fixtureA._removed && !c._fixtureB._removed && a._world == this && b._world == this && a._active && b._active;
+            return a._world == this && b._world == this && a._active && b._active;
         }
 
         void DestroyContact(Contact c)
@@ -189,39 +188,26 @@ namespace Box2D.XNA
 
         void Solve(float dt, int velocityIterations, int positionIterations)
         {
-            // Gravity, forces and damping change the velocities of awake dynamic bodies.
+            // Gravity speeds up the dynamic bodies.
             foreach (Body b in _bodies)
             {
-                if (!b._active || !b._awake || b._type != BodyType.Dynamic)
-                    continue;
-                b._linearVelocity += dt * (Gravity + b._invMass * b._force);
-                b._angularVelocity += dt * b._invInertia * b._torque;
-                b._linearVelocity *= 1.0f / (1.0f + dt * b._linearDamping);
-                b._angularVelocity *= 1.0f / (1.0f + dt * b._angularDamping);
+                if (b._active && b._type == BodyType.Dynamic)
+                    b._linearVelocity += dt * Gravity;
             }
 
             _solverContacts.Clear();
             foreach (Contact c in _contacts)
             {
-                if (!c._touching || !c._enabled || c.IsSensor() || !IsLive(c))
+                if (!c._touching || c.IsSensor() || !IsLive(c))
                     continue;
-                Body a = c._fixtureA._body, b = c._fixtureB._body;
-                bool aMoves = a._type == BodyType.Dynamic && a._awake;
-                bool bMoves = b._type == BodyType.Dynamic && b._awake;
-                if (aMoves || bMoves)
+                if (c._fixtureA._body._type == BodyType.Dynamic || c._fixtureB._body._type == BodyType.Dynamic)
                     _solverContacts.Add(c);
             }
             _solverJoints.Clear();
             foreach (Joint j in _joints)
             {
                 if (j._bodyA._active && j._bodyB._active)
-                {
-                    if (j._bodyA._awake || j._bodyB._awake)
-                    {
-                        j._bodyA._awake = j._bodyB._awake = true;
-                        _solverJoints.Add(j);
-                    }
-                }
+                    _solverJoints.Add(j);
             }
 
             foreach (Contact c in _solverContacts)
@@ -239,7 +225,7 @@ namespace Box2D.XNA
             // Move the bodies (kinematic ones by their own velocity).
             foreach (Body b in _bodies)
             {
-                if (!b._active || !b._awake || b._type == BodyType.Static)
+                if (!b._active || b._type == BodyType.Static)
                     continue;
                 Vector2 translation = dt * b._linearVelocity;
                 if (translation.LengthSquared() > Settings.MaxTranslation * Settings.MaxTranslation)
@@ -268,8 +254,6 @@ namespace Box2D.XNA
             {
                 if (b._type != BodyType.Static)
                     b.SynchronizeFixtures();
-                b._force = Vector2.Zero;
-                b._torque = 0;
             }
 
             foreach (Contact c in _solverContacts)
@@ -316,31 +300,16 @@ namespace Box2D.XNA
             if (DebugDraw == null)
                 return;
             DebugDrawFlags flags = DebugDraw.Flags;
-            foreach (Body b in _bodies)
+            if ((flags & DebugDrawFlags.Shape) != 0)
             {
-                Color color = !b._active ? new Color(0.5f, 0.5f, 0.3f)
-                    : b._type == BodyType.Static ? new Color(0.5f, 0.9f, 0.5f)
-                    : b._type == BodyType.Kinematic ? new Color(0.5f, 0.5f, 0.9f)
-                    : !b._awake ? new Color(0.6f, 0.6f, 0.6f)
-                    : new Color(0.9f, 0.7f, 0.7f);
-                for (Fixture f = b._fixtureList; f != null; f = f._next)
+                foreach (Body b in _bodies)
                 {
-                    if ((flags & DebugDrawFlags.Shape) != 0)
+                    Color color = !b._active ? new Color(0.5f, 0.5f, 0.3f)
+                        : b._type == BodyType.Static ? new Color(0.5f, 0.9f, 0.5f)
+                        : b._type == BodyType.Kinematic ? new Color(0.5f, 0.5f, 0.9f)
+                        : new Color(0.9f, 0.7f, 0.7f);
+                    for (Fixture f = b._fixtureList; f != null; f = f._next)
                         DrawShape(f, ref b._xf, color);
-                    if ((flags & DebugDrawFlags.AABB) != 0 && b._active)
-                    {
-                        FixedArray8<Vector2> box = new FixedArray8<Vector2>();
-                        box[0] = f._lower;
-                        box[1] = new Vector2(f._upper.X, f._lower.Y);
-                        box[2] = f._upper;
-                        box[3] = new Vector2(f._lower.X, f._upper.Y);
-                        DebugDraw.DrawPolygon(ref box, 4, new Color(0.9f, 0.3f, 0.9f));
-                    }
-                }
-                if ((flags & DebugDrawFlags.CenterOfMass) != 0)
-                {
-                    DebugDraw.DrawSegment(b._center, b._center + 0.4f * b._xf.Rotate(Vector2.UnitX), Color.Red);
-                    DebugDraw.DrawSegment(b._center, b._center + 0.4f * b._xf.Rotate(Vector2.UnitY), Color.Green);
                 }
             }
             if ((flags & DebugDrawFlags.Joint) != 0)
@@ -358,21 +327,13 @@ namespace Box2D.XNA
                     }
                 }
             }
-            if ((flags & DebugDrawFlags.Pair) != 0)
-            {
-                foreach (Contact c in _contacts)
-                {
-                    DebugDraw.DrawSegment(0.5f * (c._fixtureA._lower + c._fixtureA._upper),
-                        0.5f * (c._fixtureB._lower + c._fixtureB._upper), new Color(0.3f, 0.9f, 0.9f));
-                }
-            }
         }
 
         void DrawShape(Fixture fixture, ref Transform xf, Color color)
         {
             if (fixture._shape is CircleShape circle)
             {
-                DebugDraw.DrawSolidCircle(xf.Apply(circle._p), circle._radius, xf.Rotate(Vector2.UnitX), color);
+                DebugDraw.DrawSolidCircle(xf.Position, circle._radius, xf.Rotate(Vector2.UnitX), color);
                 return;
             }
             PolygonShape polygon = (PolygonShape)fixture._shape;
