@@ -75,6 +75,7 @@ namespace VeltaTix
             krypton = new KryptonEngine(this);
 
             MusicController.Initialize(Content);
+            MusicController.PlaySong("Background", true);
             LuaLevelFactory.initialize();
             InformationManager.Initialize();
             PostEffectManager.LoadContent(this);

@@ -31,7 +31,8 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// A level has started: its player takes control and updateHandler joins its UpdateEvent.
+        /// A level has started: its player takes control, updateHandler joins its UpdateEvent and
+        /// the click of the free gravity turn is loaded.
         /// </summary>
         public static void Attach(GameLevel level)
         {
@@ -39,6 +40,7 @@ namespace VeltaTix
             SPlayer = GameLevel._player;
             STouchedComponent = null;
             level.UpdateEvent += updateHandler;
+            MusicController.LoadSound("ClickOnButton");
         }
 
         private static void Update(GameTime gameTime)

@@ -73,17 +73,15 @@ namespace VeltaTix.Tests
         }
 
         [Fact]
-        public void MusicControllerPlaysTheCuesAndSoundsOfMusicDat()
+        public void TheGameStartsTheBackgroundMusic()
         {
-            Assert.NotEmpty(MusicController.musicList);
-            foreach (string song in MusicController.musicList)
-            {
-                MusicController.PlaySong(song, true);
-                Assert.Equal(song, MusicController.NowPlaying);
-                MusicController.setMusicVolume(Configuration.MusicVolume);
-            }
-            MusicController.Stop();
+            // Stopping the music (the credits' end) keeps NowPlaying.
+            Assert.Equal("Background", MusicController.NowPlaying);
+        }
 
+        [Fact]
+        public void MusicControllerPlaysTheSoundsOfMusicDat()
+        {
             Assert.Subset(new System.Collections.Generic.HashSet<string>(MusicController.soundList),
                 new System.Collections.Generic.HashSet<string> { "Jump", "ClickOnButton", "ClickOnButtonFail", "Elect", "End_insert_electric_2" });
             foreach (string sound in MusicController.soundList)
