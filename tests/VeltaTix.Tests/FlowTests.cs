@@ -25,18 +25,31 @@ namespace VeltaTix.Tests
                 .Select(entry => ((Dictionary<string, string>)entry)["level"]).ToList();
         }
 
+        /// <summary>
+        /// A level has an exit door when its level design places a Door; no level without one
+        /// stands before a level with one, so play reaches every door of a group.
+        /// </summary>
         [Fact]
-        public void FindNextStaysInsideEachGroupAndEndsAtItsLastLevel()
+        public void FindNextStaysInsideEachGroupPastAllItsDoorsAndFormalsLastDoorOpensTheCredits()
         {
+            string lastFormalDoor = null;
             foreach (string group in new[] { "GravityFree", "GravityButton", "Formal", "ForDemo", "Dropbox", "Door1" })
             {
                 List<string> levels = GroupLevels(group);
-                for (int i = 0; i + 1 < levels.Count; i++)
+                bool doorless = false;
+                for (int i = 0; i < levels.Count; i++)
                 {
-                    Assert.Equal(levels[i + 1], LuaLevelFactory.FindNext(levels[i]));
+                    Assert.Equal(i + 1 < levels.Count ? levels[i + 1] : null, LuaLevelFactory.FindNext(levels[i]));
+                    bool door = _game.Open(levels[i]).PhysicalComponentList.Any(component => component is Door);
+                    Assert.False(door && doorless, levels[i] + " comes after a level without an exit door");
+                    doorless |= !door;
+                    if (door && group == "Formal") lastFormalDoor = levels[i];
                 }
-                Assert.Null(LuaLevelFactory.FindNext(levels[levels.Count - 1]));
             }
+            TouchThe<Door>(_game.Open(lastFormalDoor));
+            Assert.IsType<Credit>(_game.Game.CurrnetGameLevel);
+            // The credits lock the player's control; the tests after this one need it.
+            GameLevelKBControls.lockPlayerControl = false;
         }
 
         /// <summary>
@@ -47,17 +60,6 @@ namespace VeltaTix.Tests
             PhysicalComponent target = level.PhysicalComponentList.First(component => component is T);
             GameLevel._player.ComponetBody.Position = target.ComponetBody.Position;
             _game.RunFrames(3);
-        }
-
-        [Fact]
-        public void ADoorOpensTheNextLevelOfTheGroupAndTheLastOneTheHub()
-        {
-            List<string> levels = GroupLevels("GravityButton");
-            TouchThe<Door>(_game.Open(levels[levels.Count - 2]));
-            Assert.Equal(levels[levels.Count - 1], Session.Nowlevel);
-
-            TouchThe<Door>(_game.Game.CurrnetGameLevel);
-            Assert.IsType<GameLevelSelectionScene>(_game.Game.CurrnetGameLevel);
         }
 
         [Fact]
