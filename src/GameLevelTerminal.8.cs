@@ -139,7 +139,7 @@ namespace VeltaTix
 
         /// <summary>
         /// A glitch has played: the next takes the screen, with more vents steaming; after the
-        /// last the boot is over.
+        /// last the boot is over and the story preview opens.
         /// </summary>
         private void nextGlitch(AnimateScene done)
         {
@@ -167,6 +167,13 @@ namespace VeltaTix
             }
             _isAnimated = true;
             terminalSAP.StartAnimation(waitAnimation2, 0f);
+
+            // Booted, the terminal shows the story: the screen fades and the CD preview opens.
+            ActingSchool.Acting story = new ActingSchool.Acting(1000.0f, this);
+            ActingSchool.TimeLine storyTimeLine = new ActingSchool.TimeLine();
+            storyTimeLine.TimeSections.Add(new ActingSchool.ShowCDPreviewForm(0.0f, 1000.0f, story, this));
+            story.TimeLines.Add(storyTimeLine);
+            story.play();
         }
     }
 }

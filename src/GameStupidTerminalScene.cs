@@ -804,6 +804,12 @@ namespace VeltaTix
             // Only the terminal and the player take part in the scripted performance below. The
             // terminal's position is fixed here, at x = 700 and y = 590.
             StupidTerminal terminal = PhysicalFactory.CreateStupidTerminal(this, 700f, 590f, 0f);
+            // The information terminal stands on the floor between the player's left start and
+            // the stupid terminal; Enter at it opens the list of the unlocked information.
+            Terminal informationTerminal = new Terminal(this);
+            informationTerminal.LoadContent(this.GameScene, this.PhysicsGame, this.ConnectManager);
+            informationTerminal.Position = new Vector2(450, 719);
+            informationTerminal.Rotate = 0.0f;
             // Collision walls use the arguments (scene, x, y, width, height, rotation, name).
             // These fix where the player can stand, independently of the art above. Example: this
             // one spans x 48 to 1052.

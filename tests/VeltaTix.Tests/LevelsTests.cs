@@ -83,6 +83,49 @@ namespace VeltaTix.Tests
         }
 
         [Fact]
+        public void TheBigTerminalShowsTheStoryPreviewWithItsCutscenesLockedOnceBooted()
+        {
+            List<string> saved = FileIO.Load(FileIO.File_Name.gotCD);
+            try
+            {
+                FileIO.Save(new List<string>(), FileIO.File_Name.gotCD);
+                GameLevel level = _game.Open("GameLevelTerminal");
+                Func<CDPreviewForm> preview = () => level.UpdateEvent.GetInvocationList().Select(handler => handler.Target).OfType<CDPreviewForm>().FirstOrDefault();
+                GameLevel._player.Position = new Vector2(654, 620);
+                _game.RunFrames(10);
+                Press(Keys.Enter);
+                RunUntil(() => preview() != null);
+                Assert.Contains(preview()._sprite, level.UIScene._childern);
+                Assert.True(((CDPreveiwButton)preview()._componentList[1]).Locked);
+            }
+            finally
+            {
+                FileIO.Save(saved, FileIO.File_Name.gotCD);
+            }
+        }
+
+        [Fact]
+        public void EnterAtTheTerminalRoomsTerminalOpensTheUnlockedInformation()
+        {
+            Information entry = InformationManager.SingleCDInfo[0];
+            InformationManager.GotSingleCDInfo.Add(entry);
+            try
+            {
+                GameLevel level = _game.Open("BACK_TO_TERMINAL");
+                GameLevel._player.Position = new Vector2(450, 719);
+                _game.RunFrames(10);
+                Press(Keys.Enter);
+                _game.RunFrames(2);
+                Scene rows = level.UIScene._childern.Last()._childern[0];
+                Assert.Contains(rows._childern.OfType<TextSprite>(), row => row.Text.EndsWith(entry.InfoName));
+            }
+            finally
+            {
+                InformationManager.GotSingleCDInfo.Remove(entry);
+            }
+        }
+
+        [Fact]
         public void TheTerminalRoomPlacesThePlayerByTheWayItCameAndItsExitLeadsToTheHub()
         {
             _game.Open("GameLevelSmile1");
