@@ -174,14 +174,17 @@ namespace VeltaTix
             
 
             _nowSelected = 0;
-            // Reads entry 0 without the count check above, so an empty cutscene list throws here.
-            GameLevel tempLevel = ResourceManager.LoadLevel(((PreviewElevatorButton)_componentList[0])._fileName);
-            // The preview is rendered at 1366 by 768 whatever the screen size.
-            Sprite tempSprite = ResourceManager.GetLevelSprite(tempLevel, 1366, 768);
-            tempSprite.blandType = Microsoft.Xna.Framework.Graphics.BlendState.Opaque;
+            // Reads entry 0, so the preview is only built when the cutscene list has entries.
+            if (_componentList.Count != 0)
+            {
+                GameLevel tempLevel = ResourceManager.LoadLevel(((PreviewElevatorButton)_componentList[0])._fileName);
+                // The preview is rendered at 1366 by 768 whatever the screen size.
+                Sprite tempSprite = ResourceManager.GetLevelSprite(tempLevel, 1366, 768);
+                tempSprite.blandType = Microsoft.Xna.Framework.Graphics.BlendState.Opaque;
 
-            nowPreviewSprite = new NowPreviewSprite(ForPreviewScene, tempSprite, 0);
-            ForPreviewScene.AttachChild(nowPreviewSprite.sprite);
+                nowPreviewSprite = new NowPreviewSprite(ForPreviewScene, tempSprite, 0);
+                ForPreviewScene.AttachChild(nowPreviewSprite.sprite);
+            }
 
 
 
@@ -373,6 +376,8 @@ namespace VeltaTix
             protected override void tryToSwitchScene()
             {
 
+                // An empty cutscene list has no entry to show.
+                if (_componentList.Count == 0) return;
                 Sprite image = null;
 
                 if (((PreviewElevatorButton)_componentList[_nowSelected]).Locked)
