@@ -506,8 +506,8 @@ namespace VeltaTix
                 gravityCDUI._spriteHalo.SpriteColor = new Color(0, 0, 0, 0);
             }
 
-            // Any command queued during the intro skips it on the next frame.
-            CommandEvent += new CommandEventHandler(skipNavigating);
+            // Outside the intro, Playing is confirmed on the next frame; the intro ends through the camera-done event.
+            if (Status != GameLevelStatus.Navigating) CommandEvent += new CommandEventHandler(skipNavigating);
             Session.Nowlevel = Session.NextLevel;
         }
         public void skipNavigating()

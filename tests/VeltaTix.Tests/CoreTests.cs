@@ -82,7 +82,13 @@ namespace VeltaTix.Tests
         [Fact]
         public void TheCameraStaysInsideTheOutlineOfTheStaticWalls()
         {
+            // A first visit plays the camera intro, which ends in Playing.
+            _game.Open(Game1.FirstLevel);
             GameLevel level = _game.Open("GameLevelRennetix1.elevel");
+            _game.RunFrames(10);
+            Assert.Equal(GameLevel.GameLevelStatus.Navigating, level.Status);
+            _game.RunFrames(120);
+            Assert.Equal(GameLevel.GameLevelStatus.Playing, level.Status);
             CameraManager camera = level.CameraManager;
             Rectangle outline = level.StaticWallList[0].Bounds;
             foreach (StaticWall wall in level.StaticWallList) outline = Rectangle.Union(outline, wall.Bounds);
