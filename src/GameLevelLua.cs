@@ -27,6 +27,7 @@ namespace VeltaTix
 
             foreach (LuaTable t in tableSet)
             { 
+                if (t == null) continue;
                 var layerContent=t.Values;
                 foreach(var temp in layerContent)
                 {
