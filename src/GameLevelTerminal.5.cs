@@ -550,7 +550,7 @@ namespace VeltaTix
             PhysicalFactory.SetSpriteOnScene(scene18, this, 641, 321, rotation180, "glitch-37", white, false, false);
             PhysicalFactory.SetSpriteOnScene(scene18, this, 609, 193, 0f, "glitch-b26", white, false, false);
             PhysicalFactory.SetSpriteOnScene(scene18, this, 769, 225, 0f, "glitch-a24", white, false, false);
-            PhysicalFactory.SetSpriteOnScene(scene14, this, 700, 258, 0f, "app_star", white, false, false);
+            PhysicalFactory.SetSpriteOnScene(scene18, this, 700, 258, 0f, "app_star", white, false, false);
 
             // Last frame. It has no star image and only four tiles, each a tile that appears in
             // every scene from 16 to 19.
