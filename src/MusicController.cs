@@ -109,6 +109,7 @@ namespace VeltaTix
             // 播放一首已加载的歌曲
             if (songName != "Stop")
             {
+                Stop();
                 Cue instance = soundBank.GetCue(songName);
                 XACTNowPlaying = instance;
                 NowPlaying = songName;
@@ -119,6 +120,7 @@ namespace VeltaTix
             }
             else
             {
+                Stop();
                 NowPlaying = songName;
             }
         }
