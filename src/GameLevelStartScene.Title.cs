@@ -5,7 +5,7 @@ using VeltaTix.ActingSchool;
 namespace VeltaTix
 {
     /// <summary>
-    /// The start scene's handlers that LevelDesign (GameLevelStartScene.2.cs) hooks up. The title
+    /// The start scene's handlers that its LevelDesign hooks up. The title
     /// (logo, "press start", black bars) shows over the room with the camera on it, the player
     /// held and the lamp by the bed dark, until a key is pressed; then the title leaves, the lamp
     /// comes on and the player walks (the walk and jump hints pop up over the player at their
