@@ -45,7 +45,7 @@ namespace VeltaTix
 
             XMLParticleSystem xmlParticle = new XMLParticleSystem(path, level);
 
-            _mainParticle = (ComplexParticleInterface)xmlParticle;
+            _mainParticle = xmlParticle;
             _level = level;
             _attachGameScene = attachGameScene;
             // The system is attached to the scene at construction; AttachScene moves it later.
@@ -157,7 +157,7 @@ namespace VeltaTix
 
                 foreach (ParticleModifier modifier in curParticle.ModifierList)
                 {
-                    ParticleModifier temp = (ParticleModifier)modifier;
+                    ParticleModifier temp = modifier;
                     if (temp is ParticleColorModifier)
                     {
                         ParticleColorModifier colorTemp = (ParticleColorModifier)temp;
@@ -168,7 +168,7 @@ namespace VeltaTix
                 }
                 foreach (ParticleModifier modifier in curParticle.ModifierList)
                 {
-                    ParticleModifier temp = (ParticleModifier)modifier;
+                    ParticleModifier temp = modifier;
                     if (temp is ParticleColorWithAlphaModifier)
                     {
                         ParticleColorWithAlphaModifier colorTemp2 = (ParticleColorWithAlphaModifier)temp;

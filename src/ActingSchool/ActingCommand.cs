@@ -466,9 +466,9 @@ namespace VeltaTix.ActingSchool
         {
             player.faceLocker = true;
             if (loop)
-                player.PlayerFaceSAP.StartAnimation(animationName, (float)blendingTime / 40);
+                player.PlayerFaceSAP.StartAnimation(animationName, blendingTime / 40);
             else
-                player.PlayerFaceSAP.switchAnimationByKeyframeOnceAndStop(animationName, null, (float)blendingTime / 40);
+                player.PlayerFaceSAP.switchAnimationByKeyframeOnceAndStop(animationName, null, blendingTime / 40);
         }
 
         public override void End()
