@@ -43,9 +43,7 @@ namespace VeltaTix
         public AnimateParticle(string path,Scene attachGameScene, GameLevel level)
         {
 
-            XMLParticleSystem xmlParticle = new XMLParticleSystem(path, level);
-
-            _mainParticle = xmlParticle;
+            _mainParticle = new XMLParticleSystem(path, level);
             _level = level;
             _attachGameScene = attachGameScene;
             // The system is attached to the scene at construction; AttachScene moves it later.
@@ -157,10 +155,9 @@ namespace VeltaTix
 
                 foreach (ParticleModifier modifier in curParticle.ModifierList)
                 {
-                    ParticleModifier temp = modifier;
-                    if (temp is ParticleColorModifier)
+                    if (modifier is ParticleColorModifier)
                     {
-                        ParticleColorModifier colorTemp = (ParticleColorModifier)temp;
+                        ParticleColorModifier colorTemp = (ParticleColorModifier)modifier;
                         OriginColorInit.Add(colorTemp.StartValue);
                         OriginColorEnd.Add(colorTemp.EndValue);
                         particleModifierList.Add(colorTemp);
@@ -168,10 +165,9 @@ namespace VeltaTix
                 }
                 foreach (ParticleModifier modifier in curParticle.ModifierList)
                 {
-                    ParticleModifier temp = modifier;
-                    if (temp is ParticleColorWithAlphaModifier)
+                    if (modifier is ParticleColorWithAlphaModifier)
                     {
-                        ParticleColorWithAlphaModifier colorTemp2 = (ParticleColorWithAlphaModifier)temp;
+                        ParticleColorWithAlphaModifier colorTemp2 = (ParticleColorWithAlphaModifier)modifier;
                         OriginColorInit2.Add(colorTemp2.StartValue);
                         OriginColorEnd2.Add(colorTemp2.EndValue);
                         particleModifierList2.Add(colorTemp2);
