@@ -131,7 +131,7 @@ namespace VeltaTix
                 foreach (object curObject in curLayer.Values)
                 {
                     LuaTable curObjectTable = (LuaTable)curObject;
-                    if (((object)curObjectTable["type"]).ToString().Equals("CD"))
+                    if (curObjectTable["type"].ToString().Equals("CD"))
                     {
                         ret++;
                     }
