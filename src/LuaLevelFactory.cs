@@ -143,8 +143,7 @@ namespace VeltaTix
         public static Dictionary<string, object> getLevelGroup(string groupName)
         {
             // Throws KeyNotFoundException for an unknown group name.
-            Dictionary<string, object> list = (Dictionary<string, object>)FullLevel[groupName];
-            return list;
+            return (Dictionary<string, object>)FullLevel[groupName];
         }
 
         /// <summary>
