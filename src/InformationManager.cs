@@ -33,12 +33,10 @@ namespace VeltaTix
         public static void GotInformationLoad()
         {
             List<String> indexs = FileIO.Load(FileIO.File_Name.gotCountsInformation);
-            String eachLine;
             int index;
             foreach (String _item in indexs)
             {
-                eachLine = _item;
-                index = Convert.ToInt32(eachLine);
+                index = Convert.ToInt32(_item);
                 // IndexOf gives -1 for an entry not in the list, so negative saved values are
                 // skipped instead of indexing.
                 if(index >= 0)
@@ -48,8 +46,7 @@ namespace VeltaTix
             indexs = FileIO.Load(FileIO.File_Name.gotSingleInformation);
             foreach (String _item in indexs)
             {
-                eachLine = _item;
-                index = Convert.ToInt32(eachLine);
+                index = Convert.ToInt32(_item);
                 if (index >= 0)
                     GotSingleCDInfo.Add(SingleCDInfo[index]);
             }
