@@ -61,9 +61,7 @@ namespace VeltaTix
                 // audio, waveBank and soundBank null.
                 StreamReader reader = new StreamReader(Constants.LuaDir + "music.dat");
 
-                string str = reader.ReadToEnd();
-
-                lua.DoString(str);
+                lua.DoString(reader.ReadToEnd());
                 reader.Close();
                 reader.Dispose();
 
