@@ -75,7 +75,7 @@ namespace VeltaTix
                     // if not use the coordinate
                     if (sprite is Sprite)
                     {
-                        Sprite sp = (Sprite)sprite;
+                        Sprite sp = sprite;
                         // Assumes the current level is a LuaLevel; any other level type throws on
                         // this cast.
                         if (((LuaLevel)Game1.Game1Instance.CurrnetGameLevel).SpriteOriginPositionDic.ContainsKey(sp))
@@ -124,7 +124,7 @@ namespace VeltaTix
                 // otherwise, continue with coordinate.x += vector.x + modifier.value
                 if (sprite is Sprite)
                 {
-                    Sprite sp = (Sprite)sprite;
+                    Sprite sp = sprite;
                     // For a sprite with a recorded origin, only the dictionary entry moves;
                     // sprite.Position itself is left untouched here.
                     if (((LuaLevel)Game1.Game1Instance.CurrnetGameLevel).SpriteOriginPositionDic.ContainsKey(sp))

@@ -141,8 +141,8 @@ namespace VeltaTix
             fdef.density = 1;
             fdef.friction = 1;
             fdef.restitution = 0;
-            fdef.filter.categoryBits = (ushort)Constants.CATEGORYBIT_BACKGROUND;
-            fdef.filter.maskBits = (ushort)Constants.MASKBIT_BACKGROUND;
+            fdef.filter.categoryBits = Constants.CATEGORYBIT_BACKGROUND;
+            fdef.filter.maskBits = Constants.MASKBIT_BACKGROUND;
 
             BodyDef bodef = new BodyDef();
             bodef.allowSleep = true;
