@@ -85,8 +85,7 @@ namespace VeltaTix
             this.AttachedGameScene = attachedGameScene;
             this.AttachedPhysicalWorld = attachedPhysicalWorld;
 
-            IntelligentTexture playerTexture = ResourceManager.IntelligentLoad("Player");
-            this.ComponetSprite = new AnimateSprite(playerTexture, new Vector2(20, 9));
+            this.ComponetSprite = new AnimateSprite(ResourceManager.IntelligentLoad("Player"), new Vector2(20, 9));
             this.ComponetSprite.Position = _initialPosition;
             ((AnimateSprite)ComponetSprite).LoopAnimate = true;
             ((AnimateSprite)ComponetSprite).Start(_idleAnimationDurations, 0, 48);
@@ -158,10 +157,9 @@ namespace VeltaTix
                 wbd.position = new Vector2(this.ComponetSprite.Position.X / Constants.PHYISC_RATIO, -this.ComponetSprite.Position.Y / Constants.PHYISC_RATIO);
                 this._wheelBody[i] = this.AttachedPhysicalWorld.PhysicWorld.CreateBody(wbd);
                 CircleShape shape = new CircleShape();
-                float SCALE1 = 2.0f * Constants.PHYISC_RATIO;
                 // The radius is width*0.4 / (2*PHYISC_RATIO), which is 0.2 of the sprite width in
                 // pixels. For a width of 45 this is 9 pixels, converted to metres.
-                shape._radius = (ComponetSprite.Width) * 0.4f / SCALE1;
+                shape._radius = (ComponetSprite.Width) * 0.4f / (2.0f * Constants.PHYISC_RATIO);
                 fd1.shape = shape;
                 this._wheelBody[i].CreateFixture(fd1);
 
