@@ -4,7 +4,7 @@ using Microsoft.Xna.Framework;
 namespace VeltaTix
 {
     /// <summary>
-    /// This class is for Scene control their position
+    /// This class is for the camera to control its X position (its ghost position)
     /// </summary>
     public class CameraXModifier : PathModifier 
     {
@@ -114,8 +114,8 @@ namespace VeltaTix
             }
             else if (lightBlockWall != null)
             {
-                // Y is written negated, so each call flips the wall's Y sign while X follows the
-                // path.
+                // The wall's Position reads Y negated, so writing it back negated keeps the wall's
+                // Y while X follows the path.
                 lightBlockWall.Position = new Vector2(Value, -lightBlockWall.Position.Y);
             }
             else

@@ -118,7 +118,7 @@ namespace VeltaTix
             // boxW and boxH are negative half-extents, shrunk by 5 pixels. The vertex table
             // negates them where a positive coordinate is needed. For example, a sprite 45 pixels
             // wide gives boxW = -20/PHYISC_RATIO, and the first vertex then lies at x =
-            // -0.62*20/PHYISC_RATIO.
+            // 0.62*20/PHYISC_RATIO.
             float boxW = -(ComponetSprite.Width - 5.0f) / 2.0f / Constants.PHYISC_RATIO;
             float boxH = -(ComponetSprite.Height - 5.0f) / 2.0f / Constants.PHYISC_RATIO;
             PolygonShape bodyShape = new PolygonShape();

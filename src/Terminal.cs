@@ -4,8 +4,8 @@ using ConstantC.SaveManager;
 namespace VeltaTix
 {
     /// <summary>
-    /// Door sprite that opens the information choosing form when the player stands within 50 units
-    /// of it.
+    /// Door sprite that opens the information choosing form when the player presses Enter within
+    /// 50 units of it.
     /// </summary>
     public class Terminal : TriggerComponentForPlayer
     {
