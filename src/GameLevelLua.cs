@@ -34,13 +34,13 @@ namespace VeltaTix
                     // Every value in a layer table must itself be a table with a "type" field; any
                     // other value makes the cast or the ToString call throw.
                     LuaTable itemTable = (LuaTable)temp;
-                    if (((Object)itemTable["type"]).ToString().Equals("picture"))
+                    if (itemTable["type"].ToString().Equals("picture"))
                     {
                     }
-                    if (((Object)itemTable["type"]).ToString().Equals("staticWall"))
+                    if (itemTable["type"].ToString().Equals("staticWall"))
                     {
                     }
-                    if (((Object)itemTable["type"]).ToString().Equals("wallPicture"))
+                    if (itemTable["type"].ToString().Equals("wallPicture"))
                     {
                     }
 
