@@ -28,8 +28,7 @@ namespace VeltaTix
             foreach (LuaTable t in tableSet)
             { 
                 if (t == null) continue;
-                var layerContent=t.Values;
-                foreach(var temp in layerContent)
+                foreach(var temp in t.Values)
                 {
                     // Every value in a layer table must itself be a table with a "type" field; any
                     // other value makes the cast or the ToString call throw.
