@@ -359,8 +359,7 @@ namespace VeltaTix
             GameScene.Touchable = true;
 
             // Physics Y points up, so downward gravity is negative.
-            Vector2 vec = new Vector2(0, -Constants.GRAVITY);
-            PhysicsGame.Gravity = vec;
+            PhysicsGame.Gravity = new Vector2(0, -Constants.GRAVITY);
 
             BackGroundController.Initialize(Game1._graphics.GraphicsDevice);
 
