@@ -261,7 +261,6 @@ namespace VeltaTix
                         // in about 502 ms rather than 1000.
                         if (flyingText != null)
                         {
-                            Color color = flyingText.TextSprite.SpriteColor;
                             float ratio=(float)flyingText.TextSprite.SpriteColor.A/255;
                             float time=1000*ratio;
                             flyingText.TextSprite.UnregisterModifier();
