@@ -569,7 +569,7 @@ namespace VeltaTix
         {
             float Ratio = Constants.PHYISC_RATIO / ViewZoom;
             // Converts the physics-space view center to screen pixels. Ratio shrinks as ViewZoom
-            // grows, e.g. PHYISC_RATIO 50 and ViewZoom 2 give 25 pixels per unit. Y is not negated
+            // grows, e.g. PHYISC_RATIO 32 and ViewZoom 2 give 16 pixels per unit. Y is not negated
             // because physics Y points up while screen Y points down. RootScene.Position is
             // subtracted because GameScene is its child, and RootScene already sits at screen
             // center.
