@@ -972,8 +972,8 @@ namespace VeltaTix
             RectangleTrigger walkajou = PhysicalFactory.CreateRectangleTrigger(this,  -52, 494, 10, 195, "obj304672973");
             // Entering the strip plays the walk-away animation. The level change is hooked to the
             // exit event below, so it runs only after the player has left the strip.
-            walkajou.BeginTouchedEvent += new TriggerComponentForPlayer.BeginTouchedEventHandler(new TriggerComponentForPlayer.BeginTouchedEventHandler(WalkAwayAnimate));
-            walkajou.EndTouchedEvent += new TriggerComponentForPlayer.EndTouchedEventHandler(new TriggerComponentForPlayer.EndTouchedEventHandler(StartSceneChangeLevel));
+            walkajou.BeginTouchedEvent += new TriggerComponentForPlayer.BeginTouchedEventHandler(WalkAwayAnimate);
+            walkajou.EndTouchedEvent += new TriggerComponentForPlayer.EndTouchedEventHandler(StartSceneChangeLevel);
 
             // The player starts at (23, 627), inside the lower-left room and to the right of the
             // exit trigger, so the scene does not open with the trigger already touched.
