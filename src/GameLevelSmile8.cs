@@ -1228,7 +1228,7 @@ namespace VeltaTix
 			// between the divider at x = 850 and the right wall. GameLevel._player is a static
 			// field, so building this level replaces whatever player was stored there before.
 			// Create the player after the walls.
-			Player player = new Player(new Vector2(1055, 719), this); GameLevel._player = player;
+			GameLevel._player = new Player(new Vector2(1055, 719), this);
 			// The exit door at 234, 485 stands on the y = 545 ledge (_wall3).
 			Door _door1 = PhysicalFactory.CreateDoor(this, 234, 485, 0f, "obj431891045");
 			// Each safe region is a thin strip 20 tall, laid along a wall face: the ceiling at y =
