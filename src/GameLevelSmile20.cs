@@ -528,7 +528,7 @@ namespace VeltaTix
 			// The player starts in the left room at (-269, 405), 29 above staticWall5's 434 and
 			// between tile columns -319 and -223. The integer values convert exactly to Vector2's
 			// float components.
-			_player = new Player(new Vector2((int)(-269), (int)(405)), this);
+			_player = new Player(new Vector2(-269, 405), this);
 			// staticWall5 lies along the left room's floor row at y 449. Its 434 is 449 - 15, and
 			// 464 from x -455 ends at 9, near the row's last plate at x 1.
 			StaticWall staticWall5 = PhysicalFactory.CreateStaticWall(this, (int)(-455), (int)(434), 464, 20, 0.000000f, "obj5344450");
