@@ -8,8 +8,7 @@ namespace VeltaTix
     {
         public GameLevelLua(string luaFileName)
         {
-            Lua l = ResourceManager.CreateLua(luaFileName);
-            LuaTable tableLevel = l.GetTable("LevelTable");
+            LuaTable tableLevel = ResourceManager.CreateLua(luaFileName).GetTable("LevelTable");
             // A missing key yields null.
             LuaTable tableEnvironment = (LuaTable)tableLevel["Environment"];
 
