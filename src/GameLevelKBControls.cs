@@ -129,7 +129,7 @@ namespace VeltaTix
             player.walkDirectionFix();
             if (angle - player.Rotate > Math.PI) player.Rotate += (float)(Math.PI * 2);
             else if (player.Rotate - angle > Math.PI) player.Rotate -= (float)(Math.PI * 2);
-            SingleVariableScripter scripter = new SingleVariableScripter(player.Rotate, angle, 0, 500);
+            SingleVariableScripter scripter = new SingleVariableScripter(player.Rotate, angle, 0, ScreenController.TurnTime);
             scripter.VariableEvent += value => player.Rotate = value;
             _level.GameScene.RegisterModifier(scripter);
         }

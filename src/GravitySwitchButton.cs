@@ -134,7 +134,7 @@ namespace VeltaTix
                 GameLevel._player.Rotate += (float)(Math.PI * 2);
             else if (GameLevel._player.Rotate - angle > Math.PI)
                 GameLevel._player.Rotate -= (float)(Math.PI * 2);
-            SingleVariableScripter scripter = new SingleVariableScripter(GameLevel._player.Rotate, angle, 0, 500);
+            SingleVariableScripter scripter = new SingleVariableScripter(GameLevel._player.Rotate, angle, 0, ScreenController.TurnTime);
             scripter.VariableEvent += ChangePlayerRotationEvent;
             _level.GameScene.RegisterModifier(scripter);
         }
