@@ -106,36 +106,36 @@ namespace VeltaTix
                 SetText("Jory Vance", font, scaleSmall, 0, 100, defulatColor);
 
                 
-                NPCFromLua scientistA = new NPCFromLua("scientist B", new Vector2(-163, this.nowIndex), this);
-                scientistA.LoadContent(this.baseScene, this.PhysicsGame, this.ConnectManager); //載入物理引擎
-                scientistA.PlayAnimation("man_act10_pointvie", "man_act10_pointvie", 5, null, true);
-                scientistA.PlayerFaceSAP.StartAnimation("sciB_fac01_smile", 5f);
+                NPCFromLua scientistB = new NPCFromLua("scientist B", new Vector2(-163, this.nowIndex), this);
+                scientistB.LoadContent(this.baseScene, this.PhysicsGame, this.ConnectManager); //載入物理引擎
+                scientistB.PlayAnimation("man_act10_pointvie", "man_act10_pointvie", 5, null, true);
+                scientistB.PlayerFaceSAP.StartAnimation("sciB_fac01_smile", 5f);
                 SetText("預告片音樂剪輯", font, scaleLarge, 0, 60, defulatColor);
                 SetText("Kit Holloway", font, scaleSmall, 0, 100, defulatColor);
 
                 
-                NPCFromLua scientistB = new NPCFromLua("scientist A", new Vector2(75, this.nowIndex), this);
-                scientistB.LoadContent(this.baseScene, this.PhysicsGame, this.ConnectManager); //載入物理引擎
-                scientistB.PlayAnimation("man_act20_unstable", "man_act20_unstable", 5, null, true);
-                scientistB.PlayerFaceSAP.StartAnimation("sciA_fac12_scare", 5f);
-                scientistB.faceLeft();
+                NPCFromLua scientistA = new NPCFromLua("scientist A", new Vector2(75, this.nowIndex), this);
+                scientistA.LoadContent(this.baseScene, this.PhysicsGame, this.ConnectManager); //載入物理引擎
+                scientistA.PlayAnimation("man_act20_unstable", "man_act20_unstable", 5, null, true);
+                scientistA.PlayerFaceSAP.StartAnimation("sciA_fac12_scare", 5f);
+                scientistA.faceLeft();
                 SetText("測試", font, scaleLarge, 0, 60, defulatColor);
                 SetText("Lark Denby", font, scaleSmall, 0, 100, defulatColor);
 
                 
-                NPCFromLua manF1 = new NPCFromLua("manE1", new Vector2(-110, this.nowIndex), this);
-                manF1.LoadContent(baseScene, PhysicsGame, ConnectManager); //載入物理引擎
-                manF1.PlayAnimation("Jump_Animation", "Jump_Animation", 5, null, true);
-                manF1.PlayerFaceSAP.StartAnimation("Normal_Face_Animation", 5f);
+                NPCFromLua manE1 = new NPCFromLua("manE1", new Vector2(-110, this.nowIndex), this);
+                manE1.LoadContent(baseScene, PhysicsGame, ConnectManager); //載入物理引擎
+                manE1.PlayAnimation("Jump_Animation", "Jump_Animation", 5, null, true);
+                manE1.PlayerFaceSAP.StartAnimation("Normal_Face_Animation", 5f);
                 SetText("宣傳影片", font, scaleLarge, 0, 60, defulatColor);
                 SetText("Milo Strand", font, scaleSmall, 0, 100, defulatColor);
 
                 
-                NPCFromLua scientistD = new NPCFromLua("scientist C", new Vector2(70, this.nowIndex), this);
-                scientistD.LoadContent(this.baseScene, this.PhysicsGame, this.ConnectManager); //載入物理引擎
-                scientistD.PlayAnimation("man_act30_walk_hurt", "man_act30_walk_hurt", 5, null, true);
-                scientistD.PlayerFaceSAP.StartAnimation("sciC_fac03_sad", 5f);
-                scientistD.faceLeft();
+                NPCFromLua scientistC = new NPCFromLua("scientist C", new Vector2(70, this.nowIndex), this);
+                scientistC.LoadContent(this.baseScene, this.PhysicsGame, this.ConnectManager); //載入物理引擎
+                scientistC.PlayAnimation("man_act30_walk_hurt", "man_act30_walk_hurt", 5, null, true);
+                scientistC.PlayerFaceSAP.StartAnimation("sciC_fac03_sad", 5f);
+                scientistC.faceLeft();
                 SetText("PR", font, scaleLarge, 0, 60, defulatColor);
                 SetText("Nell Orwin", font, scaleSmall, 0, 100, defulatColor);
 
@@ -256,36 +256,36 @@ namespace VeltaTix
                     SetText("Jory Vance", font, scaleSmall, 0, 100, defulatColor);
 
                     
-                    NPCFromLua scientistA2 = new NPCFromLua("scientist B", new Vector2(-210, this.nowIndex), this);
-                    scientistA2.LoadContent(this.baseScene, this.PhysicsGame, this.ConnectManager); //載入物理引擎
-                    scientistA2.PlayAnimation("man_act10_pointvie", "man_act10_pointvie", 5, null, true);
-                    scientistA2.PlayerFaceSAP.StartAnimation("sciB_fac01_smile", 5f);
+                    NPCFromLua scientistB2 = new NPCFromLua("scientist B", new Vector2(-210, this.nowIndex), this);
+                    scientistB2.LoadContent(this.baseScene, this.PhysicsGame, this.ConnectManager); //載入物理引擎
+                    scientistB2.PlayAnimation("man_act10_pointvie", "man_act10_pointvie", 5, null, true);
+                    scientistB2.PlayerFaceSAP.StartAnimation("sciB_fac01_smile", 5f);
                     SetText("Sound Editor of Trailer", font, scaleLarge, 0, 60, defulatColor);
                     SetText("Kit Holloway", font, scaleSmall, 0, 100, defulatColor);
 
                     
-                    NPCFromLua scientistB2 = new NPCFromLua("scientist A", new Vector2(100, this.nowIndex), this);
-                    scientistB2.LoadContent(this.baseScene, this.PhysicsGame, this.ConnectManager); //載入物理引擎
-                    scientistB2.PlayAnimation("man_act20_unstable", "man_act20_unstable", 5, null, true);
-                    scientistB2.PlayerFaceSAP.StartAnimation("sciA_fac12_scare", 5f);
-                    scientistB2.faceLeft();
+                    NPCFromLua scientistA2 = new NPCFromLua("scientist A", new Vector2(100, this.nowIndex), this);
+                    scientistA2.LoadContent(this.baseScene, this.PhysicsGame, this.ConnectManager); //載入物理引擎
+                    scientistA2.PlayAnimation("man_act20_unstable", "man_act20_unstable", 5, null, true);
+                    scientistA2.PlayerFaceSAP.StartAnimation("sciA_fac12_scare", 5f);
+                    scientistA2.faceLeft();
                     SetText("Tester", font, scaleLarge, 0, 60, defulatColor);
                     SetText("Lark Denby", font, scaleSmall, 0, 100, defulatColor);
 
                     
-                    NPCFromLua manF12 = new NPCFromLua("manE1", new Vector2(-100, this.nowIndex), this);
-                    manF12.LoadContent(baseScene, PhysicsGame, ConnectManager); //載入物理引擎
-                    manF12.PlayAnimation("Jump_Animation", "Jump_Animation", 5, null, true);
-                    manF12.PlayerFaceSAP.StartAnimation("Normal_Face_Animation", 5f);
+                    NPCFromLua manE12 = new NPCFromLua("manE1", new Vector2(-100, this.nowIndex), this);
+                    manE12.LoadContent(baseScene, PhysicsGame, ConnectManager); //載入物理引擎
+                    manE12.PlayAnimation("Jump_Animation", "Jump_Animation", 5, null, true);
+                    manE12.PlayerFaceSAP.StartAnimation("Normal_Face_Animation", 5f);
                     SetText("Trailer", font, scaleLarge, 0, 60, defulatColor);
                     SetText("Milo Strand", font, scaleSmall, 0, 100, defulatColor);
 
                     
-                    NPCFromLua scientistC = new NPCFromLua("scientist C", new Vector2(70, this.nowIndex), this);
-                    scientistC.LoadContent(this.baseScene, this.PhysicsGame, this.ConnectManager); //載入物理引擎
-                    scientistC.PlayAnimation("man_act30_walk_hurt", "man_act30_walk_hurt", 5, null, true);
-                    scientistC.PlayerFaceSAP.StartAnimation("sciC_fac03_sad", 5f);
-                    scientistC.faceLeft();
+                    NPCFromLua scientistC2 = new NPCFromLua("scientist C", new Vector2(70, this.nowIndex), this);
+                    scientistC2.LoadContent(this.baseScene, this.PhysicsGame, this.ConnectManager); //載入物理引擎
+                    scientistC2.PlayAnimation("man_act30_walk_hurt", "man_act30_walk_hurt", 5, null, true);
+                    scientistC2.PlayerFaceSAP.StartAnimation("sciC_fac03_sad", 5f);
+                    scientistC2.faceLeft();
                     SetText("PR", font, scaleLarge, 0, 60, defulatColor);
                     SetText("Nell Orwin", font, scaleSmall, 0, 100, defulatColor);
 
