@@ -104,10 +104,10 @@ namespace VeltaTix
         /// </summary>
         public static void PlaySong(string songName, bool loop)
         {
+            Stop();
             // 播放一首已加载的歌曲
             if (songName != "Stop")
             {
-                Stop();
                 Cue instance = soundBank.GetCue(songName);
                 XACTNowPlaying = instance;
                 NowPlaying = songName;
@@ -118,7 +118,6 @@ namespace VeltaTix
             }
             else
             {
-                Stop();
                 NowPlaying = songName;
             }
         }
