@@ -817,6 +817,8 @@ namespace VeltaTix
             StaticWall v772 = PhysicalFactory.CreateStaticWall(this, 913, 220, 140, 52, 0f, "obj35942595");
             StaticWall v773 = PhysicalFactory.CreateStaticWall(this, 944, 252, 1004, 52, 0f, "obj489512596");
             StaticWall v774 = PhysicalFactory.CreateStaticWall(this, 976, 223, 14, 400, 0f, "obj571122597");
+            // This wall spans x 981 to 1271 at y 616 to 626. It forms the ceiling of the passage
+            // to the right that leads to the exit trigger.
             StaticWall v775 = PhysicalFactory.CreateStaticWall(this, 981, 616, 290, 10, 0f, "obj63842598");
             // The floor runs from x -333 to 1475 (width 1808), wider than the visible room. Both
             // player spawn points (y = 719) lie 32 units above its y of 751.
@@ -831,8 +833,6 @@ namespace VeltaTix
             LightSourceScene v781 = PhysicalFactory.CreateLightSourceScene(this, 179, 393, 404, 200, 0f, "obj196212814", 0xFF, 0xFF, 0xFF, 0.8200002f, 0, 4, ModifierType.None, 200f, 100f, 1000f, ModifierType.None, 1f, 0.2f, 1000f);
             LightSourceScene v782 = PhysicalFactory.CreateLightSourceScene(this, 973, 388, 410, 200, 0.04000001f, "obj346352815", 0xFF, 0xFF, 0xFF, 0.7900002f, 0, 4, ModifierType.None, 200f, 100f, 1000f, ModifierType.None, 1f, 0.2f, 1000f);
             LightSourceScene v783 = PhysicalFactory.CreateLightSourceScene(this, 574, 231, 428, 200, -4.800015f, "obj539942816", 0xFF, 0xFF, 0xFF, 0.4900005f, 0, 4, ModifierType.None, 200f, 100f, 1000f, ModifierType.None, 1f, 0.2f, 1000f);
-            // The wall v775 above spans x 981 to 1271 at y 616 to 626. It forms the ceiling of the
-            // passage to the right that leads to the exit trigger.
             LightSourceScene v784 = PhysicalFactory.CreateLightSourceScene(this, 393, 180, 206, 200, -4.840016f, "obj496522817", 0, 0xFF, 0xFF, 0.8200002f, 0, 4, ModifierType.None, 200f, 100f, 1000f, ModifierType.None, 1f, 0.2f, 1000f);
             LightSourceScene v785 = PhysicalFactory.CreateLightSourceScene(this, 801, 176, 206, 200, -4.740014f, "obj95302818", 0, 0xFF, 0xFF, 0.7600002f, 0, 4, ModifierType.None, 200f, 100f, 1000f, ModifierType.None, 1f, 0.2f, 1000f);
             LightSourceScene v786 = PhysicalFactory.CreateLightSourceScene(this, 564, 939, 626, 200, -4.740014f, "obj472342819", 0xFF, 0xFF, 0xFF, 0.8200002f, 0, 4, ModifierType.None, 200f, 100f, 1000f, ModifierType.None, 1f, 0.2f, 1000f);
