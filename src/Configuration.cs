@@ -80,8 +80,7 @@ namespace VeltaTix
             get
             {
 
-                // Integer division: 768 / 720 gives 1, and any height below 720 gives 0.
-                return ScreenHeight / 720;
+                return ScreenHeight / 720f;
             }
 
         }
