@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using NLua;
 using Microsoft.Xna.Framework;
@@ -166,11 +167,10 @@ namespace VeltaTix
             StreamWriter stream = new StreamWriter(Constants.LuaDir + "gameSetting.lua");
             stream.WriteLine("AudioTable =");
             stream.WriteLine("{");
-            // Floats use the current culture; a comma decimal separator would produce a file Lua
-            // cannot read back.
-            stream.WriteLine("    [\"Master_Volume\"] = " + MasterVolume + ",");
-            stream.WriteLine("    [\"Music_Volume\"] = " + MusicVolume + ",");
-            stream.WriteLine("    [\"Sound_Volume\"] = " + SoundVolume + ",");
+            // Floats are written with the invariant culture's decimal point, which Lua reads back.
+            stream.WriteLine("    [\"Master_Volume\"] = " + MasterVolume.ToString(CultureInfo.InvariantCulture) + ",");
+            stream.WriteLine("    [\"Music_Volume\"] = " + MusicVolume.ToString(CultureInfo.InvariantCulture) + ",");
+            stream.WriteLine("    [\"Sound_Volume\"] = " + SoundVolume.ToString(CultureInfo.InvariantCulture) + ",");
             stream.WriteLine("};");
             stream.WriteLine("");
             stream.WriteLine("Environment =");
@@ -180,7 +180,7 @@ namespace VeltaTix
             // Lua booleans are lowercase, hence ToLower.
             stream.WriteLine("    [\"Full_Screen\"] = " + NewFullScreen.ToString().ToLower() + ",");
             stream.WriteLine("    [\"Quality\"] = " + ((int)Quality) + ",  -- 0: Turn off, 1: Low quality, 2: Medium quality, 3: High quality");
-            stream.WriteLine("    [\"Gamma\"] = " + Gamma + ",");
+            stream.WriteLine("    [\"Gamma\"] = " + Gamma.ToString(CultureInfo.InvariantCulture) + ",");
             stream.WriteLine("    [\"Save_Slot\"] = " + SaveSlot + ",");
             // The enum name round-trips through GetLanguageType.
             stream.WriteLine("    [\"Language\"] = \"" + NewSettingLanguageType + "\",");

@@ -1,4 +1,6 @@
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using VeltaTix;
 using Xunit;
 
@@ -20,6 +22,7 @@ namespace VeltaTix.Tests
         public void SavedSettingsAreReadBackByTheNextLoad()
         {
             string shipped = File.ReadAllText(SettingsFile);
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             try
             {
                 Configuration.NewScreenWidth = 1024;
@@ -39,9 +42,18 @@ namespace VeltaTix.Tests
                 Assert.Equal(Configuration.LanguageType.French, Configuration.SettingLanguageType);
                 Assert.Equal(Configuration.EffectQuality.High, Configuration.Quality);
                 Assert.Equal(0.25f, Configuration.SoundVolume);
+
+                // A culture with a decimal comma must not change how the volumes are written.
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+                Configuration.SoundVolume = 0.75f;
+                Configuration.SaveConfiguration();
+                Configuration.SoundVolume = 0.5f;
+                Configuration.LoadConfiguration();
+                Assert.Equal(0.75f, Configuration.SoundVolume);
             }
             finally
             {
+                Thread.CurrentThread.CurrentCulture = culture;
                 File.WriteAllText(SettingsFile, shipped);
                 Configuration.LoadConfiguration();
             }
