@@ -637,16 +637,16 @@ namespace VeltaTix
         }
 
         /// <summary>
-        /// Hide is set to true here and to false in HideMenu.
+        /// Hide is set to false here and to true in HideMenu.
         /// </summary>
         public void ShowMenu()
         {
-            _menuForm.Hide = true;
+            _menuForm.Hide = false;
         }
 
         public void HideMenu()
         {
-            _menuForm.Hide = false;
+            _menuForm.Hide = true;
         }
 
 

@@ -45,7 +45,7 @@ namespace VeltaTix
 
         private static void Update(GameTime gameTime)
         {
-            if (GameLevel._menuForm != null && GameLevel._menuForm.Hide) return;
+            if (GameLevel._menuForm != null && !GameLevel._menuForm.Hide) return;
             if (KeyboardController.IsPressed(Keys.Escape))
             {
                 _level.ShowMenu();

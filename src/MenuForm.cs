@@ -6,14 +6,14 @@ using VeltaTix.Box2DFramework;
 namespace VeltaTix
 {
     /// <summary>
-    /// The in-level menu: a dimmed screen with a column of entries. Hide true means the menu is
-    /// up (GameLevel.ShowMenu sets it, HideMenu clears it). While it is up the level stands still:
+    /// The in-level menu: a dimmed screen with a column of entries. Hide false means the menu is
+    /// up (GameLevel.ShowMenu clears it, HideMenu sets it). While it is up the level stands still:
     /// its UpdateEvent is set aside and only the menu runs. Up/Down pick an entry, Enter chooses
     /// it, Left/Right change it, Esc goes back; what the entries are and do is the subclass's.
     /// </summary>
     public class MenuForm
     {
-        public bool Hide;
+        public bool Hide = true;
 
         public static readonly Color SelectedColor = new Color(190, 152, 0);
 
@@ -84,7 +84,7 @@ namespace VeltaTix
 
         private void Update(GameTime gameTime)
         {
-            if (Hide && !_open)
+            if (!Hide && !_open)
             {
                 _open = true;
                 _uiScene.AttachChild(_scene);
@@ -92,7 +92,7 @@ namespace VeltaTix
                 _level.UpdateEvent = Update;
                 Opened();
             }
-            else if (!Hide && _open)
+            else if (Hide && _open)
             {
                 _open = false;
                 _uiScene.DettachChild(_scene);

@@ -55,6 +55,20 @@ namespace VeltaTix.Tests
         }
 
         [Fact]
+        public void EscOpensTheInLevelMenuAndResumeClosesIt()
+        {
+            GameLevel level = _game.Open("GameLevelSmile1");
+            Func<bool> menuUp = () => level.UIScene._childern.Any(scene => scene._childern.OfType<TextSprite>().Any(entry => entry.Text == "Resume"));
+            _game.RunFrames(10);
+            Press(Keys.Escape);
+            _game.RunFrames(2);
+            Assert.True(menuUp());
+            Press(Keys.Enter);
+            _game.RunFrames(2);
+            Assert.False(menuUp());
+        }
+
+        [Fact]
         public void TheStartSceneLeavesForTheHubWhenThePlayerWalksOutThroughItsTrigger()
         {
             _game.Open(Game1.FirstLevel);
